@@ -1,0 +1,11 @@
+namespace Syrovex.Messages
+{
+    /// <summary>
+    /// Camera capture result, sent under the PhotoClicked key.
+    /// </summary>
+    public class CameraCaptureMessage
+    {
+        public const string CaptureMessage = "PhotoClicked";
+        public CameraStatus CameraMessageStatus{ get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+namespace Syrovex.Messages
+{
+    /// <summary>
+    /// Location permission states.
+    /// </summary>
+    public enum LocationStatus
+    {
+        Authorized,
+        Restricted,
+        AuthorizedWhenInUse,
+        Denied,
+        NotDetermined,
+        Unknown,
+        Unavailable,
+    }
+}

@@ -1,0 +1,15 @@
+namespace Syrovex.Messages
+{
+    /// <summary>
+    /// Outcomes of reading a MIFARE Classic card.
+    /// </summary>
+    public enum MifareClassicNfcMessageStatus
+    {
+        ON_VALID_CARD,
+        ON_INVALID_PIN,
+        ON_INVALID_MANUFACTURER,
+        ON_CARD_READER_IO_ERROR,
+        ON_CARD_MOVED_TO_QUICKLY,
+        ON_UNSUCCESSFUL_SCAN
+    }
+}

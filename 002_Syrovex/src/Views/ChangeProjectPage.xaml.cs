@@ -1,0 +1,20 @@
+using Syrovex.Interfaces;
+using Syrovex.Services;
+using Syrovex.ViewModels.ChangeProject;
+using Syrovex.ViewModels.ChangeServer;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Syrovex.Views
+{
+    public partial class ChangeProjectPage : ContentPage
+    {
+        public ChangeProjectPage()
+        {
+            InitializeComponent();
+            // Only the navigation bar's back arrow is hidden; the hardware back button is not
+            // handled here.
+            NavigationPage.SetHasBackButton(this, false);
+        }
+    }
+}

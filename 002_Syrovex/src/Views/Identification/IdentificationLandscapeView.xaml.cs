@@ -1,0 +1,16 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Syrovex.Views.Identification
+{
+    public partial class IdentificationLandscapeView : ContentView
+	{
+		/// <summary>
+		/// Binds BodyMessage and IdentificationCode from the page's binding context.
+		/// </summary>
+		public IdentificationLandscapeView ()
+		{
+			InitializeComponent ();
+		}
+	}
+}

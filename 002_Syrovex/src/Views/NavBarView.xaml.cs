@@ -1,0 +1,14 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Syrovex.Views
+{
+    public partial class NavBarView : Xamarin.Forms.ContentView
+    {
+        public NavBarView()
+        {
+            // Only builds the XAML-declared layout; there is no state or handler here.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Syrovex.Views.UserEnrollment.OperativeAndTradeType.OperativeType
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class OperativeTypePortraitView : ContentView
+    {
+        public OperativeTypePortraitView()
+        {
+            // No BindingContext is set here, so bindings use the inherited one.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Syrovex.Droid.Ulits
+{
+    /// <summary>
+    /// Values serve as request codes distinguishing permission requests, so keep them unique.
+    /// </summary>
+    public enum UserPermissionTypes
+    {
+        RequestLocationId = 0,
+        RequestStorageId = 1,
+        RequestCameraId = 2,
+        ReadPhoneStateId = 3
+    }
+}

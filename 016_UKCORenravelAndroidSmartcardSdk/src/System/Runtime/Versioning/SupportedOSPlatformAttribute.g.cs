@@ -1,0 +1,9 @@
+namespace System.Runtime.Versioning
+{
+    [global::System.Diagnostics.ConditionalAttribute("NEVER")]
+    [global::System.AttributeUsageAttribute(global::System.AttributeTargets.Assembly | global::System.AttributeTargets.Module | global::System.AttributeTargets.Class | global::System.AttributeTargets.Struct | global::System.AttributeTargets.Enum | global::System.AttributeTargets.Constructor | global::System.AttributeTargets.Method | global::System.AttributeTargets.Property | global::System.AttributeTargets.Field | global::System.AttributeTargets.Event | global::System.AttributeTargets.Interface, AllowMultiple=true, Inherited=false)]
+    sealed class SupportedOSPlatformAttribute : global::System.Attribute
+    {
+        public SupportedOSPlatformAttribute(string platformName) {}
+    }
+}
