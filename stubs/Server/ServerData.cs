@@ -1,0 +1,122 @@
+// Stand-in server's own data: one SQLite file made at start from schema.sql (the tables and columns the app's
+// SQL and row classes read) and seed.sql (a client, a project with zones, a pre-registration code, operatives,
+// the type tables). Tables named srv_* are the server's own and never go to a device.
+using Microsoft.Data.Sqlite;
+
+namespace Syrovex.Server
+{
+    public class ServerData
+    {
+        readonly string path;
+        readonly object gate = new object();
+
+        public string DbFileName { get; } = "syrovex_site.db";
+
+        public ServerData(string path)
+        {
+            this.path = path;
+            File.Delete(path);
+            using var db = Open();
+            Execute(db, File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "schema.sql")));
+            Execute(db, File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "seed.sql")));
+        }
+
+        public SqliteConnection Open()
+        {
+            var db = new SqliteConnection("Data Source=" + path);
+            db.Open();
+            return db;
+        }
+
+        public static int Execute(SqliteConnection db, string sql, params (string name, object value)[] args)
+        {
+            using var command = db.CreateCommand();
+            command.CommandText = sql;
+            foreach (var (name, value) in args)
+            {
+                command.Parameters.AddWithValue(name, value ?? DBNull.Value);
+            }
+            return command.ExecuteNonQuery();
+        }
+
+        public static object Scalar(SqliteConnection db, string sql, params (string name, object value)[] args)
+        {
+            using var command = db.CreateCommand();
+            command.CommandText = sql;
+            foreach (var (name, value) in args)
+            {
+                command.Parameters.AddWithValue(name, value ?? DBNull.Value);
+            }
+            return command.ExecuteScalar();
+        }
+
+        public bool IsSyncUser(string user, string password)
+        {
+            using var db = Open();
+            return Convert.ToInt64(Scalar(db, "SELECT COUNT(*) FROM srv_sync_credentials WHERE sync_un = $u AND sync_pw = $p",
+                ("$u", user), ("$p", password))) > 0;
+        }
+
+        // Rows a device changed overwrite the server's rows with the same key; tables the server lacks are skipped.
+        public void Merge(string changesFile)
+        {
+            lock (gate)
+            {
+                using var db = Open();
+                Execute(db, "ATTACH $f AS chg", ("$f", changesFile));
+                using var transaction = db.BeginTransaction();
+                foreach (var table in Names(db, "SELECT name FROM chg.sqlite_master WHERE type = 'table' AND name IN (SELECT name FROM main.sqlite_master WHERE type = 'table' AND name NOT LIKE 'srv_%')"))
+                {
+                    var columns = string.Join(",", Names(db, "SELECT '\"' || c.name || '\"' FROM pragma_table_info($t, 'chg') c JOIN pragma_table_info($t, 'main') m ON m.name = c.name", ("$t", table)));
+                    Execute(db, $"INSERT OR REPLACE INTO main.\"{table}\"({columns}) SELECT {columns} FROM chg.\"{table}\"");
+                }
+                transaction.Commit();
+                Execute(db, "DETACH chg");
+            }
+        }
+
+        public byte[] Snapshot()
+        {
+            var copy = Path.Combine(Path.GetTempPath(), "syrovex-snapshot-" + Guid.NewGuid() + ".db");
+            try
+            {
+                lock (gate)
+                {
+                    using var db = Open();
+                    Execute(db, "VACUUM INTO $f", ("$f", copy));
+                }
+                using (var snapshot = new SqliteConnection("Data Source=" + copy))
+                {
+                    snapshot.Open();
+                    foreach (var table in Names(snapshot, "SELECT name FROM sqlite_master WHERE type = 'table' AND name LIKE 'srv_%'"))
+                    {
+                        Execute(snapshot, $"DROP TABLE \"{table}\"");
+                    }
+                }
+                SqliteConnection.ClearAllPools();
+                return File.ReadAllBytes(copy);
+            }
+            finally
+            {
+                File.Delete(copy);
+            }
+        }
+
+        public static List<string> Names(SqliteConnection db, string sql, params (string name, object value)[] args)
+        {
+            using var command = db.CreateCommand();
+            command.CommandText = sql;
+            foreach (var (name, value) in args)
+            {
+                command.Parameters.AddWithValue(name, value ?? DBNull.Value);
+            }
+            var names = new List<string>();
+            using var reader = command.ExecuteReader();
+            while (reader.Read())
+            {
+                names.Add(reader.GetString(0));
+            }
+            return names;
+        }
+    }
+}
