@@ -3,9 +3,6 @@ using Android.Runtime;
 
 namespace IO.Reactivex {
 	
-	// Metadata.xml XPath class reference: path="/api/package[@name='io.reactivex']/class[@name='Flowable']"
-	[global::Android.Runtime.Register ("io/reactivex/Flowable", DoNotGenerateAcw=true)]
-	[global::Java.Interop.JavaTypeParameters (new string[]{"T"})]
 	public abstract partial class Flowable : global::Java.Lang.Object, global::Org.Reactivestreams.IPublisher {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.reactivex']/class[@name='Flowable']/method[@name='toSortedList' and count(parameter)=1 and parameter[1][@type='java.util.Comparator']]"

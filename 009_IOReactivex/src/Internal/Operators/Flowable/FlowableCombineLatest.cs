@@ -4,8 +4,6 @@ using Java.Interop;
 using Java.Lang;
 using Java.Util.Concurrent.Atomic;
 using IO.Reactivex.Internal.Subscriptions;
-using IO.Reactivex.Internal.Utility;
-using IO.Reactivex.Exceptions;
 using System.Runtime.ExceptionServices;
 
 namespace IO.Reactivex.Internal.Operators.Flowable

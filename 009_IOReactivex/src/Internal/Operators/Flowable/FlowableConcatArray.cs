@@ -4,7 +4,6 @@ using Java.Interop;
 using Java.Lang;
 using IO.Reactivex.Internal.Subscriptions;
 using Org.Reactivestreams;
-using IO.Reactivex.Internal.Queue;
 
 namespace IO.Reactivex.Internal.Operators.Flowable
 {

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
 using Org.Reactivestreams;
-using IO.Reactivex.Subscribers;
-using IO.Reactivex.Plugins;
 using IO.Reactivex.Disposables;
 
 namespace IO.Reactivex.Internal.Operators.Parallel {
