@@ -262,14 +262,14 @@ namespace Java.Interop {
 		{
 			// Registers a single package. The runtime calls the converter only for Java class
 			// names in that package, when it needs a managed type for them.
-			global::Android.Runtime.TypeManager.RegisterPackages (new[] { "uk/co/renravel/android/smartcard/sdk/models/response" }, new System.Converter<string, System.Type>[] { lookup_uk_co_renravel_android_smartcard_sdk_models_response_package });
+			global::Java.Interop.TypeManager.RegisterPackages (new[] { "uk/co/renravel/android/smartcard/sdk/models/response" }, new System.Converter<string, System.Type>[] { lookup_uk_co_renravel_android_smartcard_sdk_models_response_package });
 		}
 
 		static System.Type Lookup (string[] mappings, string javaType)
 		{
 			// Returns null when the Java name has no entry. It also returns null when Type.GetType
 			// cannot load the mapped managed name.
-			var type = global::Android.Runtime.TypeManager.LookupTypeMapping (mappings, javaType);
+			var type = global::Java.Interop.TypeManager.LookupTypeMapping (mappings, javaType);
 			return type == null ? null : Type.GetType (type);
 		}
 

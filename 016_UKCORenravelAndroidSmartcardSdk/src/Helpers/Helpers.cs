@@ -65,7 +65,7 @@ namespace UK.CO.Renravel.Android.Smartcard.Sdk.Helpers {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// Only a Java throwable can be passed. A null one goes over as a null Java
 				// reference.
-				__args [0] = new JniArgumentValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [0] = new JniArgumentValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) throwable).Handle);
 				// A null Java result yields null.
 				JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod ("getExceptionDetails.(Ljava/lang/Throwable;)Ljava/lang/String;", __args);
 				return JNIEnv.GetString (__result.Handle, JniHandleOwnership.TransferLocalRef);

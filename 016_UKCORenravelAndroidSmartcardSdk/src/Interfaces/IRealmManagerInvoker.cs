@@ -1075,7 +1075,7 @@ namespace UK.CO.Renravel.Android.Smartcard.Sdk.Interfaces
 				JValue* __args = stackalloc JValue [4];
 				__args [0] = new JValue (native_p0);
 				__args [1] = new JValue (native_p1);
-				__args [2] = new JValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+				__args [2] = new JValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) p2).Handle);
 				// The error code is a Java enum object, so it passes by peer handle like any other
 				// object, and a null value becomes a Java null.
 				__args [3] = new JValue (p3 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);

@@ -113,7 +113,7 @@ namespace UK.CO.Renravel.Android.Smartcard.Sdk.Scytale
             if (id_onError_Ljava_lang_Exception_ == IntPtr.Zero)
                 id_onError_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "onError", "(Ljava/lang/Exception;)V");
             JValue* __args = stackalloc JValue [1];
-            __args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+            __args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) p0).Handle);
             JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onError_Ljava_lang_Exception_, __args);
         }
     }

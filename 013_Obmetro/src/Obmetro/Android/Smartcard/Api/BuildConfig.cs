@@ -46,7 +46,7 @@ namespace Obmetro.Android.Smartcard.Api {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='obmetro.android.smartcard.api']/class[@name='BuildConfig']/constructor[@name='BuildConfig' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public BuildConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe BuildConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A derived managed constructor may already have created and set the Java peer.
 			// Creating another here would leave the first one orphaned.

@@ -156,7 +156,7 @@ namespace Obmetro.Android.Smartcard.Api {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='obmetro.android.smartcard.api']/class[@name='SmartCardAPIConfig']/constructor[@name='SmartCardAPIConfig' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public SmartCardAPIConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SmartCardAPIConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// This skips Java construction when a subclass already created the peer.
 			if (Handle != IntPtr.Zero)

@@ -153,20 +153,20 @@ namespace Obmetro.Android.Smartcard.Communication.Commandhandler
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='obmetro.android.smartcard.communication.commandhandler']/class[@name='SmartCardCommandFactory']/method[@name='getLastUpdatedDate' and count(parameter)=0]"
-		public static unsafe global::Obmetro.Android.Smartcard.Communication.Api.ApduCommandData LastUpdatedDate {
+		public static unsafe global::UK.CO.Renravel.Android.Smartcard.Sdk.Nfc.ApduCommandData LastUpdatedDate {
 			[global::Android.Runtime.Register ("GetLastUpdatedDate", "()Lrpl/android/smartcard/communication/api/ApduCommandData;", "GetGetLastUpdatedDateHandler")] get {
 				// Every static call is looked up by the "name.signature" string. The signature
 				// must match the Java method exactly, or the lookup fails at run time.
 				global::Java.Interop.JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod ("GetLastUpdatedDate.()Lrpl/android/smartcard/communication/api/ApduCommandData;", null);
 				// GetObject takes over the returned local reference. A null Java result comes back
 				// as null rather than an empty wrapper.
-				return global::Java.Lang.Object.GetObject<global::Obmetro.Android.Smartcard.Communication.Api.ApduCommandData>(__result.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::UK.CO.Renravel.Android.Smartcard.Sdk.Nfc.ApduCommandData>(__result.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='obmetro.android.smartcard.communication.commandhandler']/class[@name='SmartCardCommandFactory']/method[@name='Authentication_Stage2' and count(parameter)=4 and parameter[1][@type='byte[]'] and parameter[2][@type='byte[]'] and parameter[3][@type='byte[]'] and parameter[4][@type='byte[]']]"
 		[global::Android.Runtime.Register ("Authentication_Stage2", "([B[B[B[B)Lrpl/android/smartcard/communication/api/ApduCommandData;", "")]
-		public static unsafe global::Obmetro.Android.Smartcard.Communication.Api.ApduCommandData Authentication_Stage2 (byte[] p0, byte[] p1, byte[] p2, byte[] p3)
+		public static unsafe global::UK.CO.Renravel.Android.Smartcard.Sdk.Nfc.ApduCommandData Authentication_Stage2 (byte[] p0, byte[] p1, byte[] p2, byte[] p3)
 		{
 			// All four arrays are required. The check runs before any JNI array is allocated, so a
 			// null argument leaves nothing to release.
@@ -193,7 +193,7 @@ namespace Obmetro.Android.Smartcard.Communication.Commandhandler
 				__args [2] = new JniArgumentValue (native_p2);
 				__args [3] = new JniArgumentValue (native_p3);
 				global::Java.Interop.JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod ("Authentication_Stage2.([B[B[B[B)Lrpl/android/smartcard/communication/api/ApduCommandData;", __args);
-				return global::Java.Lang.Object.GetObject<global::Obmetro.Android.Smartcard.Communication.Api.ApduCommandData>(__result.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::UK.CO.Renravel.Android.Smartcard.Sdk.Nfc.ApduCommandData>(__result.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Whatever the Java method wrote into its array is copied back into the managed
 				// array before the local reference is deleted. Callers can therefore see in-place
@@ -225,7 +225,7 @@ namespace Obmetro.Android.Smartcard.Communication.Commandhandler
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='obmetro.android.smartcard.communication.commandhandler']/class[@name='SmartCardCommandFactory']/method[@name='GetDatastoreSize' and count(parameter)=1 and parameter[1][@type='byte']]"
 		[global::Android.Runtime.Register ("GetDatastoreSize", "(B)Lrpl/android/smartcard/communication/api/ApduCommandData;", "")]
-		public static unsafe global::Obmetro.Android.Smartcard.Communication.Api.ApduCommandData GetDatastoreSize (sbyte p0)
+		public static unsafe global::UK.CO.Renravel.Android.Smartcard.Sdk.Nfc.ApduCommandData GetDatastoreSize (sbyte p0)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -233,14 +233,14 @@ namespace Obmetro.Android.Smartcard.Communication.Commandhandler
 				// or more must be passed as negative; for example, 0xFF is passed as -1.
 				__args [0] = new JniArgumentValue (p0);
 				global::Java.Interop.JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod ("GetDatastoreSize.(B)Lrpl/android/smartcard/communication/api/ApduCommandData;", __args);
-				return global::Java.Lang.Object.GetObject<global::Obmetro.Android.Smartcard.Communication.Api.ApduCommandData>(__result.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::UK.CO.Renravel.Android.Smartcard.Sdk.Nfc.ApduCommandData>(__result.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='obmetro.android.smartcard.communication.commandhandler']/class[@name='SmartCardCommandFactory']/method[@name='InitialiseUpdate' and count(parameter)=1 and parameter[1][@type='byte[]']]"
 		[global::Android.Runtime.Register ("InitialiseUpdate", "([B)Lrpl/android/smartcard/communication/api/ApduCommandData;", "")]
-		public static unsafe global::Obmetro.Android.Smartcard.Communication.Api.ApduCommandData InitialiseUpdate (byte[] p0)
+		public static unsafe global::UK.CO.Renravel.Android.Smartcard.Sdk.Nfc.ApduCommandData InitialiseUpdate (byte[] p0)
 		{
 			// A null argument is rejected before any JNI array is created.
 			if (p0 == null)
@@ -252,7 +252,7 @@ namespace Obmetro.Android.Smartcard.Communication.Commandhandler
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
 				global::Java.Interop.JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod ("InitialiseUpdate.([B)Lrpl/android/smartcard/communication/api/ApduCommandData;", __args);
-				return global::Java.Lang.Object.GetObject<global::Obmetro.Android.Smartcard.Communication.Api.ApduCommandData>(__result.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::UK.CO.Renravel.Android.Smartcard.Sdk.Nfc.ApduCommandData>(__result.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (p0 != null) {
 					// The copy-back runs before DeleteLocalRef, because the native array is
@@ -266,30 +266,30 @@ namespace Obmetro.Android.Smartcard.Communication.Commandhandler
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='obmetro.android.smartcard.communication.commandhandler']/class[@name='SmartCardCommandFactory']/method[@name='ReadAppletName' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("ReadAppletName", "()Lrpl/android/smartcard/communication/api/ApduCommandData;", "")]
-		public static unsafe global::Obmetro.Android.Smartcard.Communication.Api.ApduCommandData ReadAppletName ()
+		public static unsafe global::UK.CO.Renravel.Android.Smartcard.Sdk.Nfc.ApduCommandData ReadAppletName ()
 		{
 			try {
 				// No arguments are passed, so null stands in for the argument pointer.
 				global::Java.Interop.JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod ("ReadAppletName.()Lrpl/android/smartcard/communication/api/ApduCommandData;", null);
-				return global::Java.Lang.Object.GetObject<global::Obmetro.Android.Smartcard.Communication.Api.ApduCommandData>(__result.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::UK.CO.Renravel.Android.Smartcard.Sdk.Nfc.ApduCommandData>(__result.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='obmetro.android.smartcard.communication.commandhandler']/class[@name='SmartCardCommandFactory']/method[@name='ReadCPLC' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("ReadCPLC", "()Lrpl/android/smartcard/communication/api/ApduCommandData;", "")]
-		public static unsafe global::Obmetro.Android.Smartcard.Communication.Api.ApduCommandData ReadCPLC ()
+		public static unsafe global::UK.CO.Renravel.Android.Smartcard.Sdk.Nfc.ApduCommandData ReadCPLC ()
 		{
 			try {
 				global::Java.Interop.JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod ("ReadCPLC.()Lrpl/android/smartcard/communication/api/ApduCommandData;", null);
-				return global::Java.Lang.Object.GetObject<global::Obmetro.Android.Smartcard.Communication.Api.ApduCommandData>(__result.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::UK.CO.Renravel.Android.Smartcard.Sdk.Nfc.ApduCommandData>(__result.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='obmetro.android.smartcard.communication.commandhandler']/class[@name='SmartCardCommandFactory']/method[@name='ReadData' and count(parameter)=2 and parameter[1][@type='byte'] and parameter[2][@type='byte']]"
 		[global::Android.Runtime.Register ("ReadData", "(BB)Lrpl/android/smartcard/communication/api/ApduCommandData;", "")]
-		public static unsafe global::Obmetro.Android.Smartcard.Communication.Api.ApduCommandData ReadData (sbyte p0, sbyte p1)
+		public static unsafe global::UK.CO.Renravel.Android.Smartcard.Sdk.Nfc.ApduCommandData ReadData (sbyte p0, sbyte p1)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
@@ -298,27 +298,27 @@ namespace Obmetro.Android.Smartcard.Communication.Commandhandler
 				__args [0] = new JniArgumentValue (p0);
 				__args [1] = new JniArgumentValue (p1);
 				global::Java.Interop.JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod ("ReadData.(BB)Lrpl/android/smartcard/communication/api/ApduCommandData;", __args);
-				return global::Java.Lang.Object.GetObject<global::Obmetro.Android.Smartcard.Communication.Api.ApduCommandData>(__result.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::UK.CO.Renravel.Android.Smartcard.Sdk.Nfc.ApduCommandData>(__result.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='obmetro.android.smartcard.communication.commandhandler']/class[@name='SmartCardCommandFactory']/method[@name='ResetCard' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("ResetCard", "()Lrpl/android/smartcard/communication/api/ApduCommandData;", "")]
-		public static unsafe global::Obmetro.Android.Smartcard.Communication.Api.ApduCommandData ResetCard ()
+		public static unsafe global::UK.CO.Renravel.Android.Smartcard.Sdk.Nfc.ApduCommandData ResetCard ()
 		{
 			try {
 				// A fresh command object comes back on every call. Nothing is cached on the
 				// managed side.
 				global::Java.Interop.JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod ("ResetCard.()Lrpl/android/smartcard/communication/api/ApduCommandData;", null);
-				return global::Java.Lang.Object.GetObject<global::Obmetro.Android.Smartcard.Communication.Api.ApduCommandData>(__result.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::UK.CO.Renravel.Android.Smartcard.Sdk.Nfc.ApduCommandData>(__result.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='obmetro.android.smartcard.communication.commandhandler']/class[@name='SmartCardCommandFactory']/method[@name='SelectApplet' and count(parameter)=1 and parameter[1][@type='byte[]']]"
 		[global::Android.Runtime.Register ("SelectApplet", "([B)Lrpl/android/smartcard/communication/api/ApduCommandData;", "")]
-		public static unsafe global::Obmetro.Android.Smartcard.Communication.Api.ApduCommandData SelectApplet (byte[] p0)
+		public static unsafe global::UK.CO.Renravel.Android.Smartcard.Sdk.Nfc.ApduCommandData SelectApplet (byte[] p0)
 		{
 			// A null identifier throws before crossing into Java. An empty array is still passed
 			// through as a zero-length Java array.
@@ -329,7 +329,7 @@ namespace Obmetro.Android.Smartcard.Communication.Commandhandler
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
 				global::Java.Interop.JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod ("SelectApplet.([B)Lrpl/android/smartcard/communication/api/ApduCommandData;", __args);
-				return global::Java.Lang.Object.GetObject<global::Obmetro.Android.Smartcard.Communication.Api.ApduCommandData>(__result.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::UK.CO.Renravel.Android.Smartcard.Sdk.Nfc.ApduCommandData>(__result.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (p0 != null) {
 					// Java-side edits to the array are copied back into p0, even when the call
@@ -343,29 +343,29 @@ namespace Obmetro.Android.Smartcard.Communication.Commandhandler
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='obmetro.android.smartcard.communication.commandhandler']/class[@name='SmartCardCommandFactory']/method[@name='SelectCardManager' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("SelectCardManager", "()Lrpl/android/smartcard/communication/api/ApduCommandData;", "")]
-		public static unsafe global::Obmetro.Android.Smartcard.Communication.Api.ApduCommandData SelectCardManager ()
+		public static unsafe global::UK.CO.Renravel.Android.Smartcard.Sdk.Nfc.ApduCommandData SelectCardManager ()
 		{
 			try {
 				global::Java.Interop.JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod ("SelectCardManager.()Lrpl/android/smartcard/communication/api/ApduCommandData;", null);
-				return global::Java.Lang.Object.GetObject<global::Obmetro.Android.Smartcard.Communication.Api.ApduCommandData>(__result.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::UK.CO.Renravel.Android.Smartcard.Sdk.Nfc.ApduCommandData>(__result.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='obmetro.android.smartcard.communication.commandhandler']/class[@name='SmartCardCommandFactory']/method[@name='SelectNextApplet' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("SelectNextApplet", "()Lrpl/android/smartcard/communication/api/ApduCommandData;", "")]
-		public static unsafe global::Obmetro.Android.Smartcard.Communication.Api.ApduCommandData SelectNextApplet ()
+		public static unsafe global::UK.CO.Renravel.Android.Smartcard.Sdk.Nfc.ApduCommandData SelectNextApplet ()
 		{
 			try {
 				global::Java.Interop.JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod ("SelectNextApplet.()Lrpl/android/smartcard/communication/api/ApduCommandData;", null);
-				return global::Java.Lang.Object.GetObject<global::Obmetro.Android.Smartcard.Communication.Api.ApduCommandData>(__result.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::UK.CO.Renravel.Android.Smartcard.Sdk.Nfc.ApduCommandData>(__result.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='obmetro.android.smartcard.communication.commandhandler']/class[@name='SmartCardCommandFactory']/method[@name='SelectNextAppletByPrefix' and count(parameter)=1 and parameter[1][@type='byte[]']]"
 		[global::Android.Runtime.Register ("SelectNextAppletByPrefix", "([B)Lrpl/android/smartcard/communication/api/ApduCommandData;", "")]
-		public static unsafe global::Obmetro.Android.Smartcard.Communication.Api.ApduCommandData SelectNextAppletByPrefix (byte[] p0)
+		public static unsafe global::UK.CO.Renravel.Android.Smartcard.Sdk.Nfc.ApduCommandData SelectNextAppletByPrefix (byte[] p0)
 		{
 			// The prefix must not be null. An empty array is passed to Java unchanged.
 			if (p0 == null)
@@ -375,7 +375,7 @@ namespace Obmetro.Android.Smartcard.Communication.Commandhandler
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
 				global::Java.Interop.JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod ("SelectNextAppletByPrefix.([B)Lrpl/android/smartcard/communication/api/ApduCommandData;", __args);
-				return global::Java.Lang.Object.GetObject<global::Obmetro.Android.Smartcard.Communication.Api.ApduCommandData>(__result.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::UK.CO.Renravel.Android.Smartcard.Sdk.Nfc.ApduCommandData>(__result.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (p0 != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_p0, p0);

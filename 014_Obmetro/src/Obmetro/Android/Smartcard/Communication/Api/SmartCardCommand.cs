@@ -20,11 +20,11 @@ namespace Obmetro.Android.Smartcard.Communication.Api
 		static Delegate cb_getAPDU;
 		// Metadata.xml XPath field reference: path="/api/package[@name='obmetro.android.smartcard.communication.api']/class[@name='SmartCardCommand']/field[@name='APDU']"
 		[Register ("APDU")]
-		public global::Obmetro.Android.Smartcard.Communication.Api.ApduCommandData Apdu {
+		public global::UK.CO.Renravel.Android.Smartcard.Sdk.Nfc.ApduCommandData Apdu {
 			get {
 				// GetObjectValue returns a new local reference. TransferLocalRef hands it to the
 				// wrapper, which releases it, so repeated reads do not pile up local references.
-				return global::Java.Lang.Object.GetObject<global::Obmetro.Android.Smartcard.Communication.Api.ApduCommandData> (_members.InstanceFields.GetObjectValue ("APDU.Lrpl/android/smartcard/communication/api/ApduCommandData;", this).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::UK.CO.Renravel.Android.Smartcard.Sdk.Nfc.ApduCommandData> (_members.InstanceFields.GetObjectValue ("APDU.Lrpl/android/smartcard/communication/api/ApduCommandData;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// The local reference made here is only needed for the SetValue call. The Java

@@ -7,6 +7,8 @@ using Android.Nfc.Tech;
 using Java.Interop;
 
 using Obmetro.Android.Smartcard.Communication.Api;
+using AppletData = global::UK.CO.Renravel.Android.Smartcard.Sdk.Models.Carddatav1.AppletData;
+using AppletMetadata = global::UK.CO.Renravel.Android.Smartcard.Sdk.Models.Carddatav1.AppletMetadata;
 
 namespace Obmetro.Android.Smartcard.Communication.Commandhandler
 {
@@ -165,7 +167,7 @@ namespace Obmetro.Android.Smartcard.Communication.Commandhandler
 			return handler.IsConnected;
 		}
 
-		public virtual bool IsConnected
+		public virtual unsafe bool IsConnected
 		{
 			// Register binds this getter to the Java method named IsConnected with signature ()Z.
 			// The name is case-sensitive and must match the Java side.
@@ -188,7 +190,7 @@ namespace Obmetro.Android.Smartcard.Communication.Commandhandler
 			return JNIEnv.ToLocalJniHandle(handler.LastUpdated);
 		}
 
-		public virtual Java.Lang.Long LastUpdated
+		public virtual unsafe Java.Lang.Long LastUpdated
 		{
 			// The Java method GetLastUpdated is exposed here as the property LastUpdated.
 			[Register("GetLastUpdated", "()Ljava/lang/Long;", "GetGetLastUpdatedHandler")]
@@ -214,7 +216,7 @@ namespace Obmetro.Android.Smartcard.Communication.Commandhandler
 			return JNIEnv.NewString(handler.SerialNo);
 		}
 
-		public virtual string SerialNo
+		public virtual unsafe string SerialNo
 		{
 			[Register("GetSerialNo", "()Ljava/lang/String;", "GetGetSerialNoHandler")]
 			get
@@ -266,7 +268,7 @@ namespace Obmetro.Android.Smartcard.Communication.Commandhandler
 		}
 
 		[Register("Connect", "()Z", "GetConnectHandler")]
-		public virtual bool Connect()
+		public virtual unsafe bool Connect()
 		{
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod("Connect.()Z", this, null);
 		}
@@ -285,7 +287,7 @@ namespace Obmetro.Android.Smartcard.Communication.Commandhandler
 		}
 
 		[Register("GetATR", "()[B", "GetGetATRHandler")]
-		public virtual byte[] GetATR()
+		public virtual unsafe byte[] GetATR()
 		{
 			JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("GetATR.()[B", this, null);
 			return (byte[])JNIEnv.GetArray(result.Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
@@ -345,7 +347,7 @@ namespace Obmetro.Android.Smartcard.Communication.Commandhandler
 		}
 
 		[Register("ReadCPLC", "()V", "GetReadCPLCHandler")]
-		public virtual void ReadCPLC()
+		public virtual unsafe void ReadCPLC()
 		{
 			_members.InstanceMethods.InvokeVirtualVoidMethod("ReadCPLC.()V", this, null);
 		}
@@ -393,7 +395,7 @@ namespace Obmetro.Android.Smartcard.Communication.Commandhandler
 		}
 
 		[Register("ResetCard", "()Z", "GetResetCardHandler")]
-		public virtual bool ResetCard()
+		public virtual unsafe bool ResetCard()
 		{
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod("ResetCard.()Z", this, null);
 		}
@@ -464,7 +466,7 @@ namespace Obmetro.Android.Smartcard.Communication.Commandhandler
 		}
 
 		[Register("SelectNextThirdPartyApplet", "()Z", "GetSelectNextThirdPartyAppletHandler")]
-		public virtual bool SelectNextThirdPartyApplet()
+		public virtual unsafe bool SelectNextThirdPartyApplet()
 		{
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod("SelectNextThirdPartyApplet.()Z", this, null);
 		}

@@ -1,0 +1,34 @@
+// Binding of the Java class uk.co.renravel.android.smartcard.sdk.client.SmartcardClientResult, which the part uses but no file of it declared;
+// written from its callers with only the members they use.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace UK.CO.Renravel.Android.Smartcard.Sdk.Client {
+
+	[global::Android.Runtime.Register ("uk/co/renravel/android/smartcard/sdk/client/SmartcardClientResult", DoNotGenerateAcw=true)]
+	[global::Java.Interop.JavaTypeParameters (new string [] {"T"})]
+	public partial class SmartcardClientResult : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("uk/co/renravel/android/smartcard/sdk/client/SmartcardClientResult", typeof (SmartcardClientResult));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected SmartcardClientResult (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
