@@ -5,31 +5,6 @@ using Android.Runtime;
 namespace IO.Realm
 {
 	/// <summary>
-	/// <para>Functional interface for a callback that is called whenever a determination of whether a Realm should be compacted or not is needed. </para>
-	/// </summary>
-	/// <remarks>
-	/// <para>Functional interface for a callback that is called whenever a determination of whether a Realm should be compacted or not is needed. </para>
-	/// </remarks>
-	/// <since version="3.0.0" />
-	[global::Android.Runtime.Register ("io/realm/CompactOnLaunchCallback", DoNotGenerateAcw=true)]
-	public interface ICompactOnLaunchCallback : IJavaObject {
-
-		/// <summary>
-		/// <para>A <c>CompactOnLaunchCallback</c>  is triggered whenever someone tries to open a new Realm instance for the first time on  With realm sync lower than 6.0.0, it is not currently possible to compact a synchronized Realm, so this will never be called for a synchronized Realm. Note that calling Realm.c:init(Context) is required for this callback to be effective.</para>
-		/// </summary>
-		/// <returns>
-		/// <para>True to compact the Realm before it is returned to the user, false otherwise. </para>
-		/// </returns>
-		/// <since version="3.0.0" />
-		/// <java-name>
-		/// shouldCompact
-		/// </java-name>
-		[global::Android.Runtime.Register ("shouldCompact", "(JJ)Z", "GetShouldCompact_JJHandler:IO.Realm.ICompactOnLaunchCallbackInvoker, BRARIVELDependencyDll")]
-		bool ShouldCompact (long p0, long p1);
-
-	}
-
-	/// <summary>
 	/// Wraps a Java object implementing io.realm.CompactOnLaunchCallback so it can be called
 	/// through the managed interface.
 	/// </summary>

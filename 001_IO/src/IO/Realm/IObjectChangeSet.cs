@@ -6,56 +6,6 @@ using Android.Runtime;
 namespace IO.Realm
 {
 	/// <summary>
-	/// <para>Class for getting information about changes after an object is deleted or modified.</para>
-	/// </summary>
-	/// <remarks>
-	/// <para>Class for getting information about changes after an object is deleted or modified.</para>
-	/// </remarks>
-	/// <since version="3.0.0" />
-	[global::Android.Runtime.Register ("io/realm/ObjectChangeSet", DoNotGenerateAcw=true)]
-	public interface IObjectChangeSet : IJavaObject {
-
-		/// <summary>
-		/// <para>Returns if the object was deleted.</para>
-		/// </summary>
-		/// <returns>
-		/// <para>true if the object was deleted, false otherwise. </para>
-		/// </returns>
-		/// <since version="3.0.0" />
-		[global::Android.Runtime.Register ("isDeleted", "()Z", "GetIsDeletedHandler:IO.Realm.IObjectChangeSetInvoker, BRARIVELDependencyDll")]
-		bool IsDeleted {
-			get;
-		}
-
-		/// <summary>
-		/// <para>Returns the changed fields of the corresponding object. Changed field indicates the field which value has been changed. This may include calling setters with the same value.</para>
-		/// </summary>
-		/// <returns>
-		/// <para>an array containing the names of all changed fields. </para>
-		/// </returns>
-		/// <since version="3.0.0" />
-		/// <java-name>
-		/// getChangedFields
-		/// </java-name>
-		[global::Android.Runtime.Register ("getChangedFields", "()[Ljava/lang/String;", "GetGetChangedFieldsHandler:IO.Realm.IObjectChangeSetInvoker, BRARIVELDependencyDll")]
-		string[] GetChangedFields ();
-
-		/// <summary>
-		/// <para>Returns if a given field has been changed.</para>
-		/// </summary>
-		/// <returns>
-		/// <para>true if the field has been changed, false otherwise.</para>
-		/// </returns>
-		/// <since version="3.0.0" />
-		/// <java-name>
-		/// isFieldChanged
-		/// </java-name>
-		[global::Android.Runtime.Register ("isFieldChanged", "(Ljava/lang/String;)Z", "GetIsFieldChanged_Ljava_lang_String_Handler:IO.Realm.IObjectChangeSetInvoker, BRARIVELDependencyDll")]
-		bool IsFieldChanged (string? p0);
-
-	}
-
-	/// <summary>
 	/// Wraps a Java io.realm.ObjectChangeSet so managed code can query it through IObjectChangeSet.
 	/// </summary>
 	[global::Android.Runtime.Register ("io/realm/ObjectChangeSet", DoNotGenerateAcw=true)]

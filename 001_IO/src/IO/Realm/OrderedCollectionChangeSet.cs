@@ -5,54 +5,6 @@ using Java.Interop;
 namespace IO.Realm
 {
     // Metadata.xml XPath interface reference: path="/api/package[@name='io.realm']/interface[@name='OrderedCollectionChangeSet']"
-    [Register ("io/realm/OrderedCollectionChangeSet", "", "IO.Realm.IOrderedCollectionChangeSetInvoker")]
-    public interface IOrderedCollectionChangeSet : IJavaObject
-    {
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='io.realm']/interface[@name='OrderedCollectionChangeSet']/method[@name='getError' and count(parameter)=0]"
-        Java.Lang.Throwable Error {
-            [Register ("getError", "()Ljava/lang/Throwable;", "GetGetErrorHandler")]
-            get;
-        }
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='io.realm']/interface[@name='OrderedCollectionChangeSet']/method[@name='isCompleteResult' and count(parameter)=0]"
-        bool IsCompleteResult {
-            [Register ("isCompleteResult", "()Z", "GetIsCompleteResultHandler")]
-            get;
-        }
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='io.realm']/interface[@name='OrderedCollectionChangeSet']/method[@name='getState' and count(parameter)=0]"
-        OrderedCollectionChangeSetState State {
-            [Register ("getState", "()Lio/realm/OrderedCollectionChangeSet$State;", "GetGetStateHandler")]
-            get;
-        }
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='io.realm']/interface[@name='OrderedCollectionChangeSet']/method[@name='getChangeRanges' and count(parameter)=0]"
-        [Register ("getChangeRanges", "()[Lio/realm/OrderedCollectionChangeSet$Range;", "GetGetChangeRangesHandler")]
-        OrderedCollectionChangeSetRange[] GetChangeRanges ();
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='io.realm']/interface[@name='OrderedCollectionChangeSet']/method[@name='getChanges' and count(parameter)=0]"
-        [Register ("getChanges", "()[I", "GetGetChangesHandler")]
-        int[] GetChanges ();
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='io.realm']/interface[@name='OrderedCollectionChangeSet']/method[@name='getDeletionRanges' and count(parameter)=0]"
-        [Register ("getDeletionRanges", "()[Lio/realm/OrderedCollectionChangeSet$Range;", "GetGetDeletionRangesHandler")]
-        OrderedCollectionChangeSetRange[] GetDeletionRanges ();
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='io.realm']/interface[@name='OrderedCollectionChangeSet']/method[@name='getDeletions' and count(parameter)=0]"
-        [Register ("getDeletions", "()[I", "GetGetDeletionsHandler")]
-        int[] GetDeletions ();
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='io.realm']/interface[@name='OrderedCollectionChangeSet']/method[@name='getInsertionRanges' and count(parameter)=0]"
-        [Register ("getInsertionRanges", "()[Lio/realm/OrderedCollectionChangeSet$Range;", "GetGetInsertionRangesHandler")]
-        OrderedCollectionChangeSetRange[] GetInsertionRanges ();
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='io.realm']/interface[@name='OrderedCollectionChangeSet']/method[@name='getInsertions' and count(parameter)=0]"
-        [Register ("getInsertions", "()[I", "GetGetInsertionsHandler")]
-        int[] GetInsertions ();
-    }
-
-    // Metadata.xml XPath interface reference: path="/api/package[@name='io.realm']/interface[@name='OrderedCollectionChangeSet']"
     [global::Android.Runtime.Register ("io/realm/OrderedCollectionChangeSet", DoNotGenerateAcw=true)]
     internal class IOrderedCollectionChangeSetInvoker : global::Java.Lang.Object, IOrderedCollectionChangeSet {
         /// <summary>

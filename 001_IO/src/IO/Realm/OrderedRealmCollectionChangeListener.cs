@@ -5,16 +5,6 @@ using Java.Interop;
 namespace IO.Realm
 {
     // Metadata.xml XPath interface reference: path="/api/package[@name='io.realm']/interface[@name='OrderedRealmCollectionChangeListener']"
-    [Register ("io/realm/OrderedRealmCollectionChangeListener", "", "IO.Realm.IOrderedRealmCollectionChangeListenerInvoker")]
-    public interface IOrderedRealmCollectionChangeListener : IJavaObject
-    {
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='io.realm']/interface[@name='OrderedRealmCollectionChangeListener']/method[@name='onChange' and count(parameter)=2 and parameter[1][@type='java.lang.Object'] and parameter[2][@type='io.realm.OrderedCollectionChangeSet']]"
-        [Register ("onChange", "(Ljava/lang/Object;Lio/realm/OrderedCollectionChangeSet;)V", "GetOnChange_Ljava_lang_Object_Lio_realm_OrderedCollectionChangeSet_Handler")]
-        void OnChange (global::Java.Lang.Object p0, global::IO.Realm.IOrderedCollectionChangeSet p1);
-    }
-
-    // Metadata.xml XPath interface reference: path="/api/package[@name='io.realm']/interface[@name='OrderedRealmCollectionChangeListener']"
     [global::Android.Runtime.Register ("io/realm/OrderedRealmCollectionChangeListener", DoNotGenerateAcw=true)]
     internal class IOrderedRealmCollectionChangeListenerInvoker : global::Java.Lang.Object, IOrderedRealmCollectionChangeListener {
         /// <summary>

@@ -5,22 +5,6 @@ using Java.Interop;
 namespace IO.Realm
 {
     // Metadata.xml XPath interface reference: path="/api/package[@name='io.realm']/interface[@name='RealmAsyncTask']"
-    [Register ("io/realm/RealmAsyncTask", "", "IO.Realm.IRealmAsyncTaskInvoker")]
-    public interface IRealmAsyncTask : IJavaObject
-    {
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='io.realm']/interface[@name='RealmAsyncTask']/method[@name='isCancelled' and count(parameter)=0]"
-        bool IsCancelled {
-            [Register ("isCancelled", "()Z", "GetIsCancelledHandler")]
-            get;
-        }
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='io.realm']/interface[@name='RealmAsyncTask']/method[@name='cancel' and count(parameter)=0]"
-        [Register ("cancel", "()V", "GetCancelHandler")]
-        void Cancel ();
-    }
-
-    // Metadata.xml XPath interface reference: path="/api/package[@name='io.realm']/interface[@name='RealmAsyncTask']"
     [global::Android.Runtime.Register ("io/realm/RealmAsyncTask", DoNotGenerateAcw=true)]
     internal class IRealmAsyncTaskInvoker : global::Java.Lang.Object, IRealmAsyncTask {
         /// <summary>

@@ -5,16 +5,6 @@ using Java.Interop;
 namespace IO.Realm
 {
     // Metadata.xml XPath interface reference: path="/api/package[@name='io.realm']/interface[@name='RealmChangeListener']"
-    [Register ("io/realm/RealmChangeListener", "", "IO.Realm.IRealmChangeListenerInvoker")]
-    public interface IRealmChangeListener : IJavaObject
-    {
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='io.realm']/interface[@name='RealmChangeListener']/method[@name='onChange' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
-        [Register ("onChange", "(Ljava/lang/Object;)V", "GetOnChange_Ljava_lang_Object_Handler")]
-        void OnChange (global::Java.Lang.Object p0);
-    }
-
-    // Metadata.xml XPath interface reference: path="/api/package[@name='io.realm']/interface[@name='RealmChangeListener']"
     [global::Android.Runtime.Register ("io/realm/RealmChangeListener", DoNotGenerateAcw=true)]
     internal class IRealmChangeListenerInvoker : global::Java.Lang.Object, IRealmChangeListener {
         /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using Android.Runtime;
 using Java.Interop;
-using Java.Nio;
 using Java.Lang;
 using Java.IO;
 using IO.Realm.Internal;

@@ -510,6 +510,38 @@ namespace IO.Realm
 				cb_in_Ljava_lang_String_arrayLjava_lang_Short_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_In_Ljava_lang_String_arrayLjava_lang_Short_);
 			return cb_in_Ljava_lang_String_arrayLjava_lang_Short_;
 		}
+
+		static IntPtr n_In_Ljava_lang_String_arrayLjava_lang_Short_ (IntPtr jnienv, IntPtr native__this, IntPtr native_fieldName, IntPtr native_values)
+		{
+			global::IO.Realm.RealmQuery __this = global::Java.Lang.Object.GetObject<global::IO.Realm.RealmQuery> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			string fieldName = JNIEnv.GetString (native_fieldName, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Short[] values = (global::Java.Lang.Short[]) JNIEnv.GetArray (native_values, JniHandleOwnership.DoNotTransfer, typeof (global::Java.Lang.Short));
+			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.@In (fieldName, values));
+			if (values != null)
+				JNIEnv.CopyArray (values, native_values);
+			return __ret;
+		}
 #pragma warning restore 0169
+
+		[global::Android.Runtime.Register ("in", "(Ljava/lang/String;[Ljava/lang/Short;)Lio/realm/RealmQuery;", "GetIn_Ljava_lang_String_arrayLjava_lang_Short_Handler")]
+		public virtual unsafe global::IO.Realm.RealmQuery In (string fieldName, global::Java.Lang.Short[] values)
+		{
+			IntPtr native_fieldName = JNIEnv.NewString (fieldName);
+			IntPtr native_values = JNIEnv.NewArray (values);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (native_fieldName);
+				__args [1] = new JniArgumentValue (native_values);
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("in.(Ljava/lang/String;[Ljava/lang/Short;)Lio/realm/RealmQuery;", this, __args);
+				return global::Java.Lang.Object.GetObject<global::IO.Realm.RealmQuery> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_fieldName);
+				if (values != null) {
+					JNIEnv.CopyArray (native_values, values);
+					JNIEnv.DeleteLocalRef (native_values);
+				}
+				GC.KeepAlive (values);
+			}
+		}
 	}
 }

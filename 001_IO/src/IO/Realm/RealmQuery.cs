@@ -7,6 +7,8 @@ namespace IO.Realm {
 	[global::Android.Runtime.Register ("io/realm/RealmQuery", DoNotGenerateAcw=true)]
 	[global::Java.Interop.JavaTypeParameters (new string [] {"E"})]
 	public partial class RealmQuery : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("io/realm/RealmQuery", typeof (RealmQuery));
+
 
 		// Handle of the Java class io/realm/RealmQuery, shared by every instance. It is resolved
 		// through the peer-members table, so the type name in the Register attribute must stay in

@@ -2,8 +2,25 @@
 
 namespace IO.Realm.Internal {
 	using System;
-	using Android.Runtime;
+	using global::Android.Runtime;
 	using Java.Interop;
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='io.realm.internal']/interface[@name='Capabilities']"
+	[Register ("io/realm/internal/Capabilities", "", "IO.Realm.Internal.ICapabilitiesInvoker")]
+	public partial interface ICapabilities : IJavaObject, IJavaPeerable {
+		bool IsMainThread {
+			// Metadata.xml XPath method reference: path="/api/package[@name='io.realm.internal']/interface[@name='Capabilities']/method[@name='isMainThread' and count(parameter)=0]"
+			[Register ("isMainThread", "()Z", "GetIsMainThreadHandler:IO.Realm.Internal.ICapabilitiesInvoker, BRARIVELDependencyDll")] get;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='io.realm.internal']/interface[@name='Capabilities']/method[@name='canDeliverNotification' and count(parameter)=0]"
+		[Register ("canDeliverNotification", "()Z", "GetCanDeliverNotificationHandler:IO.Realm.Internal.ICapabilitiesInvoker, BRARIVELDependencyDll")]
+		bool CanDeliverNotification ();
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='io.realm.internal']/interface[@name='Capabilities']/method[@name='checkCanDeliverNotification' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("checkCanDeliverNotification", "(Ljava/lang/String;)V", "GetCheckCanDeliverNotification_Ljava_lang_String_Handler:IO.Realm.Internal.ICapabilitiesInvoker, BRARIVELDependencyDll")]
+		void CheckCanDeliverNotification (string p0);
+	}
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.realm.internal']/interface[@name='Capabilities']"
 	[global::Android.Runtime.Register ("io/realm/internal/Capabilities", DoNotGenerateAcw=true)]

@@ -2,8 +2,13 @@
 
 namespace IO.Realm.Internal {
 	using System;
-	using Android.Runtime;
+	using global::Android.Runtime;
 	using Java.Interop;
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='io.realm.internal']/interface[@name='Keep']"
+	[Register ("io/realm/internal/Keep", "", "IO.Realm.Internal.IKeepInvoker")]
+	public partial interface IKeep : global::Java.Lang.Annotation.IAnnotation {
+	}
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.realm.internal']/interface[@name='Keep']"
 	[global::Android.Runtime.Register ("io/realm/internal/Keep", DoNotGenerateAcw=true)]

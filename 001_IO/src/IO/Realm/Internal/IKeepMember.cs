@@ -2,8 +2,13 @@
 
 namespace IO.Realm.Internal {
 	using System;
-	using Android.Runtime;
+	using global::Android.Runtime;
 	using Java.Interop;
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='io.realm.internal']/interface[@name='KeepMember']"
+	[Register ("io/realm/internal/KeepMember", "", "IO.Realm.Internal.IKeepMemberInvoker")]
+	public partial interface IKeepMember : global::Java.Lang.Annotation.IAnnotation {
+	}
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.realm.internal']/interface[@name='KeepMember']"
 	[global::Android.Runtime.Register ("io/realm/internal/KeepMember", DoNotGenerateAcw=true)]

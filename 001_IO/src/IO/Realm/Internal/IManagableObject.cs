@@ -2,8 +2,22 @@
 
 namespace IO.Realm.Internal {
 	using System;
-	using Android.Runtime;
+	using global::Android.Runtime;
 	using Java.Interop;
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='io.realm.internal']/interface[@name='ManagableObject']"
+	[Register ("io/realm/internal/ManagableObject", "", "IO.Realm.Internal.IManagableObjectInvoker")]
+	public partial interface IManagableObject : IJavaObject, IJavaPeerable {
+		bool IsManaged {
+			// Metadata.xml XPath method reference: path="/api/package[@name='io.realm.internal']/interface[@name='ManagableObject']/method[@name='isManaged' and count(parameter)=0]"
+			[Register ("isManaged", "()Z", "GetIsManagedHandler:IO.Realm.Internal.IManagableObjectInvoker, BRARIVELDependencyDll")] get;
+		}
+
+		bool IsValid {
+			// Metadata.xml XPath method reference: path="/api/package[@name='io.realm.internal']/interface[@name='ManagableObject']/method[@name='isValid' and count(parameter)=0]"
+			[Register ("isValid", "()Z", "GetIsValidHandler:IO.Realm.Internal.IManagableObjectInvoker, BRARIVELDependencyDll")] get;
+		}
+	}
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.realm.internal']/interface[@name='ManagableObject']"
 	[global::Android.Runtime.Register ("io/realm/internal/ManagableObject", DoNotGenerateAcw=true)]

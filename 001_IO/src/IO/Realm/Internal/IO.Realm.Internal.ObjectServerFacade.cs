@@ -423,7 +423,7 @@ namespace IO.Realm.Internal
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((throwable == null) ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [0] = new JniArgumentValue ((throwable == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) throwable).Handle);
 				bool __ret = _members.InstanceMethods.InvokeVirtualBooleanMethod ("wasDownloadInterrupted.(Ljava/lang/Throwable;)Z", this, __args);
 				return __ret;
 			} finally {

@@ -1,7 +1,7 @@
 namespace IO.Realm.Internal {
     using System;
     using System.Diagnostics.CodeAnalysis;
-    using Android.Runtime;
+    using global::Android.Runtime;
     using Java.Interop;
     using Java.Lang;
     using Object = Java.Lang.Object;

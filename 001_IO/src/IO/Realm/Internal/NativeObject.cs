@@ -2,7 +2,7 @@
 
 namespace IO.Realm.Internal {
 	using System;
-	using Android.Runtime;
+	using global::Android.Runtime;
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.realm.internal']/class[@name='NativeObject']"
 	[Register ("io/realm/internal/NativeObject", DoNotGenerateAcw=true)]
@@ -16,6 +16,20 @@ namespace IO.Realm.Internal {
 		/// </summary>
 		internal NativeObject ()
 		{
+		}
+	}
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='io.realm.internal']/interface[@name='NativeObject']"
+	[Register ("io/realm/internal/NativeObject", "", "IO.Realm.Internal.INativeObjectInvoker")]
+	public partial interface INativeObject : IJavaObject, global::Java.Interop.IJavaPeerable {
+		long NativeFinalizerPtr {
+			// Metadata.xml XPath method reference: path="/api/package[@name='io.realm.internal']/interface[@name='NativeObject']/method[@name='getNativeFinalizerPtr' and count(parameter)=0]"
+			[Register ("getNativeFinalizerPtr", "()J", "GetGetNativeFinalizerPtrHandler:IO.Realm.Internal.INativeObjectInvoker, BRARIVELDependencyDll")] get;
+		}
+
+		long NativePtr {
+			// Metadata.xml XPath method reference: path="/api/package[@name='io.realm.internal']/interface[@name='NativeObject']/method[@name='getNativePtr' and count(parameter)=0]"
+			[Register ("getNativePtr", "()J", "GetGetNativePtrHandler:IO.Realm.Internal.INativeObjectInvoker, BRARIVELDependencyDll")] get;
 		}
 	}
 

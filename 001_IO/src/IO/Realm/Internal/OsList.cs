@@ -6,7 +6,7 @@ namespace IO.Realm.Internal
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.realm.internal']/class[@name='OsList']"
 	[global::Android.Runtime.Register("io/realm/internal/OsList", DoNotGenerateAcw=true)]
-	public class OsList : global::Java.Lang.Object, global::Android.Runtime.INativeObject, global::Android.Runtime.IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable
+	public class OsList : global::Java.Lang.Object, global::IO.Realm.Internal.INativeObject, global::Android.Runtime.IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable
 	{
 
 		/// <summary>

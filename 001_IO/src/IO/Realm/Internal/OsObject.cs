@@ -10,7 +10,7 @@ namespace IO.Realm.Internal {
 	/// io/realm/internal/OsObject
 	/// </java-name>
 	[global::Android.Runtime.Register ("io/realm/internal/OsObject", DoNotGenerateAcw=true)]
-	public class OsObject : global::Java.Lang.Object, global::Android.Runtime.INativeObject {
+	public class OsObject : global::Java.Lang.Object, global::IO.Realm.Internal.INativeObject {
 
 		/// <summary>
 		/// A single member table for the class, keyed by its JNI name. The name must match the Java

@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace IO.Realm.Internal {
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.realm.internal']/class[@name='OsRealmConfig']"

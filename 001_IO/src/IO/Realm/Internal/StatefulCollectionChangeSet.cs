@@ -5,7 +5,7 @@ namespace IO.Realm.Internal
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.realm.internal']/class[@name='StatefulCollectionChangeSet']"
 	[global::Android.Runtime.Register("io/realm/internal/StatefulCollectionChangeSet", DoNotGenerateAcw = true)]
-	public partial class StatefulCollectionChangeSet : global::Java.Lang.Object, global::IO.Realm.Internal.IOrderedCollectionChangeSet
+	public partial class StatefulCollectionChangeSet : global::Java.Lang.Object, global::IO.Realm.IOrderedCollectionChangeSet
 	{
 		/// <summary>
 		/// Holds the JNI class reference and caches method and constructor lookups for

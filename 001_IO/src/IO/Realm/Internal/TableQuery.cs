@@ -7,6 +7,8 @@ namespace IO.Realm.Internal
     [global::Android.Runtime.Register("io/realm/internal/TableQuery", DoNotGenerateAcw = true)]
     public partial class TableQuery : Java.Lang.Object, INativeObject, global::Android.Runtime.IJavaObject, global::System.IDisposable, IJavaPeerable
     {
+        static readonly JniPeerMembers _members = new XAPeerMembers("io/realm/internal/TableQuery", typeof(TableQuery));
+
         /// <summary>
         /// There is one cached marshaling delegate per bound Java overload. The suffix spells the
         /// JNI parameter types (J long, D double, F float, Z boolean, B byte, L object, array for
@@ -657,6 +659,37 @@ namespace IO.Realm.Internal
             if (cb_between_arrayJFF == null)
                 cb_between_arrayJFF = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLFF_L) n_Between_arrayJFF);
             return cb_between_arrayJFF;
+        }
+
+        static IntPtr n_Between_arrayJFF (IntPtr jnienv, IntPtr native__this, IntPtr native_columnIndex, float value1, float value2)
+        {
+            var __this = GetObject<IO.Realm.Internal.TableQuery> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            var columnIndex = (long[]) JNIEnv.GetArray (native_columnIndex, JniHandleOwnership.DoNotTransfer, typeof (long));
+            IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Between (columnIndex, value1, value2));
+            if (columnIndex != null)
+                JNIEnv.CopyArray (columnIndex, native_columnIndex);
+            return __ret;
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='io.realm.internal']/class[@name='TableQuery']/method[@name='between' and count(parameter)=3 and parameter[1][@type='long[]'] and parameter[2][@type='float'] and parameter[3][@type='float']]"
+        [Register ("between", "([JFF)Lio/realm/internal/TableQuery;", "GetBetween_arrayJFFHandler")]
+        public virtual unsafe global::IO.Realm.Internal.TableQuery Between (long[] columnIndex, float value1, float value2)
+        {
+            IntPtr native_columnIndex = JNIEnv.NewArray (columnIndex);
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+                __args [0] = new JniArgumentValue (native_columnIndex);
+                __args [1] = new JniArgumentValue (value1);
+                __args [2] = new JniArgumentValue (value2);
+                var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("between.([JFF)Lio/realm/internal/TableQuery;", this, __args);
+                return Java.Lang.Object.GetObject<IO.Realm.Internal.TableQuery> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            } finally {
+                if (columnIndex != null) {
+                    JNIEnv.CopyArray (native_columnIndex, columnIndex);
+                    JNIEnv.DeleteLocalRef (native_columnIndex);
+                }
+                global::System.GC.KeepAlive (columnIndex);
+            }
         }
     }
 }

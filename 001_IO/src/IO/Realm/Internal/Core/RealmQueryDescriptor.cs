@@ -28,7 +28,7 @@ namespace IO.Realm.Internal.Core
 			// Each read fetches the Java static field again and wraps a new JavaSet. Nothing is
 			// cached, so read it once outside loops.
 			get {
-				return global::Android.Runtime.JavaSet.FromJniHandle (_members.StaticFields.GetObjectValue ("DISTINCT_VALID_FIELD_TYPES.Ljava/util/Set;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaSet.FromJniHandle (_members.StaticFields.GetObjectValue ("DISTINCT_VALID_FIELD_TYPES.Ljava/util/Set;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -38,7 +38,7 @@ namespace IO.Realm.Internal.Core
 			get {
 				// Same as DistinctValidFieldTypes: every access crosses JNI and builds a fresh
 				// wrapper over the Java Set.
-				return global::Android.Runtime.JavaSet.FromJniHandle (_members.StaticFields.GetObjectValue ("SORT_VALID_FIELD_TYPES.Ljava/util/Set;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaSet.FromJniHandle (_members.StaticFields.GetObjectValue ("SORT_VALID_FIELD_TYPES.Ljava/util/Set;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

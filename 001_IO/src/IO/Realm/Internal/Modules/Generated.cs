@@ -182,7 +182,7 @@ namespace IO.Realm.Internal.Modules {
 			global::IO.Realm.Internal.Modules.CompositeMediator __this = global::Java.Lang.Object.GetObject<global::IO.Realm.Internal.Modules.CompositeMediator> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::IO.Realm.Realm realm = global::Java.Lang.Object.GetObject<global::IO.Realm.Realm> (native_realm, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Object @object = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native__object, JniHandleOwnership.DoNotTransfer);
-			global::System.Collections.Generic.IDictionary<global::IO.Realm.IRealmModel, global::IO.Realm.IRealmObjectProxy> cache = global::Android.Runtime.JavaDictionary<global::IO.Realm.IRealmModel, global::IO.Realm.IRealmObjectProxy>.FromJniHandle (native_cache, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IDictionary<global::IO.Realm.IRealmModel, global::IO.Realm.Internal.IRealmObjectProxy> cache = global::Android.Runtime.JavaDictionary<global::IO.Realm.IRealmModel, global::IO.Realm.Internal.IRealmObjectProxy>.FromJniHandle (native_cache, JniHandleOwnership.DoNotTransfer);
 			global::System.Collections.Generic.ICollection<global::IO.Realm.ImportFlag> flags = global::Android.Runtime.JavaSet<global::IO.Realm.ImportFlag>.FromJniHandle (native_flags, JniHandleOwnership.DoNotTransfer);
 			// The override's result, typed Java.Lang.Object, goes back to Java as a new local
 			// reference.
@@ -193,7 +193,7 @@ namespace IO.Realm.Internal.Modules {
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.realm.internal.modules']/class[@name='CompositeMediator']/method[@name='copyOrUpdate' and count(parameter)=5 and parameter[1][@type='io.realm.Realm'] and parameter[2][@type='E'] and parameter[3][@type='boolean'] and parameter[4][@type='java.util.Map&lt;io.realm.RealmModel, io.realm.RealmObjectProxy&gt;'] and parameter[5][@type='java.util.Set&lt;io.realm.ImportFlag&gt;']]"
 		[Register ("copyOrUpdate", "(Lio/realm/Realm;Lio/realm/RealmModel;ZLjava/util/Map;Ljava/util/Set;)Lio/realm/RealmModel;", "GetCopyOrUpdate_Lio_realm_Realm_Lio_realm_RealmModel_ZLjava_util_Map_Ljava_util_Set_Handler")]
 		[global::Java.Interop.JavaTypeParameters (new string [] {"E extends io.realm.RealmModel"})]
-		public unsafe override global::Java.Lang.Object CopyOrUpdate (global::IO.Realm.Realm realm, global::Java.Lang.Object @object, bool update, global::System.Collections.Generic.IDictionary<global::IO.Realm.IRealmModel, global::IO.Realm.IRealmObjectProxy> cache, global::System.Collections.Generic.ICollection<global::IO.Realm.ImportFlag> flags)
+		public unsafe override global::Java.Lang.Object CopyOrUpdate (global::IO.Realm.Realm realm, global::Java.Lang.Object @object, bool update, global::System.Collections.Generic.IDictionary<global::IO.Realm.IRealmModel, global::IO.Realm.Internal.IRealmObjectProxy> cache, global::System.Collections.Generic.ICollection<global::IO.Realm.ImportFlag> flags)
 		{
 			// Java's type parameter E is erased to RealmModel in the signature, so this method
 			// takes and returns Java.Lang.Object and callers must cast the result.
@@ -202,7 +202,7 @@ namespace IO.Realm.Internal.Modules {
 			// block deletes each one; left in place they would fill the JNI local reference table
 			// when this runs in a loop.
 			IntPtr native__object = JNIEnv.ToLocalJniHandle (@object);
-			IntPtr native_cache = global::Android.Runtime.JavaDictionary<global::IO.Realm.IRealmModel, global::IO.Realm.IRealmObjectProxy>.ToLocalJniHandle (cache);
+			IntPtr native_cache = global::Android.Runtime.JavaDictionary<global::IO.Realm.IRealmModel, global::IO.Realm.Internal.IRealmObjectProxy>.ToLocalJniHandle (cache);
 			IntPtr native_flags = global::Android.Runtime.JavaSet<global::IO.Realm.ImportFlag>.ToLocalJniHandle (flags);
 			try {
 				// The length and order of this array must match the five parameters of the JNI

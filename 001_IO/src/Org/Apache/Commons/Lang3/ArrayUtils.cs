@@ -7,6 +7,8 @@ namespace Org.Apache.Commons.Lang3
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.commons.lang3']/class[@name='ArrayUtils']"
 	[global::Android.Runtime.Register ("org/apache/commons/lang3/ArrayUtils", DoNotGenerateAcw=true)]
 	public partial class ArrayUtils : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/apache/commons/lang3/ArrayUtils", typeof (ArrayUtils));
+
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.commons.lang3']/class[@name='ArrayUtils']/method[@name='addAll' and count(parameter)=2 and parameter[1][@type='char[]'] and parameter[2][@type='char[]...']]"
 		[global::Android.Runtime.RegisterAttribute ("addAll", "([C[C)[C", "")]

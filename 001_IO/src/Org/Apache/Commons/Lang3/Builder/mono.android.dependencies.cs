@@ -206,7 +206,7 @@ namespace IO.Realm {
 		internal Case (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		/// <java-name>getValue</java-name>
-		public bool Value {
+		public unsafe bool Value {
 			[global::Android.Runtime.Register ("getValue", "()Z", "")]
 			get {
 				try {

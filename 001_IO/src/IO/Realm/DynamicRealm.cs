@@ -1,0 +1,33 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace IO.Realm {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.realm']/class[@name='DynamicRealm']"
+	[global::Android.Runtime.Register ("io/realm/DynamicRealm", DoNotGenerateAcw=true)]
+	public partial class DynamicRealm : global::Java.Lang.Object {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("io/realm/DynamicRealm", typeof (DynamicRealm));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected DynamicRealm (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,10 @@
+// Stands in for members of the Android runtime (Mono.Android) that part 001's bindings call and the
+// runtime stand-in in Runtime/ does not declare yet. Added by p001 as partial additions.
+
+namespace Java.Lang.Annotation {
+
+	public partial interface IAnnotation {
+		// Java's Annotation.annotationType(): the annotation interface of this annotation.
+		Java.Lang.Class AnnotationType ();
+	}
+}
