@@ -7,7 +7,6 @@ using Java.Lang;
 using Android.App;
 using Android.Content;
 using Android.Database;
-using Android.Database.Sqlite;
 using Android.Graphics;
 using Android.OS;
 using Android.Runtime;

@@ -3,7 +3,6 @@ using System;
 using Android.App;
 using Android.Content;
 using Android.Database;
-using Android.Database.Sqlite;
 using Android.Graphics;
 using Android.OS;
 using Android.Runtime;

@@ -119,7 +119,6 @@ namespace Java.IO {
 		public File (string pathname) { path = pathname ?? throw new ArgumentNullException (nameof (pathname)); }
 		protected File (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public virtual string Path => path;
-		public virtual string AbsolutePath => path == null ? null : System.IO.Path.GetFullPath (path);
 		public virtual int CompareTo (Java.Lang.Object o) => string.CompareOrdinal (path, (o as File)?.path);
 		public override string ToString () => path;
 	}

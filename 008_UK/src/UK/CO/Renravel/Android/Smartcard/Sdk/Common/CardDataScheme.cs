@@ -91,7 +91,7 @@ namespace UK.CO.Renravel.Android.Smartcard.Sdk.Common
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='uk.co.renravel.android.smartcard.sdk.common']/class[@name='CardDataScheme']/constructor[@name='CardDataScheme' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public CardDataScheme () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe CardDataScheme () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "()V";
 
