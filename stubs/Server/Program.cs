@@ -1,13 +1,17 @@
-// Stand-in for the server the app talks to (the REST service, the payload service and the sync server),
-// on 127.0.0.1. Its port comes from the setting SYROVEX_SERVER_PORT (default 5080); its data lives in
-// SYROVEX_SERVER_DB (default: a file in the temp folder), made anew at each start.
+// Stand-in for the server the app talks to (the REST service, the verification service, the payload service and the
+// sync server), on 127.0.0.1. Its port comes from the setting SYROVEX_SERVER_PORT (default 5080); its data lives in
+// SYROVEX_SERVER_DB (default: a file in the temp folder), made anew at each start; uploaded images are kept in
+// SYROVEX_SERVER_BLOBS (default: a folder in the temp folder).
 using Syrovex.Server;
 
 var port = Environment.GetEnvironmentVariable("SYROVEX_SERVER_PORT") ?? "5080";
 var builder = WebApplication.CreateBuilder(args);
 builder.WebHost.UseUrls("http://127.0.0.1:" + port);
 builder.Logging.SetMinimumLevel(LogLevel.Warning);
+builder.Services.ConfigureHttpJsonOptions(options => options.SerializerOptions.PropertyNamingPolicy = null);
 var app = builder.Build();
 var data = new ServerData(Environment.GetEnvironmentVariable("SYROVEX_SERVER_DB") ?? Path.Combine(Path.GetTempPath(), "syrovex-server.db"));
 SyncEndpoint.Map(app, data);
+RestEndpoints.Map(app, data);
+PayloadEndpoints.Map(app, Environment.GetEnvironmentVariable("SYROVEX_SERVER_BLOBS") ?? Path.Combine(Path.GetTempPath(), "syrovex-blobs"));
 app.Run();

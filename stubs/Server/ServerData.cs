@@ -58,7 +58,8 @@ namespace Syrovex.Server
         }
 
         // Rows a device changed overwrite the server's rows with the same key; tables the server lacks are skipped.
-        public void Merge(string changesFile)
+        // Of tblDevices only the syncing device's own row is taken, and the columns the server sets stay as they are.
+        public void Merge(string changesFile, string syncUser)
         {
             lock (gate)
             {
@@ -67,15 +68,21 @@ namespace Syrovex.Server
                 using var transaction = db.BeginTransaction();
                 foreach (var table in Names(db, "SELECT name FROM chg.sqlite_master WHERE type = 'table' AND name IN (SELECT name FROM main.sqlite_master WHERE type = 'table' AND name NOT LIKE 'srv_%')"))
                 {
-                    var columns = string.Join(",", Names(db, "SELECT '\"' || c.name || '\"' FROM pragma_table_info($t, 'chg') c JOIN pragma_table_info($t, 'main') m ON m.name = c.name", ("$t", table)));
-                    Execute(db, $"INSERT OR REPLACE INTO main.\"{table}\"({columns}) SELECT {columns} FROM chg.\"{table}\"");
+                    var names = Names(db, "SELECT c.name FROM pragma_table_info($t, 'chg') c JOIN pragma_table_info($t, 'main') m ON m.name = c.name", ("$t", table));
+                    var columns = string.Join(",", names.Select(n => $"\"{n}\""));
+                    var isDevices = table == "tblDevices";
+                    var updates = string.Join(",", names.Where(n => !isDevices || !ServerOwnedDeviceColumns.Contains(n)).Select(n => $"\"{n}\" = excluded.\"{n}\""));
+                    Execute(db, $"INSERT INTO main.\"{table}\"({columns}) SELECT {columns} FROM chg.\"{table}\" WHERE {(isDevices ? "device_unique_id = $u" : "1")} ON CONFLICT DO UPDATE SET {updates}",
+                        ("$u", syncUser));
                 }
                 transaction.Commit();
                 Execute(db, "DETACH chg");
             }
         }
 
-        public byte[] Snapshot()
+        static readonly string[] ServerOwnedDeviceColumns = { "device_unique_id", "client_id", "location_id", "zone_id", "is_active", "admin_password", "ws_api", "ws_subscription_key" };
+
+        public byte[] Snapshot(string syncUser)
         {
             var copy = Path.Combine(Path.GetTempPath(), "syrovex-snapshot-" + Guid.NewGuid() + ".db");
             try
@@ -92,6 +99,7 @@ namespace Syrovex.Server
                     {
                         Execute(snapshot, $"DROP TABLE \"{table}\"");
                     }
+                    Execute(snapshot, "DELETE FROM tblDevices WHERE device_unique_id IS NOT $u", ("$u", syncUser));
                 }
                 SqliteConnection.ClearAllPools();
                 return File.ReadAllBytes(copy);
@@ -100,6 +108,28 @@ namespace Syrovex.Server
             {
                 File.Delete(copy);
             }
+        }
+
+        public static List<Dictionary<string, object>> Rows(SqliteConnection db, string sql, params (string name, object value)[] args)
+        {
+            using var command = db.CreateCommand();
+            command.CommandText = sql;
+            foreach (var (name, value) in args)
+            {
+                command.Parameters.AddWithValue(name, value ?? DBNull.Value);
+            }
+            var rows = new List<Dictionary<string, object>>();
+            using var reader = command.ExecuteReader();
+            while (reader.Read())
+            {
+                var row = new Dictionary<string, object>();
+                for (int i = 0; i < reader.FieldCount; i++)
+                {
+                    row[reader.GetName(i)] = reader.IsDBNull(i) ? null : reader.GetValue(i);
+                }
+                rows.Add(row);
+            }
+            return rows;
         }
 
         public static List<string> Names(SqliteConnection db, string sql, params (string name, object value)[] args)

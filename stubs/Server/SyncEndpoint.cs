@@ -2,7 +2,7 @@
 // POST /sync/{dbfile}: basic auth with the sync credentials that GetSyncAuthApi handed out, the auth scheme
 // in X-Lanvadex-Auth-Scheme, and as body an SQLite file of the rows the device changed since its last sync.
 // The rows are merged into the server's data and the answer is the server's whole database, less its own
-// srv_ tables, which the device then applies.
+// srv_ tables and of other devices' rows, which the device then applies.
 using System.Text;
 using System.Text.Json;
 using Microsoft.Data.Sqlite;
@@ -37,9 +37,9 @@ namespace Syrovex.Server
                     }
                     if (new FileInfo(changes).Length > 0)
                     {
-                        data.Merge(changes);
+                        data.Merge(changes, credentials.Value.user);
                     }
-                    return Results.File(data.Snapshot(), "application/octet-stream");
+                    return Results.File(data.Snapshot(credentials.Value.user), "application/octet-stream");
                 }
                 finally
                 {
