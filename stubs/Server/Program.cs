@@ -4,14 +4,25 @@
 // SYROVEX_SERVER_BLOBS (default: a folder in the temp folder).
 using Syrovex.Server;
 
-var port = Environment.GetEnvironmentVariable("SYROVEX_SERVER_PORT") ?? "5080";
-var builder = WebApplication.CreateBuilder(args);
-builder.WebHost.UseUrls("http://127.0.0.1:" + port);
-builder.Logging.SetMinimumLevel(LogLevel.Warning);
-builder.Services.ConfigureHttpJsonOptions(options => options.SerializerOptions.PropertyNamingPolicy = null);
-var app = builder.Build();
-var data = new ServerData(Environment.GetEnvironmentVariable("SYROVEX_SERVER_DB") ?? Path.Combine(Path.GetTempPath(), "syrovex-server.db"));
-SyncEndpoint.Map(app, data);
-RestEndpoints.Map(app, data);
-PayloadEndpoints.Map(app, Environment.GetEnvironmentVariable("SYROVEX_SERVER_BLOBS") ?? Path.Combine(Path.GetTempPath(), "syrovex-blobs"));
-app.Run();
+ServerHost.Build(args, Environment.GetEnvironmentVariable("SYROVEX_SERVER_PORT") ?? "5080", out _).Run();
+
+namespace Syrovex.Server
+{
+    public static class ServerHost
+    {
+        // Also called by the tests, which run the server in their own process.
+        public static WebApplication Build(string[] args, string port, out ServerData data)
+        {
+            var builder = WebApplication.CreateBuilder(args);
+            builder.WebHost.UseUrls("http://127.0.0.1:" + port);
+            builder.Logging.SetMinimumLevel(LogLevel.Warning);
+            builder.Services.ConfigureHttpJsonOptions(options => options.SerializerOptions.PropertyNamingPolicy = null);
+            var app = builder.Build();
+            data = new ServerData(Environment.GetEnvironmentVariable("SYROVEX_SERVER_DB") ?? Path.Combine(Path.GetTempPath(), "syrovex-server-" + port + ".db"));
+            SyncEndpoint.Map(app, data);
+            RestEndpoints.Map(app, data);
+            PayloadEndpoints.Map(app, Environment.GetEnvironmentVariable("SYROVEX_SERVER_BLOBS") ?? Path.Combine(Path.GetTempPath(), "syrovex-blobs"));
+            return app;
+        }
+    }
+}
