@@ -10,6 +10,45 @@ using Syrovex.Services.BlobItem.Models;
 using Syrovex.ViewModels;
 using Syrovex.ViewModels.Qualification;
 using Syrovex.ViewModels.UserEnrollment;
+using Syrovex.ViewModels.Evacuation;
+using Syrovex.ViewModels.EditOperativeDetails;
+using Syrovex.CustomModalWindow;
+using Syrovex.Views.AdminOption;
+using Syrovex.Views.CarbonCapture;
+using Syrovex.Views.DataProtectionStatement;
+using Syrovex.Views.DeviceInfo;
+using Syrovex.Views.EditOperativeDetails.OptionsToEdit;
+using Syrovex.Views.EditOperativeDetails.SelectOperativeToEdit;
+using Syrovex.Views.Evacuation.EvacuationAllUserList;
+using Syrovex.Views.Evacuation.EvacuationSignInUserList;
+using Syrovex.Views.Evacuation.EvacuationType;
+using Syrovex.Views.Evacuation.UserSignature;
+using Syrovex.Views.FPUserVerify;
+using Syrovex.Views.Home;
+using Syrovex.Views.InOutFinish;
+using Syrovex.Views.LabourTracking;
+using Syrovex.Views.ManualUserSearch;
+using Syrovex.Views.OnSite;
+using Syrovex.Views.PPE;
+using Syrovex.Views.ProjectSignInOut;
+using Syrovex.Views.RegisterDevice;
+using Syrovex.Views.ReportFailedSignInOut;
+using Syrovex.Views.Setting;
+using Syrovex.Views.SignedDetail;
+using Syrovex.Views.Sync;
+using Syrovex.Views.UserEnrollment.ContractorSearch;
+using Syrovex.Views.UserEnrollment.FaceTemplate;
+using Syrovex.Views.UserEnrollment.FingerSelection;
+using Syrovex.Views.UserEnrollment.FingerprintCapture;
+using Syrovex.Views.UserEnrollment.MifareScan;
+using Syrovex.Views.UserEnrollment.OperativeAndTradeType.OperativeType;
+using Syrovex.Views.UserEnrollment.OperativeAndTradeType.TradeType;
+using Syrovex.Views.UserEnrollment.OperativeBRARIVELCard;
+using Syrovex.Views.UserEnrollment.PhotoCapture;
+using Syrovex.Views.UserEnrollment.SearchOperative;
+using Syrovex.Views.UserEnrollment.UnidentifiedFingerprint;
+using Syrovex.Views.UserEnrollment.UserGuide;
+using Syrovex.Views.WorkBreakStructure;
 using Syrovex.Views;
 using Syrovex.Views.BrarivelDualAuth;
 using Syrovex.Views.CSCSQRCode;
@@ -19,7 +58,7 @@ using Syrovex.Views.HealthSafety;
 using Syrovex.Views.Identification;
 using Syrovex.Views.SignInOut;
 using Syrovex.Views.PinInput;
-using Syrovex.Views.Qualification;
+using Syrovex.Views.Popups;
 using Syrovex.Views.UserEnrollment.AddNewOperative;
 using Syrovex.Views.VerifyBrarivel;
 using Syrovex.Utils;
@@ -86,6 +125,12 @@ namespace Syrovex
             await NavigationService.NavigateAsync("FirstSyncPage");
         }
 
+        protected override void RegisterTypes(IContainerRegistry containerRegistry)
+        {
+            RegisterServices(containerRegistry);
+            RegisterForNavigation(containerRegistry);
+        }
+
         private void RegisterServices(IContainerRegistry containerRegistry)
         {
 
@@ -142,6 +187,22 @@ namespace Syrovex
             containerRegistry.RegisterSingleton<IBlobItemService, BlobItemService>();
             containerRegistry.RegisterSingleton<IBlobItemHelper, BlobItemHelper>();
 
+            //Screens
+            containerRegistry.RegisterSingleton<IDynamicAlert, DynamicAlert>();
+            containerRegistry.RegisterSingleton<IDynamicAlertService, DynamicAlertService>();
+            containerRegistry.RegisterSingleton<ISignInSignOutService, SignInSignOutService>();
+            containerRegistry.RegisterSingleton<IUserEnrolmentService, UserEnrolmentService>();
+            containerRegistry.RegisterSingleton<IEvacuationService, EvacuationService>();
+            containerRegistry.RegisterSingleton<IReportFailedSignInOutService, ReportFailedSignInOutService>();
+            containerRegistry.RegisterSingleton<IDataService, DataService>();
+            containerRegistry.RegisterSingleton<ICommonService, CommonService>();
+            containerRegistry.RegisterSingleton<IModelMapper, ModelMapper>();
+            containerRegistry.RegisterSingleton<ILocalStorageService, LocalStorageService>();
+            containerRegistry.RegisterSingleton<IMessagingCenterService, MessagingCenterService>();
+            containerRegistry.RegisterSingleton<IFacialRecognitionService, FacialRecognitionService>();
+            containerRegistry.RegisterSingleton<IFaceRecognitionSignInOutService, FaceRecognitionSignInOutService>();
+            containerRegistry.RegisterSingleton<IFaceDetectionService, FaceDetectionService>();
+
 
         }
 
@@ -158,7 +219,7 @@ namespace Syrovex
             containerRegistry.RegisterForNavigation<MainPage, MainPageViewModel>();
 
 
-            containerRegistry.RegisterForNavigation<BrarivelVerifyPage, BrarivelVerifyPageViewModel>();
+            containerRegistry.RegisterForNavigation<BrarivelVerifyPage, BRARIVELVerifyPageViewModel>();
             containerRegistry.RegisterForNavigation<BrarivelQRCodePage, CSCSQRCodePageViewModel>();
             containerRegistry.RegisterForNavigation<BrarivelDualAuthPage, BrarivelDualAuthPageViewModel>();
             containerRegistry.RegisterForNavigation<FingerprintSignInOutPage, FingerprintSignInOutPageViewModel>();
@@ -171,7 +232,49 @@ namespace Syrovex
             containerRegistry.RegisterForNavigation<SignInOutPage, SignInOutPageViewModel>();
             containerRegistry.RegisterForNavigation<DeviceLogsPage, DeviceLogsPageViewModel>();
             containerRegistry.RegisterForNavigation<AddNewOperativePage, AddNewOperativePageViewModel>();
-                
+
+            // MainPage's tabs and every other page the code navigates to by name.
+            containerRegistry.RegisterForNavigation<HomePage, HomePageViewModel>();
+            containerRegistry.RegisterForNavigation<OnSitePage, OnSitePageViewModel>();
+            containerRegistry.RegisterForNavigation<SyncPage, SyncPageViewModel>();
+            containerRegistry.RegisterForNavigation<DeviceInfoPage, DeviceInfoPageViewModel>();
+            containerRegistry.RegisterForNavigation<SettingsPage, SettingsPageViewModel>();
+            containerRegistry.RegisterForNavigation<FirstSyncPage, FirstSyncPageViewModel>();
+            containerRegistry.RegisterForNavigation<ErrorMessagePage, ErrorMessagePageViewModel>();
+            containerRegistry.RegisterForNavigation<DeviceRegistrationPage, DeviceRegistrationPageViewModel>();
+            containerRegistry.RegisterForNavigation<SyncDescriptionPage, SyncDescriptionPageViewModel>();
+            containerRegistry.RegisterForNavigation<ChangeServerPage, ChangeServerPageViewModel>();
+            containerRegistry.RegisterForNavigation<ChangeProjectPage, ChangeProjectPageViewModel>();
+            containerRegistry.RegisterForNavigation<AdminOptionsPage, AdminOptionsPageViewModel>();
+            containerRegistry.RegisterForNavigation<SearchOperativePage, SearchOperativePageViewModel>();
+            containerRegistry.RegisterForNavigation<SelectOperativeToEditPage, SelectOperativeToEditPageViewModel>();
+            containerRegistry.RegisterForNavigation<OptionsToEditPage, OptionsToEditPageViewModel>();
+            containerRegistry.RegisterForNavigation<SigninDetailPage, SigninDetailPageViewModel>();
+            containerRegistry.RegisterForNavigation<ManualUserSearchPage, ManualUserSearchPageViewModel>();
+            containerRegistry.RegisterForNavigation<FPUserVerifyPage, FPUserVerifyPageViewModel>();
+            containerRegistry.RegisterForNavigation<EvacuationTypePage, EvacuationTypePageViewModel>();
+            containerRegistry.RegisterForNavigation<EvacuationUserListPage, EvacuationUserListPageViewModel>();
+            containerRegistry.RegisterForNavigation<EvacuationAllUserListPage, EvacuationAllUserListPageViewModel>();
+            containerRegistry.RegisterForNavigation<UserSignaturePage, UserSignaturePageViewModel>();
+            containerRegistry.RegisterForNavigation<ReportFailedSignInOutPage, ReportFailedSignInOutPageViewModel>();
+            containerRegistry.RegisterForNavigation<UnidentifiedFingerprintPage, UnidentifiedFingerprintPageViewModel>();
+            containerRegistry.RegisterForNavigation<SignInOutCameraPage, SignInOutCameraPageViewModel>();
+            containerRegistry.RegisterForNavigation<CarbonCapturePage, CarbonCapturePageViewModel>();
+            containerRegistry.RegisterForNavigation<WorkBreakStructurePage, WorkBreakStructurePageViewModel>();
+            containerRegistry.RegisterForNavigation<LabourTrackingPage, LabourTrackingPageViewModel>();
+            containerRegistry.RegisterForNavigation<ProjectSignInOutPage, ProjectSignInOutPageViewModel>();
+            containerRegistry.RegisterForNavigation<DataProtectionStatementPage, DataProtectionStatementPageViewModel>();
+            containerRegistry.RegisterForNavigation<PPEPage, PPEPageViewModel>();
+            containerRegistry.RegisterForNavigation<ContractorSearchPage, ContractorSearchPageViewModel>();
+            containerRegistry.RegisterForNavigation<OperativeTypePage, OperativeTypePageViewModel>();
+            containerRegistry.RegisterForNavigation<TradeTypePage, TradeTypePageViewModel>();
+            containerRegistry.RegisterForNavigation<FingerprintCaptureGuidePage, FingerprintCaptureGuidePageViewModel>();
+            containerRegistry.RegisterForNavigation<FingerSelectionPage, FingerSelectionPageViewModel>();
+            containerRegistry.RegisterForNavigation<FingerprintCapturePage, FingerprintCapturePageViewModel>();
+            containerRegistry.RegisterForNavigation<FaceTemplatePage, FaceTemplatePageViewModel>();
+            containerRegistry.RegisterForNavigation<MifareScanPage, MifareScanPageViewModel>();
+            containerRegistry.RegisterForNavigation<PhotoCapturePage, PhotoCapturePageViewModel>();
+            containerRegistry.RegisterForNavigation<OperativeBRARIVELCardPage, OperativeBRARIVELCardPageViewModel>();
         }
 
         /// <summary>

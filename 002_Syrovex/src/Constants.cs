@@ -4,7 +4,7 @@ namespace Syrovex
     /// App-wide constants and a few mutable static flags; the flags are process-wide, so every page
     /// reads and writes the same value.
     /// </summary>
-    public static class Constants
+    public partial class Constants
     {
         public static bool UserIdCardRFID;
         /// <summary>

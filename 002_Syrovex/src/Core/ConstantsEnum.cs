@@ -43,7 +43,12 @@ namespace Syrovex.Core
     {
         LogFile,
         LogZipFile,
-        DBZipFile
+        DBZipFile,
+
+        // The Android head's names for the same files.
+        WithDeviceId = LogFile,
+        Log = LogZipFile,
+        DB = DBZipFile
     }
 
     /// <summary>

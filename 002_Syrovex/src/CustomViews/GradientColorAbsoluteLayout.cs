@@ -4,6 +4,36 @@ namespace Syrovex.CustomViews
 {
     public class GradientColorAbsoluteLayout : AbsoluteLayout
     {
+        public static readonly BindableProperty StartColorProperty =
+            BindableProperty.Create("StartColor", typeof(Color), typeof(GradientColorAbsoluteLayout), new Color());
+
+        public static readonly BindableProperty EndColorProperty =
+            BindableProperty.Create("EndColor", typeof(Color), typeof(GradientColorAbsoluteLayout), new Color());
+
+        public Color StartColor
+        {
+            get
+            {
+                return (Color)GetValue(StartColorProperty);
+            }
+            set
+            {
+                SetValue(StartColorProperty, value);
+            }
+        }
+
+        public Color EndColor
+        {
+            get
+            {
+                return (Color)GetValue(EndColorProperty);
+            }
+            set
+            {
+                SetValue(EndColorProperty, value);
+            }
+        }
+
         /// <summary>
         /// A plain property, so it takes XAML literals but not bindings.
         /// </summary>

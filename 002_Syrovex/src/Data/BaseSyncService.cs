@@ -16,10 +16,12 @@ using Syrovex.Services.Fingerprint;
 using System.Net.Http;
 using Syrovex.Database.Queries;
 using Syrovex.Models;
+using Syrovex.Syrovex.Data;
+using Syrovex.Services.BlobItem.Models;
 
 namespace Syrovex.Data
 {
-    public class BaseSyncService : ISyncService
+    public abstract class BaseSyncService : ISyncService
     {
         /// <summary>
         /// These values are matched against the phase argument of Lanvadex's progress callback.
@@ -41,15 +43,17 @@ namespace Syrovex.Data
         private bool _isSyncRunning = false;
         private System.Timers.Timer syncTimeoutTimer = new System.Timers.Timer();
         /// <summary>
-        /// These helpers are static, so every BaseSyncService instance shares one HttpClient and
-        /// one BlobItemHelper.
+        /// These helpers are static, so every BaseSyncService instance shares one HttpClient. The
+        /// BlobItemHelper built on them is the default; a subclass may hand in its own.
         /// </summary>
         private static readonly FileHelper fileHelper = new FileHelper();
         private static readonly FileManager fileManager = new FileManager(fileHelper);
         private static readonly HttpClientWrapper httpClientWrapper = new HttpClientWrapper(new HttpClient());
         private static readonly BlobItemService blobItemService = new BlobItemService(httpClientWrapper, null);
         private static readonly BlobItemQueries blobItemQueries = new BlobItemQueries(new AppSettingsService(AppSettingsRepository.GetInstance()));
-        private static readonly BlobItemHelper blobItemHelper = new BlobItemHelper(blobItemService, blobItemQueries, fileManager);
+        protected IBlobItemHelper blobItemHelper = new BlobItemHelper(blobItemService, blobItemQueries, fileManager);
+
+        public abstract bool AttemptSyncCancel();
 
         public void setSyncTimeoutTimer()
         {
@@ -235,7 +239,7 @@ namespace Syrovex.Data
                     // The timeout timer is still running here, so a slow fingerprint sync can
                     // trigger the cancel. Any exception from this call turns an already finished
                     // data sync into an error result.
-                    DependencyService.Get<IFingerprintSyncService>().FingerprintDBSync(databaseSyncCallback);
+                    DependencyService.Get<Services.Fingerprint.IFingerprintSyncService>().FingerprintDBSync(databaseSyncCallback);
                 }
 
                 result = SyncResultStatus.CompletedOnSuccess;

@@ -14,7 +14,7 @@ namespace Syrovex.Events
         /// <param name="progress">Value corresponding to the percentage of the progress bar</param>
         /// <param name="isProgress">Decides whether to show the progress bar UI</param>
         /// <param name="success">true for successully completed, false for error, null for working</param>
-        void SyncProgressCallback(string progressString, float progress, bool isProgress, bool? success);
+        void SyncProgressCallback(string progressString, float progress, bool isProgress, bool? success = null);
 
         /// <summary>
         /// Callback function used to notify successful data downloading

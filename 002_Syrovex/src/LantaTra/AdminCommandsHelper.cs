@@ -43,7 +43,7 @@ namespace LantaTra
                 if (LocalPropertiesStorage.GetIsSensorPresent())
                 {
                     _appSettingsService.IsRebuildRunning = true;
-                    DependencyService.Get<IFingerprintSyncService>().DoFPCompleteSync(syncStatusCallback);
+                    DependencyService.Get<Syrovex.Services.Fingerprint.IFingerprintSyncService>().DoFPCompleteSync(syncStatusCallback);
                 }
             }).ContinueWith(antecedent => { _appSettingsService.IsRebuildRunning = false; });
         }
@@ -55,7 +55,7 @@ namespace LantaTra
         public void ActionOnIOSPushNotificationCommand(int command)
         {
             // Read once so the reset gets the foreground state from when the command arrived.
-            var isForground = App.IsAppInForground;
+            var isForground = Syrovex.App.IsAppInForground;
 
             switch (command)
             {

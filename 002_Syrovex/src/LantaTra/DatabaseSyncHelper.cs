@@ -26,7 +26,7 @@ namespace LantaTra
         private ISyncStatusCallback syncStatusCallback;
 
         private SyncParams _syncParams = null;
-        private readonly ISyncService _syncService;
+        private static ISyncService _syncService;
         private readonly IRestService _restService;
 
         private static IDisposable _disposable;
@@ -192,10 +192,12 @@ namespace LantaTra
 
 
 
-        public bool AttemptSyncCancel()
+        public static bool AttemptSyncCancel()
         {
             return _syncService.AttemptSyncCancel();
         }
+
+        bool IDatabaseSyncHelper.AttemptSyncCancel() => AttemptSyncCancel();
 
         private void StartDatabaseSync(string start_from)
         {
@@ -281,7 +283,7 @@ namespace LantaTra
                 // sync thread.
                 Device.BeginInvokeOnMainThread(async () =>
                 {
-                    await ((App)Application.Current).GotoErrorPage("InactiveDevice");
+                    await ((Syrovex.App)Application.Current).GotoErrorPage("InactiveDevice");
                 });
             }
             else

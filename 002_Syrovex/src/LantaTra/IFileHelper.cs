@@ -13,9 +13,9 @@ namespace LantaTra
         /// Checks for a given file using its path
         /// </summary>
         /// <param name="path">Absolute location</param>
-        /// <param name="isDirectory">Only Set to true if we are refering to a directory</param>
+        /// <param name="isFolder">Only Set to true if we are refering to a directory</param>
         /// <returns></returns>
-        bool DoesFileExist(string path, bool isDirectory);
+        bool DoesFileExist(string path, bool isFolder);
 
         /// <summary>
         /// Deletes a given file

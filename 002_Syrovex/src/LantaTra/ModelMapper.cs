@@ -20,7 +20,7 @@ namespace LantaTra
             };
         }
 
-        public LocationModel MapModel(Database.Tables.Location location)
+        public LocationModel MapModel(Syrovex.Database.Tables.Location location)
         {
             return new LocationModel()
             {

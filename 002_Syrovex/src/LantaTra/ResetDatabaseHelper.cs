@@ -27,7 +27,7 @@ namespace LantaTra
             if (isDisplayAlert)
             {
                 LocalPropertiesStorage.SaveIsResetDB(true);
-                await ((App)Application.Current).AppDisplayAlert("Sorry for the inconvenience! Unable to sync device. Need to reset app.");
+                await ((Syrovex.App)Application.Current).AppDisplayAlert("Sorry for the inconvenience! Unable to sync device. Need to reset app.");
             }
             // Read before the wipe and saved again after it, so the chosen server type survives
             // the reset.
@@ -46,7 +46,7 @@ namespace LantaTra
                 {
                     ClearAllAppData();
                     WebServerSettings.SaveServerType(serverType);
-                    if (isRestart) await ((App)Application.Current).StartAppFromFirstPage();
+                    if (isRestart) await ((Syrovex.App)Application.Current).StartAppFromFirstPage();
                 });
 
             }
@@ -54,7 +54,7 @@ namespace LantaTra
             {
                 ClearAllAppData();
                 WebServerSettings.SaveServerType(serverType);
-                if (isRestart) await ((App)Application.Current).StartAppFromFirstPage();
+                if (isRestart) await ((Syrovex.App)Application.Current).StartAppFromFirstPage();
             }
         }
 

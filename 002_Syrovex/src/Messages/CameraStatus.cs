@@ -10,6 +10,13 @@ namespace Syrovex.Messages
         ProcessingImage,
         ImageError,
         VerifyingImage,
-        ErrorAcquiringCamera
+        ErrorAcquiringCamera,
+
+        // The Android head's names for the same stages: preview running, picture taken, picture
+        // stored, camera failed.
+        Launched = DetectingImage,
+        PhotoCaptured = ProcessingImage,
+        PhotoProcessed = VerifyingImage,
+        TermsDenied = ErrorAcquiringCamera
     }
 }

@@ -8,6 +8,12 @@ namespace Syrovex.Messages
         Red,
         Yellow,
         Green,
-        Nil
+        Nil,
+
+        // The Android head's names for the same levels.
+        Low = Red,
+        Medium = Yellow,
+        High = Green,
+        NoImage = Nil
     }
 }

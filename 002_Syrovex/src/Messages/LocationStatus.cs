@@ -12,5 +12,9 @@ namespace Syrovex.Messages
         NotDetermined,
         Unknown,
         Unavailable,
+        NoPermission,
+
+        // The Android head's name for a location that is on.
+        Granted = Authorized,
     }
 }

@@ -7,6 +7,7 @@ namespace Syrovex.Models
         public string location_name { get; set; }
         public int zone_id { get; set; }
         public string zone_name { get; set; }
+        public string description { get; set; }
         /// <summary>
         /// Site settings sent with the selected location and zone.
         /// </summary>

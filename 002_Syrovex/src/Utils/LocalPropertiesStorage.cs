@@ -3,6 +3,7 @@ using LantaTra;
 using Syrovex.Models;
 using Syrovex.Services;
 using Newtonsoft.Json;
+using System.Collections.Generic;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
 using Xamarin.Forms;
@@ -453,6 +454,45 @@ namespace Syrovex.Utils
         public static void SaveIsAttemptingSync(bool isAttemptingSync)
         {
             Preferences.Set(Constants.SharedPreferences.IS_ATTEMPTING_SYNC, isAttemptingSync);
+        }
+
+        /// <summary>
+        /// The connection id last sent to the push hub.
+        /// </summary>
+        public static string GetSignalRToken()
+        {
+            return Preferences.Get("SignalRToken", null);
+        }
+
+        public static void SetSignalRToken(string token)
+        {
+            Preferences.Set("SignalRToken", token);
+        }
+
+        /// <summary>
+        /// Each operative's last work breakdown choice, offered first at the next sign-in.
+        /// </summary>
+        public static List<UserWBSDefaultModel> GetUserWBSDefaults()
+        {
+            return GetJsonObject<List<UserWBSDefaultModel>>("UserWBSDefaults") ?? new List<UserWBSDefaultModel>();
+        }
+
+        public static void SetUserWBSDefaults(List<UserWBSDefaultModel> list)
+        {
+            SaveJsonObject("UserWBSDefaults", list);
+        }
+
+        /// <summary>
+        /// Each operative's last project choice, offered first at the next sign-in.
+        /// </summary>
+        public static List<UserLocationDefaultModel> GetUserLocationDefaults()
+        {
+            return GetJsonObject<List<UserLocationDefaultModel>>("UserLocationDefaults") ?? new List<UserLocationDefaultModel>();
+        }
+
+        public static void SetUserLocationDefaults(List<UserLocationDefaultModel> list)
+        {
+            SaveJsonObject("UserLocationDefaults", list);
         }
     }
 }

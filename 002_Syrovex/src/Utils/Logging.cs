@@ -93,7 +93,7 @@ namespace Syrovex.Utils
         }
 
         public static void LogException(
-                Exception ex,
+                this Exception ex,
                 [System.Runtime.CompilerServices.CallerFilePath] string callerFilePath = "Unknown",
                 [System.Runtime.CompilerServices.CallerMemberName] string callerMethodName = "Unknown",
                 [System.Runtime.CompilerServices.CallerLineNumber] int callerLineNumber = 0)

@@ -78,7 +78,7 @@ namespace Syrovex.Utils
             }
 
             bool isMultiProjectSignInEnabled = appSettingsService.MultiProjectSignIn
-                .Equals(MultiProjectSignIn.Enabled);
+                .Equals((int)MultiProjectSignIn.Enabled);
 
             // Multi-project choice only applies when the database holds more than one location.
             if (isMultiProjectSignInEnabled)

@@ -1,4 +1,3 @@
-using Syrovex.View;
 
 namespace Syrovex.Utils
 {

@@ -85,7 +85,7 @@ namespace Syrovex.ViewModels
                             }
 
                             break;
-                        case BrarivelNfcMessageStatus.On_Progress_Update:
+                        case BrarivelNfcMessageStatus.ON_PROGRESS_UPDATE:
                             IsBRARIVELScanSuccessful = false;
                             LoaderMessage(message.OnProgressUpdate);
                             break;

@@ -194,7 +194,7 @@ namespace Syrovex.ViewModels
                             HeaderText = "Card scan successful";
                             SetBRARIVELCardInfo(message.cardModel);
                             break;
-                        case BrarivelNfcMessageStatus.On_Progress_Update:
+                        case BrarivelNfcMessageStatus.ON_PROGRESS_UPDATE:
                             IsBRARIVELScanSuccessful = false;
                             HeaderText = "";
                             LoaderMessage(message.OnProgressUpdate);

@@ -8,7 +8,6 @@ using Syrovex.Messages;
 using Syrovex.Core;
 using Syrovex.Services;
 using Syrovex.ViewModels.Base;
-using Syrovex.Views.Base;
 using System;
 
 namespace Syrovex.ViewModels

@@ -11,7 +11,6 @@ using Syrovex.Models;
 using Syrovex.Network;
 using Syrovex.Services;
 using Syrovex.ViewModels.Base;
-using Syrovex.Views.Base;
 using System;
 using System.Collections.Generic;
 using Xamarin.Forms;

@@ -223,20 +223,20 @@ namespace Syrovex.ViewModels
                         // and photo branches leave it unchanged.
                         _userEnrolmentService.CurrentStep++;
 
-                        await NavigateToPage(nameof(Views.FingerprintCaptureGuidePage));
+                        await NavigateToPage(nameof(Views.UserEnrollment.UserGuide.FingerprintCaptureGuidePage));
                     }
                     else if (AppSettingsService.IsFacialRecognition)
                     {
-                        await NavigateToPage(nameof(Views.FaceTemplatePage));
+                        await NavigateToPage(nameof(Views.UserEnrollment.FaceTemplate.FaceTemplatePage));
                     }
                     else
                     {
-                        await NavigateToPage(nameof(Views.PhotoCapturePage));
+                        await NavigateToPage(nameof(Views.UserEnrollment.PhotoCapture.PhotoCapturePage));
                     }
                 }
                 else
                 {
-                    await NavigateToPage(nameof(Views.ContractorSearchPage));
+                    await NavigateToPage(nameof(Views.UserEnrollment.ContractorSearch.ContractorSearchPage));
                 }
             }
             else  //from camera page
@@ -249,12 +249,12 @@ namespace Syrovex.ViewModels
                 //check for HS page
                 if (await _deviceQueries.IsHSPageVisible(_signInOutService.LocationOverride, AppSettingsService.LocationDetails, _signInOutService.UserID) || AppSettingsService.ShouldConfirmHealthAndSafety)
                 {
-                    await NavigateToPage(nameof(Views.HealthAndSafetyPage));
+                    await NavigateToPage(nameof(Views.HealthSafety.HealthAndSafetyPage));
                 }
                 //check for PPE page
                 else if (await _deviceQueries.IsPPEPageVisible(AppSettingsService.IsConfirmPPEDaily, _signInOutService.UserID, _signInOutService.LocationOverride, AppSettingsService.LocationDetails) || AppSettingsService.ShouldConfirmPPE)
                 {
-                    await NavigateToPage(nameof(Views.PPEPage));
+                    await NavigateToPage(nameof(Views.PPE.PPEPage));
                 }
                 else
                 {

@@ -4,6 +4,7 @@ using Syrovex.Messages;
 using Syrovex.Models;
 using Syrovex.Services;
 using Syrovex.Services.Fingerprint;
+using IFingerprintSyncService = Syrovex.Services.Fingerprint.IFingerprintSyncService;
 using Syrovex.Utils;
 using Syrovex.ViewModels.Base;
 using Prism.Commands;

@@ -21,7 +21,7 @@ namespace Syrovex.ViewModels
     /// ISyncProcessCallback, so sync progress and the final page choice come back through
     /// ShowMessage and MoveToNextPage.
     /// </summary>
-    public class DeviceRegistrationPageViewModel : BaseViewModel, ISyncProcessCallback, IInitialize
+    public class DeviceRegistrationPageViewModel : Base.BaseViewModel, ISyncProcessCallback, IInitialize
     {
 
         private readonly ILocalLogsService _localLogsService;

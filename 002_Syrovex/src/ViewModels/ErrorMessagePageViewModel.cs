@@ -7,7 +7,7 @@ namespace Syrovex.ViewModels
     /// <summary>
     /// Shows a readable message chosen by the "tag" navigation parameter.
     /// </summary>
-    public class ErrorMessagePageViewModel : BaseViewModel
+    public class ErrorMessagePageViewModel : Base.BaseViewModel
     {
         /// <summary>
         /// Kept when the tag is missing, blank or not one of the known values.

@@ -326,7 +326,7 @@ namespace Syrovex.ViewModels
         #endregion
         public override void OnNavigatedFrom(INavigationParameters parameters)
         {
-            if (IsTablet && AppSettingsService.Orientation == Orientation.Landscape)
+            if (IsTablet && AppSettingsService.Orientation == (int)OrientationType.Landscape)
             {
                 _deviceInfoHelper.AllowRotation(true);
             }
@@ -337,7 +337,7 @@ namespace Syrovex.ViewModels
         {
             // On landscape tablets rotation is locked while this page is shown. OnNavigatedFrom
             // unlocks it again.
-            if (IsTablet && AppSettingsService.Orientation == Orientation.Landscape)
+            if (IsTablet && AppSettingsService.Orientation == (int)OrientationType.Landscape)
             {
                 _deviceInfoHelper.AllowRotation(false);
             }

@@ -1,6 +1,5 @@
 using Syrovex.Database;
 using Syrovex.Database.Tables;
-using Syrovex.InfrastructureServices;
 using Syrovex.Messages;
 using Syrovex.Services;
 using Syrovex.Utils;

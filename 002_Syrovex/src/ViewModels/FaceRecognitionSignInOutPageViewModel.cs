@@ -7,7 +7,6 @@ using LantaTra;
 using Syrovex.Messages;
 using Syrovex.Models;
 using Syrovex.Services;
-using Syrovex.Themes;
 using Syrovex.Utils;
 using Syrovex.ViewModels.Base;
 using Syrovex.Views.Popups;
@@ -121,10 +120,7 @@ namespace Syrovex.ViewModels
                 appSettingsService,
                 syncQueries,
                 databaseSyncHelper,
-                theme: null,
-                pageDialogService: pageDialogService,
-                loadingService: null,
-                version: 0)
+                pageDialogService: pageDialogService)
         {
             _customCamera = customCamera;
             _facialRecognitionService = facialRecognitionService;
@@ -699,7 +695,7 @@ namespace Syrovex.ViewModels
             Logging.LogEvent($"FaceRecognitionSignInOutPageViewModel -> OnFailure -> {NavTitle} Facial Recognition failed for User : {_signInOutService.FirstName} {_signInOutService.SecondName}");
             // Failure also sets IsFinish before returning home.
             IsFinish = true;
-            await _dynamicAlert.ShowIconDialog("Alert", message, IconType.RedCross);
+            await _dynamicAlert.ShowIconDialog("Alert", message, IconType.RedCross, false);
             await NavigateBackToRoot();
         }
 
@@ -770,7 +766,7 @@ namespace Syrovex.ViewModels
             // Stored coordinates are integer millionths of a degree. For example, 51507400 becomes
             // 51.5074. The perimeter is in metres and the boundary counts as inside: a 200 m
             // perimeter with a 0.15 km distance (150 m) passes.
-            var distanceInKilometers = Location.CalculateDistance(_geoLocationService.GetLatitude(), _geoLocationService.GetLongitude(),
+            var distanceInKilometers = Xamarin.Essentials.Location.CalculateDistance(_geoLocationService.GetLatitude(), _geoLocationService.GetLongitude(),
                                                       (double)location.gps_latitude / 1000000.0, (double)location.gps_longitude / 1000000.0, DistanceUnits.Kilometers);
             var distanceInMeters = distanceInKilometers * 1000;
             return (double)location.gps_perimeter >= distanceInMeters;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Syrovex.Core;
+using TypeOfFlow = Syrovex.Core.TypeOfFlow;
 using Syrovex.Database;
 using Syrovex.Database.Interfaces;
 using Syrovex.Database.Tables;
@@ -12,8 +13,12 @@ using Syrovex.Services;
 using Syrovex.Utils;
 using Syrovex.ViewModels.Base;
 using Syrovex.Views;
+using Syrovex.Views.BrarivelDualAuth;
+using Syrovex.Views.Identification;
+using Syrovex.Views.UserEnrollment.UnidentifiedFingerprint;
 using Prism.AppModel;
 using Prism.Navigation;
+using Prism.Services;
 using Xamarin.Forms;
 
 namespace Syrovex.ViewModels
@@ -25,15 +30,25 @@ namespace Syrovex.ViewModels
     public class FingerprintSignInOutPageViewModel : BaseNavigationViewModel, IInitialize, IApplicationLifecycleAware
     {
         readonly DatabaseManager _database = DatabaseManager.Instance();
-        readonly SignInSignOutRepository _signInSignOutRepository = SignInSignOutRepository.Instance();
-        readonly DeviceInfoHelper _deviceInfoHelper = new DeviceInfoHelper();
-        readonly IUserQueries _userQueries = IOCContainer.Resolve<IUserQueries>()!;
+        readonly SignInSignOutRepository _signInSignOutRepository = SignInSignOutRepository.GetInstance();
+        readonly DeviceInfoHelper _deviceInfoHelper = DeviceInfoHelper.GetInstance;
+        readonly IUserQueries _userQueries;
 
         bool _isCancelEnabled;
         public bool IsCancelEnabled { get => _isCancelEnabled; set => SetProperty(ref _isCancelEnabled, value); }
 
         bool isAlertVisible;
         public bool IsAlertVisible { get => isAlertVisible; set => isAlertVisible = value; }
+
+        public FingerprintSignInOutPageViewModel(INavigationService navigationService,
+                                                 IPageDialogService pageDialogService,
+                                                 IDynamicAlertService dynamicAlert,
+                                                 IAppSettingsService appSettingsService,
+                                                 IUserQueries userQueries)
+            : base(navigationService, null, pageDialogService, dynamicAlert, appSettingsService)
+        {
+            _userQueries = userQueries;
+        }
 
         public void Initialize(INavigationParameters parameters)
         {

@@ -18,7 +18,7 @@ namespace Syrovex.ViewModels
     /// First-sync screen. It collects permissions, then waits for a location status message before
     /// running the initial sync. As the sync callback, it shows status, progress and the next page.
     /// </summary>
-    public class FirstSyncPageViewModel : BaseViewModel, IInitializeAsync, ISyncProcessCallback
+    public class FirstSyncPageViewModel : Base.BaseViewModel, IInitializeAsync, ISyncProcessCallback
     {
         #region Fields
 
@@ -120,7 +120,7 @@ namespace Syrovex.ViewModels
         {
             // Unsubscribed first so a late location message cannot start the sync again after
             // leaving.
-            MessagingCenter.Unsubscribe<LocationUpdateMessage>(this, nameof(LocationStatus.Location));
+            MessagingCenter.Unsubscribe<LocationUpdateMessage>(this, LocationUpdateMessage.LOCATION_MESSAGE);
 
             await NavigateToPage("/NavigationPage/MainPage");
         }
@@ -164,7 +164,7 @@ namespace Syrovex.ViewModels
 
         public void UnsubscribeLocationMessageEvent()
         {
-            MessagingCenter.Unsubscribe<LocationUpdateMessage>(this, nameof(LocationStatus.Location));
+            MessagingCenter.Unsubscribe<LocationUpdateMessage>(this, LocationUpdateMessage.LOCATION_MESSAGE);
         }
 
         #region Life Cycle Methods
@@ -193,7 +193,7 @@ namespace Syrovex.ViewModels
                 if (!_geoLocationService.IsLocationOn())
                 {
                     // The subscription stays active until OnNavigatedFrom.
-                    await GotoPage($"ErrorMessagePage?tag={LocationStatus.LocationOff.ToString()}");
+                    await GotoPage("ErrorMessagePage?tag=LocationOff");
                 }
             }
             else
@@ -203,7 +203,7 @@ namespace Syrovex.ViewModels
                     locationStatus = LocationStatus.Unavailable
                 };
 
-                MessagingCenter.Send(message, nameof(LocationStatus.Location));
+                MessagingCenter.Send(message, LocationUpdateMessage.LOCATION_MESSAGE);
             }
         }
 
@@ -211,7 +211,7 @@ namespace Syrovex.ViewModels
 
         private void RegisterMessagingCenterForLocation()
         {
-            MessagingCenter.Subscribe(this, nameof(LocationStatus.Location), (Action<LocationUpdateMessage>)(
+            MessagingCenter.Subscribe(this, LocationUpdateMessage.LOCATION_MESSAGE, (Action<LocationUpdateMessage>)(
                 async (message) =>
                 {
                     switch (message.locationStatus)
@@ -227,7 +227,7 @@ namespace Syrovex.ViewModels
 
                         case LocationStatus.Restricted:
                         case LocationStatus.Denied:
-                            await GotoPage($"ErrorMessagePage?tag={LocationStatus.LocationDenied.ToString()}");
+                            await GotoPage("ErrorMessagePage?tag=LocationDenied");
                             break;
                     }
                 }));

@@ -67,7 +67,7 @@ namespace Syrovex.ViewModels
             // Either the stored setting or the app-wide ShouldConfirmPPE flag is enough to route
             // through the PPE page.
             if (await CommonUtil.IsPPEPageVisible(_database) || AppSettingsService.ShouldConfirmPPE)
-                await NavigateToPage(nameof(Views.PPEPage), null, false);
+                await NavigateToPage(nameof(Views.PPE.PPEPage), null, false);
             else
                 await this.GoToCameraSignInPage(AppSettingsService, _locationQueries);
         }

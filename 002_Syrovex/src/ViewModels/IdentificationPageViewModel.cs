@@ -90,7 +90,7 @@ namespace Syrovex.ViewModels
             IsVisitPurposeListVisible = _signInSignOutRepository.IsSignInItem;
             if (IsVisitPurposeListVisible)
             {
-                var purposeList = await _typeQueries.GetVisitTypes(_signInSignOutRepository.ClientID);
+                System.Collections.Generic.IEnumerable<VisitTypesModel> purposeList = await _typeQueries.GetVisitTypes(_signInSignOutRepository.ClientID);
                 purposeList ??= Enumerable.Empty<VisitTypesModel>();
                 // Puts the current visit type first, or the client's default when VisitTypeId is
                 // -1, then sorts the rest by name. For example, with types B and A and A being

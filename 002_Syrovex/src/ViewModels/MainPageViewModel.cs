@@ -14,7 +14,7 @@ namespace Syrovex.ViewModels
     /// Start screen. It logs the configuration, maps device model ids, syncs the push token and
     /// resets every flow's shared state.
     /// </summary>
-    public class MainPageViewModel : BaseViewModel, IInitializeAsync, IPageLifecycleAware
+    public class MainPageViewModel : Base.BaseViewModel, IInitializeAsync, IPageLifecycleAware
     {
         private readonly ILocationQueries _locationQueries;
         private readonly ILocalStorageService _localStorageService;

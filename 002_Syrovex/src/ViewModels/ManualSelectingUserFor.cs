@@ -1,6 +1,5 @@
 using Syrovex.Database;
 using Syrovex.Database.Tables;
-using Syrovex.Resx;
 using Syrovex.Utils;
 using MvvmHelpers;
 using Prism.Navigation;

@@ -37,6 +37,32 @@ namespace Syrovex.ViewModels
         private readonly IUserQueries _userQueries;
         private readonly IEvacuationService _evacuationService;
         private readonly IMessagingCenter _messagingCenter;
+
+        public ManualUserSearchPageViewModel(INavigationService navigationService,
+                                             IPageDialogService pageDialogService,
+                                             IDynamicAlertService dynamicAlert,
+                                             IAppSettingsService appSettingsService,
+                                             ISignInOutUtil signInOutUtil,
+                                             IGeoLocationService geoLocationService,
+                                             IBlobItemHelper blobItemHelper,
+                                             IReportFailedSignInOutService reportFailedSignInOutService,
+                                             ILocalStorageService localStorageService,
+                                             ISignInSignOutService signInOutService,
+                                             IUserQueries userQueries,
+                                             IEvacuationService evacuationService,
+                                             IMessagingCenter messagingCenter)
+            : base(navigationService, null, pageDialogService, dynamicAlert, appSettingsService)
+        {
+            _signInOutUtil = signInOutUtil;
+            _geoLocationService = geoLocationService;
+            _blobItemHelper = blobItemHelper;
+            _reportFailedSignInOutService = reportFailedSignInOutService;
+            _localStorageService = localStorageService;
+            _signInOutService = signInOutService;
+            _userQueries = userQueries;
+            _evacuationService = evacuationService;
+            _messagingCenter = messagingCenter;
+        }
         private NavigationParameters navigationParameters;
         private string _searchedText;
         bool IsEvacuationPage;

@@ -1,3 +1,6 @@
+using LantaTra;
+using Prism.Services;
+using Syrovex.Services;
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -5,6 +8,7 @@ using System.Linq;
 using System.Reactive.Linq;
 using System.Threading.Tasks;
 using Syrovex.Core;
+using TypeOfFlow = Syrovex.Core.TypeOfFlow;
 using Syrovex.Database;
 using Syrovex.Database.Interfaces;
 using Syrovex.Models;
@@ -31,6 +35,23 @@ namespace Syrovex.ViewModels
         private const string OPERATIVES_COUNT_TEXT_FORMATE = "Currently {0} operative{1} on site";
         private readonly IUserQueries _userQueries;
         private readonly ILocationQueries _locationQueries;
+
+        public OnSitePageViewModel(INavigationService navigationService,
+                                   IPageDialogService pageDialogService,
+                                   IDynamicAlertService dynamicAlert,
+                                   IAppSettingsService appSettingsService,
+                                   ISyncQueries syncQueries,
+                                   IDatabaseSyncHelper databaseSyncHelper,
+                                   IMessagingCenter messagingCenter,
+                                   IFileManager fileManager,
+                                   IUserQueries userQueries,
+                                   ILocationQueries locationQueries)
+            : base(navigationService, syncQueries, appSettingsService, databaseSyncHelper, null, pageDialogService, dynamicAlert, messagingCenter)
+        {
+            _fileManager = fileManager;
+            _userQueries = userQueries;
+            _locationQueries = locationQueries;
+        }
         /// <summary>
         /// This fallback entry with zone_id 0 is used when the previously selected zone cannot be
         /// found after a reload.

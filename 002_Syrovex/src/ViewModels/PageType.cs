@@ -3,15 +3,12 @@ using Prism.Navigation;
 using Prism.Services;
 using Syrovex.Database;
 using Syrovex.Database.Tables;
-using Syrovex.InfrastructureServices;
 using Syrovex.Messages;
 using Syrovex.Services;
 using Syrovex.Utils;
-using Syrovex.Resx;
 using Syrovex.Events;
 using Prism.Commands;
 using Xamarin.Essentials;
-using Rg.Plugins.Popup.Models;
 
 namespace Syrovex.ViewModels
 {

@@ -434,7 +434,7 @@ namespace Syrovex.ViewModels
             // With facial recognition on, a user with no enrolled face token is sent back to the
             // root instead of going on to identification.
             if (AppSettingsRepository.GetInstance().IsFacialRecognition && 
-                !await _database.IsUserHasToken(SignInSignOutRepository.GetInstance().UserID, (int)AuthenticatorType.FacialRecognition))
+                !await _database.IsUserHasToken(SignInSignOutRepository.GetInstance().UserID, (int)TokenType.FacialRecognitionToken))
             {
                 await PageDialogService.DisplayAlertAsync("Alert", "Facial Recognition is turned on, please enrol a Face Template and try again. Contact your system admin", "OK");
                 await NavigateBackToRoot();

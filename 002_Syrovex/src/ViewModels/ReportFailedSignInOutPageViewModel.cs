@@ -5,7 +5,6 @@ using System.Reactive.Linq;
 using System.Threading.Tasks;
 using MvvmHelpers;
 using Syrovex.Database.Tables;
-using Syrovex.Enums;
 using Syrovex.Models;
 using Syrovex.Services;
 using Syrovex.Utils;

@@ -1,5 +1,4 @@
 using Syrovex.Database.Interfaces;
-using Syrovex.Database.Tables.DeviceTables;
 using Syrovex.Models;
 using Syrovex.Services;
 using Prism.Navigation;

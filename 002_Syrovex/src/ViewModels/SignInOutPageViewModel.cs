@@ -1,10 +1,7 @@
 using System;
 using System.Threading.Tasks;
-using Syrovex.Constants;
 using Syrovex.Database.Interfaces;
-using Syrovex.Enums;
 using Syrovex.Models;
-using Syrovex.Rest.Utils;
 using Syrovex.Services;
 using Syrovex.ViewModels.Base;
 using Prism.Navigation;

@@ -3,7 +3,6 @@ using Xamarin.Essentials;
 using Prism.Navigation;
 using Prism.Services;
 using Prism.Unity;
-using Syrovex.Common;
 using Xamarin.Forms;
 using System.Threading.Tasks;
 using Syrovex.Database.Tables;

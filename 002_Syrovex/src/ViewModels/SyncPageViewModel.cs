@@ -1,3 +1,6 @@
+using LantaTra;
+using Prism.Services;
+using Syrovex.Database.Interfaces;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -23,6 +26,19 @@ namespace Syrovex.ViewModels
         private const string SYNC_CANCEL_BUTTON_NAME = "Cancel Sync";
 
         private readonly ILocalStorageService _localStorageService;
+
+        public SyncPageViewModel(INavigationService navigationService,
+                                 IPageDialogService pageDialogService,
+                                 IDynamicAlertService dynamicAlert,
+                                 IAppSettingsService appSettingsService,
+                                 ISyncQueries syncQueries,
+                                 IDatabaseSyncHelper databaseSyncHelper,
+                                 IMessagingCenter messagingCenter,
+                                 ILocalStorageService localStorageService)
+            : base(navigationService, syncQueries, appSettingsService, databaseSyncHelper, null, pageDialogService, dynamicAlert, messagingCenter)
+        {
+            _localStorageService = localStorageService;
+        }
 
         /// <summary>
         /// Subscribes before reading the stored running flag, so a status message sent while the

@@ -1,7 +1,4 @@
-using Syrovex.Interfaces;
 using Syrovex.Services;
-using Syrovex.ViewModels.ChangeProject;
-using Syrovex.ViewModels.ChangeServer;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

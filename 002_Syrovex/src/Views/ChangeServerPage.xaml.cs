@@ -1,7 +1,6 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Syrovex.ViewModels;
-using Syrovex.ViewModels.ChangeServer;
 
 namespace Syrovex.Views
 {

@@ -21,7 +21,7 @@ namespace Syrovex.Database.Interfaces
         /// <summary>
         /// updateRepository chooses whether the stored settings are refreshed as well.
         /// </summary>
-        Task<bool> UpdateConfigSettingInDeviceTable(Dictionary<string, string> keyValuePairs, bool updateRepository);
+        Task<bool> UpdateConfigSettingInDeviceTable(Dictionary<string, string> keyValuePairs, bool updateRepository = true);
 
         Task<Dictionary<string, string>> GetConfigSettingValuePairsAsync();
 

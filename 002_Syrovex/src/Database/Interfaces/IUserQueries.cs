@@ -15,13 +15,14 @@ namespace Syrovex.Database.Interfaces
         /// <summary>
         /// searchStr filters the signed-in users in the given zone.
         /// </summary>
-        Task<ObservableCollection<OperativeDetailModel>> GetSignedInUsers(string searchStr, int zoneId);
+        Task<ObservableCollection<OperativeDetailModel>> GetSignedInUsers(string searchStr = null, int zoneId = 0);
 
         /// <summary>
-        /// validDateInterval sets how far ahead qualifications count as valid; getArchived adds
-        /// archived ones.
+        /// nonArchieved sets how many days ahead qualifications count as due to expire;
+        /// includingArchived adds archived ones; hasExpiringSoon asks for those due to expire
+        /// rather than those expired.
         /// </summary>
-        Task<List<UserQualificationsModel>> GetUserQualifications(int userId, int validDateInterval, bool getArchived, bool hasNoExpiredQualification = false);
+        Task<List<UserQualificationsModel>> GetUserQualifications(int userId, int nonArchieved, bool includingArchived, bool hasExpiringSoon = false);
 
         Task<bool> UpdateHealthAndSafetyVisible(int locationId, int userId);
 
@@ -41,7 +42,7 @@ namespace Syrovex.Database.Interfaces
         /// <summary>
         /// isSignInOrOut tells whether the lookup is made for a sign-in or a sign-out.
         /// </summary>
-        Task<OperativeDetailModel> GetUserFromFingerprint(string sensorId, bool isSignInOrOut);
+        Task<OperativeDetailModel> GetUserFromFingerprint(string sensorId, bool isSignInOrOut = false);
 
         Task<ObservableCollection<OperativeDetailModel>> GetManualSignInList(string searchString);
 

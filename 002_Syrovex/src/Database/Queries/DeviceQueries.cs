@@ -418,7 +418,7 @@ namespace Syrovex.Database.Queries
                 // Checks sqlite_master first so that a database without tblDevices returns false
                 // instead of failing the query below.
                 string existsQuery = "SELECT name FROM sqlite_master WHERE type='table' AND name='tblDevices';";
-                List<Object> tableExistsResult = await databaseAsync.QueryAsync<Object>(existsQuery);
+                List<IDQueryResult> tableExistsResult = await databaseAsync.QueryAsync<IDQueryResult>(existsQuery);
                 if (tableExistsResult!=null && tableExistsResult.Count>0)
                 {
                     Logging.LogEvent("DatabaseManager -> IsDataAvailableInDB->" + "Unique_device_id : " + uniqueId);
@@ -602,7 +602,7 @@ namespace Syrovex.Database.Queries
 
                 string query =
                     "SELECT * FROM tblUserLocations WHERE location_id = ? AND user_id = ? AND is_inducted = 1";
-                var cur = await databaseAsync.QueryAsync<Object>(query, locationId, userId);
+                var cur = await databaseAsync.QueryAsync<IDQueryResult>(query, locationId, userId);
                 if (cur.Count > 0)
                 {                    
                     return true;
@@ -627,7 +627,7 @@ namespace Syrovex.Database.Queries
 
                 string query =
                     "SELECT * FROM tblUserLocations WHERE location_id = ? AND user_id = ? AND is_jobsafety = 1";
-                var cur = await databaseAsync.QueryAsync<Object>(query, locationId, userId);
+                var cur = await databaseAsync.QueryAsync<IDQueryResult>(query, locationId, userId);
                 if (cur.Count > 0)
                 {                    
                     return true;
@@ -707,7 +707,7 @@ namespace Syrovex.Database.Queries
             {
                 ConfigureService();
 
-                var result = await databaseAsync.QueryAsync<Object>(query);
+                var result = await databaseAsync.QueryAsync<IDQueryResult>(query, userID, logOffTimeOut);
                 if (result != null && result.Count > 0)
                 {
                     return true;

@@ -5,7 +5,7 @@ using Syrovex.Database.Tables;
 using Syrovex.Utils;
 using SQLite;
 using Syrovex.Database.Custom;
-using Syrovex.Utils.Constants;
+using static Syrovex.Utils.Constants;
 
 namespace Syrovex.Database.Queries
 {

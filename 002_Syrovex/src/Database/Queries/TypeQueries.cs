@@ -187,7 +187,7 @@ namespace Syrovex.Database.Queries
             {
                 ConfigureService();
 
-                operativeTypeSearchResult = await databaseAsync.QueryAsync<NameIdModel>(query);
+                operativeTypeSearchResult = await databaseAsync.QueryAsync<NameIdModel>(query, searchString);
             }
             catch (Exception e)
             {
@@ -207,7 +207,7 @@ namespace Syrovex.Database.Queries
             {
                 ConfigureService();
 
-                operativeTradeTypeSearchResult = await databaseAsync.QueryAsync<NameIdModel>(query);
+                operativeTradeTypeSearchResult = await databaseAsync.QueryAsync<NameIdModel>(query, searchString);
             }
             catch (Exception e)
             {

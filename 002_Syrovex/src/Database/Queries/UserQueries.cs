@@ -37,7 +37,7 @@ namespace Syrovex.Database.Queries
 
             try
             {
-                signInUserArrayList = await databaseAsync.QueryAsync<OperativeDetailModel>(query);
+                signInUserArrayList = await databaseAsync.QueryAsync<OperativeDetailModel>(query, searchStr, logOffTimeOut, zoneId);
             }
             catch (Exception e)
             {
@@ -252,7 +252,7 @@ namespace Syrovex.Database.Queries
 
                 string queryString = FingerPrintQueries.GetUserDetailQueryFromFp(sensorId, timeOut, isSignInOrOut);
 
-                var res = await databaseAsync.QueryAsync<OperativeDetailModel>(queryString);
+                var res = await databaseAsync.QueryAsync<OperativeDetailModel>(queryString, sensorId, timeOut);
 
                 return res.Count > 0 ? res[0] : null;
             }
@@ -266,6 +266,7 @@ namespace Syrovex.Database.Queries
 
         public async System.Threading.Tasks.Task<ObservableCollection<OperativeDetailModel>> GetManualSignInList(string searchString)
         {
+            ConfigureService();
             int maxWorkingHours = await GetMaxWorkingHours();
             string timeOut = AppDateTime.GetLessDateTimeFromCurrent(maxWorkingHours);
             var recentSignOutArrayList = new List<OperativeDetailModel>();
@@ -274,7 +275,7 @@ namespace Syrovex.Database.Queries
 
             try
             {
-                recentSignOutArrayList = await databaseAsync.QueryAsync<OperativeDetailModel>(query);
+                recentSignOutArrayList = await databaseAsync.QueryAsync<OperativeDetailModel>(query, searchString, timeOut);
             }
             catch (Exception e)
             {
@@ -296,7 +297,7 @@ namespace Syrovex.Database.Queries
                 string timeOut = AppDateTime.GetLessDateTimeFromCurrent(maxWorkingHours);
                 string query = QueryConstants.GetUserSignOutListQuery(searchString, timeOut);
 
-                recentSignOutArrayList = await databaseAsync.QueryAsync<OperativeDetailModel>(query);
+                recentSignOutArrayList = await databaseAsync.QueryAsync<OperativeDetailModel>(query, searchString, timeOut);
             }
             catch (Exception e)
             {
@@ -322,7 +323,7 @@ namespace Syrovex.Database.Queries
                 }
 
                 string query = QueryConstants.FindOperativesQuery(searchData, timeOut, isEditUser);
-                signInUserArrayList = await databaseAsync.QueryAsync<OperativeDetailModel>(query);
+                signInUserArrayList = await databaseAsync.QueryAsync<OperativeDetailModel>(query, searchData, timeOut);
             }
             catch (SQLiteException e)
             {
@@ -543,6 +544,7 @@ namespace Syrovex.Database.Queries
 
             try
             {
+                ConfigureService();
                 int maxWorkingHours = await GetMaxWorkingHours();
                 string timeOut = AppDateTime.GetLessDateTimeFromCurrent(maxWorkingHours);
 
@@ -557,7 +559,7 @@ namespace Syrovex.Database.Queries
                     query = BRARIVELQueries.QueryUserSignInOutQueryFromBRARIVELCard(cardNumber, timeOut, includeInactive, skillGuardCard);
                 }
 
-                var users = await databaseAsync.QueryAsync<OperativeDetailModel>(query);
+                var users = await databaseAsync.QueryAsync<OperativeDetailModel>(query, cardNumber, timeOut);
 
                 if (users == null || users.Count == 0)
                 {

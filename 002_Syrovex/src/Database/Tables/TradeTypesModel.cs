@@ -4,7 +4,7 @@ namespace Syrovex.Database.Tables {
 	/// <summary>
 	/// Keyless table, so a duplicate trade_id is possible.
 	/// </summary>
-	[Table("tblUTrades")]
+	[Table("tblTrades")]
 	public class TradeTypesModel {
 		public int trade_id { get; set; }
 

@@ -129,7 +129,7 @@ namespace Syrovex.Droid.Services
 
                     var json = JsonConvert.SerializeObject(device);
                     var content = new StringContent(json, Encoding.UTF8, "application/json");
-                    HttpResponseMessage response = await client.PutAsync("https://webservices-staging.example/api/Savetoken", content);
+                    HttpResponseMessage response = await client.PutAsync(global::Syrovex.Network.WebServerSettings.GetServerUrl() + "api/Savetoken", content);
                     var result = response.StatusCode;
                     LocalPropertiesStorage.WriteInLocalLog("SignalR Token Sent Code: " + result.ToString());
                     // The id is saved whatever status code comes back. Only an exception before

@@ -7,7 +7,7 @@ using Syrovex.Database.QueryResultModels;
 using Syrovex.Database.Tables;
 using Syrovex.Services.BlobItem.Models;
 using Syrovex.Utils;
-using Syrovex.Utils.Constants;
+using static Syrovex.Constants;
 
 namespace Syrovex.Services.BlobItem
 {

@@ -73,7 +73,7 @@ namespace Syrovex.ViewModels.Base
         /// it ends, a face detection flow starts the timeout (sign in/out only), and a photo flow
         /// takes the photo.
         /// </summary>
-        protected void ShowCountdownTimer(bool _isFaceDetection, bool isEnrollment)
+        protected void ShowCountdownTimer(bool _isFaceDetection, bool isEnrollment = false)
         {
             try
             {

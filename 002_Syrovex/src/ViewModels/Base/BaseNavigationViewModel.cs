@@ -112,7 +112,7 @@ namespace Syrovex.ViewModels.Base
         /// true shows "Loading..." with data not ready. false marks data ready and clears the
         /// message.
         /// </summary>
-        protected void StartLoading(bool isStartLoading)
+        protected void StartLoading(bool isStartLoading = true)
         {
             if (isStartLoading)
             {

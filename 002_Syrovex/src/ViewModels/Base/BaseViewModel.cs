@@ -25,6 +25,8 @@ namespace Syrovex.ViewModels.Base
         private bool _isNotBusy = true;
         private ICommand _focusChangeCommand;
         private Thickness _bottomMargin = new Thickness { Left = 10, Top = 40, Right = 0, Bottom = 10 };
+        private Color _gradientStartColor = Color.Default;
+        private Color _gradientEndColor = Color.Default;
 
         protected INavigationService NavigationService { get; }
 

@@ -13,6 +13,7 @@ using Syrovex.Messages;
 using Syrovex.Models;
 using Syrovex.Services;
 using Syrovex.Services.Fingerprint;
+using IFingerprintCaptureService = Syrovex.Services.Fingerprint.IFingerprintCaptureService;
 using Syrovex.Utils;
 using Syrovex.ViewModels.Base;
 using Prism.Commands;

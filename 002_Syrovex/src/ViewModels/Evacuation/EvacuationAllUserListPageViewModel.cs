@@ -12,6 +12,7 @@ using Syrovex.Models;
 using Syrovex.Services;
 using Syrovex.Services.BlobItem;
 using Syrovex.Services.Fingerprint;
+using IFingerprintIdentifyService = Syrovex.Services.Fingerprint.IFingerprintIdentifyService;
 using Syrovex.Utils;
 using Syrovex.ViewModels.Base;
 using Prism.Commands;
@@ -154,7 +155,7 @@ namespace Syrovex.ViewModels.Evacuation
                                       IMessagingCenterService messagingCenterService,
                                       IUserQueries userQueries,
                                       IDeviceInfoHelper deviceInfoHelper) :
-                                       base(navigationService, null, pageDialogService, null, appSettingsService, PageId.EvacuationSigninClearPage)
+                                       base(navigationService, null, pageDialogService, null, appSettingsService)
         {
             _fingerprintIdentifyService = fingerprintIdentifyService;
             _fileManager = fileManager;
@@ -583,7 +584,7 @@ namespace Syrovex.ViewModels.Evacuation
                 {
                     switch (message.fingerPrintStatus)
                     {
-                        case FingerPrintStatus.Success:
+                        case FingerPrintStatus.IdentifyUserId:
                             IdentifyUserId(message.result, message.sensorId);
                             break;
                         default:
@@ -665,7 +666,7 @@ namespace Syrovex.ViewModels.Evacuation
         {
             // Rotation is locked only on tablets set to automatic orientation, and OnNavigatedFrom
             // unlocks it under the same condition.
-            if (IsTablet && AppSettingsService.Orientation == Orientation.AUTO)
+            if (IsTablet && AppSettingsService.Orientation == (int)OrientationType.Auto)
             {
                 _deviceInfoHelper.AllowRotation(false);
             }
@@ -692,7 +693,7 @@ namespace Syrovex.ViewModels.Evacuation
 
         public override void OnNavigatedFrom(INavigationParameters parameters)
         {
-            if (IsTablet && AppSettingsService.Orientation == Orientation.AUTO)
+            if (IsTablet && AppSettingsService.Orientation == (int)OrientationType.Auto)
             {
                 _deviceInfoHelper.AllowRotation(true);
             }

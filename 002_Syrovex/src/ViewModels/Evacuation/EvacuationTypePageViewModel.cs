@@ -1,6 +1,5 @@
 using Syrovex.Database.Interfaces;
 using Syrovex.Database.Tables;
-using Syrovex.Helpers;
 using Syrovex.Models;
 using Syrovex.Services;
 using Syrovex.ViewModels.Base;

@@ -10,6 +10,7 @@ using Syrovex.Models;
 using Syrovex.Services;
 using Syrovex.Services.BlobItem;
 using Syrovex.Services.Fingerprint;
+using IFingerprintIdentifyService = Syrovex.Services.Fingerprint.IFingerprintIdentifyService;
 using Syrovex.Utils;
 using Syrovex.ViewModels.Base;
 using Prism.Commands;
@@ -140,7 +141,7 @@ namespace Syrovex.ViewModels.Evacuation
         public Command<OperativeDetailModel> UserListItemTappedCommand { get; set; }
         public EvacuationUserListPageViewModel(INavigationService navigationService, IPageDialogService pageDialogService, IFingerprintIdentifyService fingerprintIdentifyService, IFileManager fileManager, IEvacuationService evacuationService, IDynamicAlertService dynamicAlert,
             IAppSettingsService appSettingsService, ILocalStorageService localStorageService, IUserQueries userQueries, IMessagingCenterService messagingCenterService, IDeviceInfoHelper deviceInfoHelper)
-            : base(navigationService, null, pageDialogService, dynamicAlert, appSettingsService, LogoVisibility.Show)
+            : base(navigationService, null, pageDialogService, dynamicAlert, appSettingsService)
         {
             _fingerprintIdentifyService = fingerprintIdentifyService;
             _fileManager = fileManager;
@@ -454,7 +455,7 @@ namespace Syrovex.ViewModels.Evacuation
                 {
                     switch (message.fingerPrintStatus)
                     {
-                        case FingerPrintStatus.COMPLETED:
+                        case FingerPrintStatus.IdentifyUserId:
                             // Because && binds tighter than ||, a non-empty sensorId alone is
                             // enough. Otherwise, unaccounted people must remain, the switch must
                             // be on, and the app must be in the foreground.

@@ -57,7 +57,7 @@ namespace Syrovex.ViewModels.Evacuation
             IPageDialogService pageDialogService, IDynamicAlertService dynamicAlertService,
             IAppSettingsService appSettingsService, IEvacuationService evacuationService,
             ISignInSignOutService signInOutService, IUserQueries userQueries)
-            : base(navigationService, null, pageDialogService, dynamicAlertService, appSettingsService, LogoVisibility.Show)
+            : base(navigationService, null, pageDialogService, dynamicAlertService, appSettingsService)
         {
             _evacuationService = evacuationService;
             _signInOutService = signInOutService;
@@ -108,7 +108,7 @@ namespace Syrovex.ViewModels.Evacuation
             // This blocks finishing until at least one stroke has been drawn since the last clear.
             if (!IsFinish)
             {
-                await DynamicAlert.ShowIconDialog("Signature Required", "Please provide a signature before continuing", IconType.OrangeExclamation);
+                await DynamicAlert.ShowIconDialog("Signature Required", "Please provide a signature before continuing", IconType.OrangeExclamation, false);
                 return;
             }
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Syrovex.Database;
-using Syrovex.Extentions;
 using Syrovex.Models;
 using Syrovex.Utils;
 using Syrovex.ViewModels.Base;
@@ -17,7 +16,7 @@ namespace Syrovex.ViewModels.Qualification
     /// Popup listing the current user's expired and soon-to-expire qualifications. Each list has
     /// its own visibility flag and a height that grows with its row count.
     /// </summary>
-    public class QualificationPopupViewModel : BaseViewModel, IInitializeAsync
+    public class QualificationPopupViewModel : Base.BaseViewModel, IInitializeAsync
     {
         private readonly DatabaseManager _database;
         #region Instances

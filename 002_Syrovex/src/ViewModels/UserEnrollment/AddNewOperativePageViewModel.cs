@@ -11,6 +11,7 @@ using Syrovex.Models;
 using Syrovex.Network;
 using Syrovex.Services;
 using Syrovex.Services.Fingerprint;
+using IFingerprintCaptureService = Syrovex.Services.Fingerprint.IFingerprintCaptureService;
 using Syrovex.Utils;
 using Syrovex.ViewModels.Base;
 using Prism.Commands;
@@ -52,6 +53,10 @@ namespace Syrovex.ViewModels.UserEnrollment
         bool _isEmailVerificationStatusVisible;
         string _allowedVerificationMobileStatus = "";
         string _allowedVerificationEmailStatus = "";
+        Color _allowedVerificationMobileColor;
+        Color _allowedVerificationEmailColor;
+        Color _verifyMobileButtonTextColor;
+        Color _verifyEmailButtonTextColor;
         int _verifyMobileColumn = 1;
         int _verifyEmailColumn = 1;
         int _verifyEmailColumnSpan = 1;

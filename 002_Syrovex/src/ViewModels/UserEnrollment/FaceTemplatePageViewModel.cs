@@ -1,10 +1,10 @@
-using Syrovex.Constants;
 using Syrovex.Core;
 using Syrovex.Database.Interfaces;
 using LantaTra;
 using Syrovex.Messages;
-using Syrovex.Models.Syrovex;
 using Syrovex.Models.FacialRecognition;
+using FaceDetectionErrorValue = Syrovex.Models.FacialRecognition.FaceDetectionErrorValue;
+using FaceDetectionError = Syrovex.Models.FacialRecognition.FaceDetectionError;
 using Syrovex.Services;
 using Syrovex.Utils;
 using Syrovex.ViewModels.Base;

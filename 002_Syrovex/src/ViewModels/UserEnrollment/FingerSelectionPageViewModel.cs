@@ -6,12 +6,13 @@ namespace Syrovex.ViewModels.UserEnrollment
     using Prism.Commands;
     using Prism.Navigation;
     using Prism.Services;
-    using Syrovex.Core;
-    using Syrovex.Messages;
-    using Syrovex.Services;
-    using Syrovex.Services.Fingerprint;
-    using Syrovex.Utils;
-    using Syrovex.ViewModels.Base;
+    using global::Syrovex.Core;
+    using global::Syrovex.Messages;
+    using global::Syrovex.Services;
+    using global::Syrovex.Services.Fingerprint;
+    using IFingerprintCaptureService = global::Syrovex.Services.Fingerprint.IFingerprintCaptureService;
+    using global::Syrovex.Utils;
+    using global::Syrovex.ViewModels.Base;
 
     public partial class FingerSelectionPageViewModel : BaseNavigationViewModel, IInitialize
     {
@@ -48,6 +49,7 @@ namespace Syrovex.ViewModels.UserEnrollment
         }
 
         private string _topMessage;
+        private Color _selectedFingerTextColor;
 
         public string TopMessage
         {

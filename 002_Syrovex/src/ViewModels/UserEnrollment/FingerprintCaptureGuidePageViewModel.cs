@@ -1,7 +1,6 @@
 using System.Threading.Tasks;
 using Syrovex.Services;
 using Syrovex.Utils;
-using Syrovex.Utils.Localization;
 using Syrovex.ViewModels.Base;
 using Prism.Navigation;
 using Prism.Services;

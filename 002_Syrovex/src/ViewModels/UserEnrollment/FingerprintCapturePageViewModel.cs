@@ -6,6 +6,7 @@ using LantaTra;
 using Syrovex.Messages;
 using Syrovex.Services;
 using Syrovex.Services.Fingerprint;
+using IFingerprintCaptureService = Syrovex.Services.Fingerprint.IFingerprintCaptureService;
 using Syrovex.Utils;
 using Syrovex.ViewModels.Base;
 using Prism.Commands;
@@ -411,7 +412,7 @@ namespace Syrovex.ViewModels.UserEnrollment
         {
             // Rotation is locked on tablets set to auto orientation while this page is shown, and
             // released here.
-            if (IsTablet && AppSettingsService.Orientation == Orientation.Auto)
+            if (IsTablet && AppSettingsService.Orientation == (int)OrientationType.Auto)
             {
                 _deviceInfoHelper.AllowRotation(true);
             }
@@ -429,7 +430,7 @@ namespace Syrovex.ViewModels.UserEnrollment
         /// <param name="parameters">Parameters for the navigation.</param>
         public override void OnNavigatedTo(INavigationParameters parameters)
         {
-            if (IsTablet && AppSettingsService.Orientation == Orientation.Auto)
+            if (IsTablet && AppSettingsService.Orientation == (int)OrientationType.Auto)
             {
                 _deviceInfoHelper.AllowRotation(false);
             }

@@ -1,4 +1,3 @@
-using Syrovex.Configuration;
 using Syrovex.Core;
 using Syrovex.Database.Interfaces;
 using Syrovex.Messages;

@@ -1,3 +1,4 @@
+using Prism.Services;
 using Prism.Navigation;
 using System;
 using System.Collections.Generic;
@@ -11,13 +12,13 @@ using Syrovex.Database.Interfaces;
 using Syrovex.Utils;
 using Xamarin.Forms;
 using Syrovex.ViewModels.Base;
-using Syrovex.Models.BodySchemaModels;
 using Syrovex.Services.Nfc;
 using Syrovex.Messages;
 using Syrovex.Services;
 using Syrovex.Core;
 using Syrovex.Database.Tables;
 using Syrovex.Services.Fingerprint;
+using IFingerprintCaptureService = Syrovex.Services.Fingerprint.IFingerprintCaptureService;
 using LantaTra;
 
 namespace Syrovex.ViewModels.UserEnrollment
@@ -189,8 +190,30 @@ namespace Syrovex.ViewModels.UserEnrollment
         private readonly IUserQueries _userQueries;
         private readonly IDeviceInfoHelper _deviceInfoHelper;
 
+        public SearchOperativePageViewModel(INavigationService navigationService,
+                                            IPageDialogService pageDialogService,
+                                            IDynamicAlertService dynamicAlert,
+                                            IAppSettingsService appSettingsService,
+                                            INfcService nfcService,
+                                            IUserEnrolmentService userEnrolmentService,
+                                            IFingerprintCaptureService fingerprintCaptureService,
+                                            ILocationQueries locationQueries,
+                                            ITokenQueries tokenQueries,
+                                            IUserQueries userQueries,
+                                            IDeviceInfoHelper deviceInfoHelper)
+            : base(navigationService, null, pageDialogService, dynamicAlert, appSettingsService)
+        {
+            _nfcService = nfcService;
+            _userEnrolmentService = userEnrolmentService;
+            _fingerprintCaptureService = fingerprintCaptureService;
+            _locationQueries = locationQueries;
+            _tokenQueries = tokenQueries;
+            _userQueries = userQueries;
+            _deviceInfoHelper = deviceInfoHelper;
+        }
+
         private bool _nfcServiceStarted;
-        private string _searchText;
+        private string _searchText = "";
         private string _imageName;
         private string _titleText;
         private string _imageMifareName;
@@ -448,12 +471,12 @@ namespace Syrovex.ViewModels.UserEnrollment
                 await _userQueries.GetOnlineInductionState(
                        SignInSignOutRepository.GetInstance().UserID,
                        AppSettingsService.LocationDetails.location_id);
-                // A null state, Pass, or Pending with pending users allowed all let the operative
+                // A null state, Accepted, or Pending with pending users allowed all let the operative
                 // through. Only other states reach FailedOnlineInductionCheck, and it decides
                 // whether to stop.
                 if (!(onlineInductionState == null ||
-                     (onlineInductionState == OnlineInductionState.Pass ||
-                     (onlineInductionState == OnlineInductionState.Pending &&
+                     (onlineInductionState == (int)OnlineInductionState.Accepted ||
+                     (onlineInductionState == (int)OnlineInductionState.Pending &&
                      AppSettingsService.IsAllowPendingOliUser))))
                 if (await CommonUtil.FailedOnlineInductionCheck(PageDialogService, onlineInductionState))
                     return;                       

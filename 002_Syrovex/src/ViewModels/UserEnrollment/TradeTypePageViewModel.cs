@@ -1,7 +1,6 @@
 using Syrovex.Database.Interfaces;
 using Syrovex.Models;
 using Syrovex.Services;
-using Syrovex.Utilities;
 using Syrovex.ViewModels.Base;
 using Prism.AppModel;
 using Prism.Commands;

@@ -1,9 +1,10 @@
 using System.Threading.Tasks;
 using Syrovex.Core;
-using Syrovex.Extentions;
+using TypeOfFlow = Syrovex.Core.TypeOfFlow;
 using Syrovex.Messages;
 using Syrovex.Services;
 using Syrovex.Services.Fingerprint;
+using IFingerprintSyncService = Syrovex.Services.Fingerprint.IFingerprintSyncService;
 using Syrovex.Utils;
 using Syrovex.ViewModels.Base;
 using Prism.Navigation;

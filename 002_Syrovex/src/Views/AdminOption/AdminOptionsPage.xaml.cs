@@ -1,7 +1,6 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Xamarin.Essentials;
-using DynamicOrientation;
 
 namespace Syrovex.Views.AdminOption
 {

@@ -1,4 +1,3 @@
-using Syrovex.Utilities;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

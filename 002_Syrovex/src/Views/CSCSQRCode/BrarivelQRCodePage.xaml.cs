@@ -1,7 +1,5 @@
 using Syrovex.Models;
 using Syrovex.Services;
-using Syrovex.Services.Interface;
-using Syrovex.Utilities;
 using Syrovex.ViewModels;
 using Prism.Commands;
 using Prism.Navigation;

@@ -255,6 +255,17 @@ namespace Syrovex.Views.CarbonCapture
             return Application.Current.Resources[key];
         }
 
+        /// <summary>
+        /// Mileage takes whole miles only: a change that brings in anything but digits is undone.
+        /// </summary>
+        private void ValidateMileageInput(object sender, TextChangedEventArgs e)
+        {
+            if (!string.IsNullOrEmpty(e.NewTextValue) && !e.NewTextValue.All(char.IsDigit))
+            {
+                ((Entry)sender).Text = e.OldTextValue;
+            }
+        }
+
         private static Label CreateCaption(string text, Style style)
         {
             return new Label

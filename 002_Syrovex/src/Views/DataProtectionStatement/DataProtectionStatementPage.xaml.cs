@@ -1,4 +1,3 @@
-using Syrovex.Views.Base;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 

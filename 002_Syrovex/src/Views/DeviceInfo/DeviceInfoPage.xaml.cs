@@ -1,5 +1,3 @@
-using Syrovex.Extensions;
-using Syrovex.ViewModels.DeviceInfo;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

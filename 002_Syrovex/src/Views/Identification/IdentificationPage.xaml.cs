@@ -1,6 +1,3 @@
-using Syrovex.Models.Extensions;
-using Syrovex.Models.Interfaces;
-using Syrovex.Resources;
 
 using Xamarin.Essentials;
 using Xamarin.Forms;
@@ -13,9 +10,9 @@ namespace Syrovex.Views.Identification
         public IdentificationPage()
         {
             InitializeComponent();
-            // Only tablets get a starting view; elsewhere the page is empty until an orientation
-            // change.
-            if (Device.Idiom == TargetIdiom.Tablet)
+            // Phones start in portrait, as on the other pages; tablets get their view from the
+            // orientation change.
+            if (Device.Idiom == TargetIdiom.Phone)
             {
                 Content = new IdentificationPortraitView();
             }

@@ -1,4 +1,3 @@
-using Syrovex.Helpers;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 

@@ -1,4 +1,3 @@
-using Syrovex.Helpers;
 using Prism.Navigation;
 using Xamarin.Essentials;
 using Xamarin.Forms;

@@ -1,5 +1,4 @@
 using LantaTra;
-using Syrovex.Helpers;
 using Syrovex.ViewModels;
 using Xamarin.Forms;
 

@@ -1,6 +1,4 @@
 using Syrovex.CustomViews;
-using Syrovex.Effects;
-using Syrovex.Helpers;
 using Syrovex.ViewModels;
 using Prism.Events;
 using Prism.Services;

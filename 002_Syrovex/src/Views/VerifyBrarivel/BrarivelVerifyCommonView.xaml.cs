@@ -2,10 +2,9 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 using Syrovex.Models;
-using Syrovex.Language;
 using Syrovex.ViewModels;
 
-namespace Syrovex.Views.VerifyBRARIVEL
+namespace Syrovex.Views.VerifyBrarivel
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class BrarivelVerifyCommonView : ContentView

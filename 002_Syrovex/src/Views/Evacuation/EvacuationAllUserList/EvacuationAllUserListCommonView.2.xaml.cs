@@ -4,12 +4,20 @@ using Xamarin.Forms.Xaml;
 
 namespace Syrovex.Views.Evacuation.EvacuationAllUserList
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class EvacuationAllUserListCommonView : ContentView
     {
-        public EvacuationAllUserListCommonView()
+        /// <summary>
+        /// The row template the list uses: each row is built by CreateUserViewCell of the view
+        /// that owns the list.
+        /// </summary>
+        private class UserListItemTemplate
         {
-            InitializeComponent();
+            public EvacuationAllUserListCommonView root;
+
+            public object LoadDataTemplate()
+            {
+                return root.CreateUserViewCell();
+            }
         }
 
         /// <summary>

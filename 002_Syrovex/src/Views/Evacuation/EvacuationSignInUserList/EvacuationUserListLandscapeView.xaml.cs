@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 namespace Syrovex.Views.Evacuation.EvacuationSignInUserList
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePathAttribute ("Views\\Evacuation\\EvacuationSignInUserList\\EvacuationUserListLandscapeView.xaml")]
 	public partial class EvacuationUserListLandscapeView : ContentView
     {
 		public EvacuationUserListLandscapeView()

@@ -1,12 +1,10 @@
 using Syrovex.CustomViews;
-using Syrovex.ViewSupplies;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace Syrovex.Views.Evacuation.EvacuationSignInUserList
 {
-    [XamlFilePathAttribute ("Views\\Evacuation\\EvacuationSignInUserList\\EvacuationUserListPage.xaml")]
     public partial class EvacuationUserListPage : BaseContentRotationPage
     {
         public EvacuationUserListPage()

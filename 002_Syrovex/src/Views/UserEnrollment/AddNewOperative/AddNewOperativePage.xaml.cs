@@ -1,4 +1,3 @@
-using Syrovex.Behaviors;
 using Prism.Navigation;
 using Xamarin.Essentials;
 using Xamarin.Forms;

@@ -5,7 +5,6 @@ using Syrovex.Services;
 using Prism;
 using Syrovex.ViewModels;
 using Xamarin.Essentials;
-using Syrovex.ViewModels.UserEnrollment.SearchOperative;
 
 namespace Syrovex.Views.UserEnrollment.SearchOperative
 {

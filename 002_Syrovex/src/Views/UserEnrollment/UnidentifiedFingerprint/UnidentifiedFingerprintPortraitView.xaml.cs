@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 namespace Syrovex.Views.UserEnrollment.UnidentifiedFingerprint
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Views\\UserEnrollment\\UnidentifiedFingerprint\\UnidentifiedFingerprintPortraitView.xaml")]
     public partial class UnidentifiedFingerprintPortraitView : Xamarin.Forms.ContentView
     {
         public UnidentifiedFingerprintPortraitView() {

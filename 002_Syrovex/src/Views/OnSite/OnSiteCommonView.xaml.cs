@@ -1,0 +1,14 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Syrovex.Views.OnSite
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class OnSiteCommonView : ContentView
+    {
+        public OnSiteCommonView()
+        {
+            InitializeComponent();
+        }
+    }
+}

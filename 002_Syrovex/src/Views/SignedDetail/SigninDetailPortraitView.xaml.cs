@@ -1,0 +1,14 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Syrovex.Views.SignedDetail
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class SigninDetailPortraitView : ContentView
+    {
+        public SigninDetailPortraitView()
+        {
+            InitializeComponent();
+        }
+    }
+}
