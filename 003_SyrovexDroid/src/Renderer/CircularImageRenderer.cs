@@ -7,6 +7,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using AImageView = Xamarin.Forms.Platform.Android.ImageRenderer;
 
+[assembly: ExportRenderer(typeof(Syrovex.CustomViews.CircularImage), typeof(Syrovex.Droid.Renderer.CircularImageRenderer))]
 namespace Syrovex.Droid.Renderer
 {
     /// <summary>

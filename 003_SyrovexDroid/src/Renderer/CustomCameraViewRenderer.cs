@@ -11,6 +11,8 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using static Android.Views.TextureView;
 
+[assembly: ExportRenderer(typeof(Syrovex.CustomViews.CustomCameraView), typeof(Syrovex.Droid.Renderer.CustomCameraViewRenderer))]
+[assembly: ExportRenderer(typeof(Syrovex.CustomViews.FaceRecognitionCustomCameraView), typeof(Syrovex.Droid.Renderer.CustomCameraViewRenderer))]
 namespace Syrovex.Droid.Renderer
 {
     /// <summary>

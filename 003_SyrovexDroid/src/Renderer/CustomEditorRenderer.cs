@@ -6,6 +6,7 @@ using Syrovex.Droid.Renderer;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(Syrovex.CustomViews.CustomEditor), typeof(Syrovex.Droid.Renderer.CustomEditorRenderer))]
 namespace Syrovex.Droid.Renderer
 {
     /// <summary>

@@ -6,7 +6,7 @@ using Android.Widget;
 using Com.Morpho.Morphosmart.Sdk;
 using Syrovex.Droid.Renderer;
 using Syrovex.Droid.Utils.FingerprintSensor;
-using Syrovex.Exceptions;
+using Syrovex.Com.Syrovex_shared.Exceptions;
 using Syrovex.Messages;
 using Syrovex.Utils;
 using Java.Nio;
@@ -18,7 +18,8 @@ using Xamarin.Forms.Platform.Android;
 using Application = Android.App.Application;
 using View = Android.Views.View;
 
-[assembly: ExportRenderer(typeof(InternalCustomFPVerifyView), typeof(CustomFPVerifyViewRenderer))]
+[assembly: ExportRenderer(typeof(Syrovex.CustomViews.CustomFPVerifyView), typeof(CustomFPVerifyViewRenderer))]
+[assembly: ExportRenderer(typeof(Syrovex.CustomViews.CustomEntryMoveNext), typeof(CustomEntryMoveNextRenderer))]
 namespace Syrovex.Droid.Renderer
 {
     /// <summary>

@@ -1,7 +1,6 @@
 using Android.Content;
 using Android.Graphics;
 using Android.Views;
-using Syrovex.Controls;
 using Syrovex.Droid.Renderer;
 using Syrovex.Droid.Services.Camera;
 using Syrovex.Droid.Ulits;
@@ -9,6 +8,7 @@ using Syrovex.Utils;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(Syrovex.CustomViews.CustomFaceTemplateCameraView), typeof(Syrovex.Droid.Renderer.CustomFaceTemplateCameraRenderer))]
 namespace Syrovex.Droid.Renderer
 {
     /// <summary>

@@ -5,7 +5,7 @@ using Android.Views;
 using Android.Widget;
 using Com.Morpho.Morphosmart.Sdk;
 using Syrovex.Droid.Utils.FingerprintSensor;
-using Syrovex.Exceptions;
+using Syrovex.Com.Syrovex_shared.Exceptions;
 using Syrovex.Messages;
 using Java.Nio;
 using Java.Util;
@@ -17,6 +17,7 @@ using Xamarin.Forms.Platform.Android;
 using Syrovex.Utils;
 using Debug = System.Diagnostics.Debug;
 
+[assembly: ExportRenderer(typeof(Syrovex.CustomViews.CustomFingerprintCaptureView), typeof(Syrovex.Droid.Renderer.CustomFingerprintCaptureRenderer))]
 namespace Syrovex.Droid.Renderer
 {
     /// <summary>

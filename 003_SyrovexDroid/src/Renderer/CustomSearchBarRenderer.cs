@@ -9,6 +9,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using ASearchBarR = Xamarin.Forms.Platform.Android.SearchBarRenderer;
 
+[assembly: ExportRenderer(typeof(Syrovex.CustomViews.CustomSearchBar), typeof(Syrovex.Droid.Renderer.CustomSearchBarRenderer))]
 namespace Syrovex.Droid.Renderer
 {
     /// <summary>

@@ -4,6 +4,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using SwitchRendererDROID = Xamarin.Forms.Platform.Android.SwitchRenderer;
 
+[assembly: ExportRenderer(typeof(Syrovex.CustomViews.CustomSwitch), typeof(Syrovex.Droid.Renderer.CustomSwitchRenderer))]
 namespace Syrovex.Droid.Renderer
 {
     /// <summary>

@@ -2,6 +2,7 @@ using System.Threading.Tasks;
 using Android.Content;
 using Xamarin.Forms.Platform.Android.AppCompat;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Xamarin.Forms.NavigationPage), typeof(Syrovex.Droid.Renderer.DisableAnimationNavigationPageRenderer))]
 namespace Syrovex.Droid.Renderer
 {
     /// <summary>

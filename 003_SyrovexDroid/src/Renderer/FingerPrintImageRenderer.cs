@@ -7,7 +7,7 @@ using Android.Views;
 using Android.Widget;
 using Syrovex.Droid;
 using Syrovex.Droid.Utils.FingerprintSensor;
-using Syrovex.Exceptions;
+using Syrovex.Com.Syrovex_shared.Exceptions;
 using Syrovex.Messages;
 using Syrovex.Utils;
 using Java.Nio;
@@ -21,8 +21,11 @@ using Color = Xamarin.Forms.Color;
 using ImageView = Android.Widget.ImageView;
 using View = Android.Views.View;
 
+[assembly: ExportRenderer(typeof(Syrovex.CustomViews.CustomFingerprintIdentifyView), typeof(Syrovex.Droid.Renderer.FingerPrintImageRenderer))]
 namespace Syrovex.Droid.Renderer
 {
+    using Com = global::Com;
+
     /// <summary>
     /// Xamarin.Forms renderer that hosts the fingerprint layout and acts as the observer the Morpho
     /// SDK reports to during Identify. Update receives guidance messages and live images, and

@@ -6,6 +6,7 @@ using Xamarin.Forms.Platform.Android;
 using Paint = Android.Graphics.Paint;
 using Shader = Android.Graphics.Shader;
 
+[assembly: ExportRenderer(typeof(Syrovex.CustomViews.GradientColorAbsoluteLayout), typeof(Syrovex.Droid.Renderer.GradientColorAbsoluteLayoutRenderer))]
 namespace Syrovex.Droid.Renderer
 {
     /// <summary>

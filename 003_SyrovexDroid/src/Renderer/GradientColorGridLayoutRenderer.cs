@@ -6,6 +6,7 @@ using Xamarin.Forms.Platform.Android;
 using Paint = Android.Graphics.Paint;
 using Shader = Android.Graphics.Shader;
 
+[assembly: ExportRenderer(typeof(Syrovex.CustomViews.GradientColorGridLayout), typeof(Syrovex.Droid.Renderer.GradientColorGridLayoutRenderer))]
 namespace Syrovex.Droid.Renderer
 {
     /// <summary>

@@ -7,6 +7,7 @@ using Xamarin.Forms.Platform.Android;
 using Paint = Android.Graphics.Paint;
 using Shader = Android.Graphics.Shader;
 
+[assembly: ExportRenderer(typeof(Syrovex.CustomViews.GradientColorStack), typeof(Syrovex.Droid.Renderer.GradientColorStackRenderer))]
 namespace Syrovex.Droid.Renderer
 {
     /// <summary>

@@ -4,7 +4,7 @@ using Android.Views;
 using Xamarin.Forms;
 using Android.Runtime;
 
-[assembly: ResolutionGroupName("MyEffects")]
+[assembly: ResolutionGroupName("MyCompany")]
 [assembly: ExportEffect(typeof(Syrovex.Droid.Renderer.NoShiftEffect), "NoShiftEffect")]
 namespace Syrovex.Droid.Renderer
 {

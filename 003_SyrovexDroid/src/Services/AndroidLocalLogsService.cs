@@ -25,7 +25,7 @@ namespace Syrovex.Droid.Services
                 if ((int)Build.VERSION.SdkInt >= 29 || await CheckPermissions())
                 {
                     message = AppDateTime.GetCurrentDateTimeString("dd/MM/yy @ HH:mm:ss") + " - " + message;
-                    string logFilePath = GetCurrentLogFilePath();
+                    string logFilePath = getCurrentLogFilePath();
                     if (logFilePath != null)
                     {
                         using (StreamWriter writer = File.AppendText(logFilePath))
@@ -38,7 +38,7 @@ namespace Syrovex.Droid.Services
             }
             catch (IOException)
             {
-                WriteInDefaultLogFile(message);
+                writeInDefaultLogFile(message);
             }
             catch (Exception ex)
             {

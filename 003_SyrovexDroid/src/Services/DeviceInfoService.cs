@@ -12,6 +12,7 @@ using Plugin.FirebaseCrashlytics;
 using System;
 using System.IO;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Syrovex.Droid.Services.DeviceInfoService))]
 namespace Syrovex.Droid.Services
 {
     /// <summary>

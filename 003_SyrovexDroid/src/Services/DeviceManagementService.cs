@@ -3,6 +3,7 @@ using Android.Content;
 using Android.Content.PM;
 using Syrovex.Services;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Syrovex.Droid.Services.DeviceManagementService))]
 namespace Syrovex.Droid.Services
 {
     /// <summary>

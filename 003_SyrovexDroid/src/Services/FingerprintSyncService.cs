@@ -10,8 +10,7 @@ using Syrovex.Droid.Utils;
 using Syrovex.Droid.Utils.FingerprintModels;
 using Syrovex.Droid.Utils.FingerprintSensor;
 using Syrovex.Events;
-using Syrovex.Exceptions;
-using Syrovex.Extensions;
+using Syrovex.Com.Syrovex_shared.Exceptions;
 using LantaTra;
 using Syrovex.Models;
 using Syrovex.Network;
@@ -21,7 +20,10 @@ using Xamarin.Forms;
 using Application = Android.App.Application;
 using PowerManager = Android.OS.PowerManager;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Syrovex.Droid.Services.FingerprintSyncService))]
 namespace Syrovex.Droid.Services {
+  using Com = global::Com;
+
   public class FingerprintSyncService : IFingerprintSyncService {
     private const string DEVICE_MORE_CBM_ENABLED = "device_more_cbm_enabled";
     private const int NUMBER_OF_CHECK_RETRIES = 5;

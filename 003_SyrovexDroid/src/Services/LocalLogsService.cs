@@ -15,7 +15,7 @@ namespace Syrovex.Droid.Services
 	{
 		const string DEFAULT_FILE_NAME = "Logs.txt";
 
-		public void AppendLog(string message)
+		public virtual void AppendLog(string message)
 		{
             try
             {
@@ -57,7 +57,7 @@ namespace Syrovex.Droid.Services
             }
 		}
 
-		public async Task<string> ReadCurrentLogFile()
+		public async Task<IEnumerable<string>> ReadCurrentLogFile()
 		{
 			var logs = "";
 			try
@@ -80,7 +80,7 @@ namespace Syrovex.Droid.Services
             {
 
             }
-			return logs;
+			return logs.Split(new[] { "\r\n", "\n" }, StringSplitOptions.None);
 		}
 
 		public List<string> GetAllLogFileName()
@@ -112,7 +112,7 @@ namespace Syrovex.Droid.Services
 			return fileNames;
 		}
 
-		public async Task<string> ReadLogFile(string fileName)
+		public async Task<IEnumerable<string>> ReadLogFile(string fileName)
 		{
 			var logs = "";
             try
@@ -124,10 +124,10 @@ namespace Syrovex.Droid.Services
             {
             
             }
-            return logs;
+            return logs.Split(new[] { "\r\n", "\n" }, StringSplitOptions.None);
 		}
 
-        public string GetLogFilesFolderPath()
+        public virtual string GetLogFilesFolderPath()
         {
             try
             {
@@ -149,7 +149,7 @@ namespace Syrovex.Droid.Services
             return null;
         }
 
-        public async Task<List<FileInfoModel>> GetAllLogFilesDetail()
+        public List<FileInfoModel> GetAllLogFilesDetail()
         {
             var fileInfos = new List<FileInfoModel>();
             try {
@@ -164,7 +164,7 @@ namespace Syrovex.Droid.Services
                         var fInfoModel = new FileInfoModel();
                         fInfoModel.Name = fInfo.Name;
                         fInfoModel.Path = fInfo.FullName;
-                        fInfoModel.read = await ReadFile(fInfo.FullName);
+                        fInfoModel.read = File.ReadAllText(fInfo.FullName);
                         fileInfos.Add(fInfoModel);
                     
                     }
@@ -176,7 +176,7 @@ namespace Syrovex.Droid.Services
 			return fileInfos;
 		}
 
-        private void writeInDefaultLogFile(string message)
+        protected void writeInDefaultLogFile(string message)
         {
             try
             {
@@ -210,12 +210,12 @@ namespace Syrovex.Droid.Services
             }
             else
             {
-                string file_name = CommonUtil.GetTodayFileName(FileNameEnumeration.WithDeviceId);
+                string file_name = CommonUtil.GetTodayFileName(Core.FileNameEnumeration.WithDeviceId);
                 return file_name;
             }
         }
 
-        private string getCurrentLogFilePath()
+        protected string getCurrentLogFilePath()
         {
             try
             {

@@ -7,7 +7,6 @@ using Android.OS;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
-using Syrovex.Database.Tabels;
 using Syrovex.Droid;
 using LantaTra;
 using Syrovex.Models;
@@ -27,7 +26,7 @@ namespace Syrovex.Droid.Services
         private static string channel = "Syrovex Channel";
         private int NOTIFICATION_ID = 9000;
         public static SignalRService instance = null;
-        Syrovex.Droid.MainActivity owner;
+        global::Syrovex.Droid.MainActivity owner;
         IBinder binder;
 
         public override void OnCreate()
@@ -35,11 +34,11 @@ namespace Syrovex.Droid.Services
             base.OnCreate();
             Android.Util.Log.Info(Tag, "Service OnCreate()");
 
-            if (Syrovex.Droid.MainActivity.Instance == null)
+            if (global::Syrovex.Droid.MainActivity.Instance == null)
             {
                 Xamarin.Forms.Forms.Init(this, null);
                 SQLitePCL.Batteries_V2.Init();
-                new Syrovex.App(null).Initialize();
+                new global::Syrovex.App(null);
             }
         }
 
@@ -66,7 +65,7 @@ namespace Syrovex.Droid.Services
 				this.SignalRClient.OnMessageReceived += datetime =>
 				{
 					LocalPropertiesStorage.WriteInLocalLog("****** SignalR Push Notification ******");
-                    var helper = new DatabaseSyncHelper(null, null);
+                    var helper = new DatabaseSyncHelper();
                     helper.StartSyncAfterGetCredential("Server sync request");
                 };
 			}

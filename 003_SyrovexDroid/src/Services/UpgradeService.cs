@@ -11,7 +11,7 @@ using Environment = Android.OS.Environment;
 
 namespace Syrovex.Droid.Services
 {
-    public class UpgradeService : Syrovex.Services.IUpgradeService
+    public class UpgradeService : global::Syrovex.Services.IUpgradeService
     {
 		private Action<bool> syncDelegate;
 		public void UpgradeApp(Action<bool> syncDelegate)

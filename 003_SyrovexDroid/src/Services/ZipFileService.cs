@@ -8,6 +8,7 @@ using Syrovex.Services;
 using Syrovex.Utils;
 using ICSharpCode.SharpZipLib.Core;
 using ICSharpCode.SharpZipLib.Zip;
+using ZipFile = System.IO.Compression.ZipFile;
 
 namespace Syrovex.Droid.Services
 {
@@ -22,7 +23,7 @@ namespace Syrovex.Droid.Services
             FileInfoModel fileInfoModel = new FileInfoModel();
             try
             {
-                string name = CommonUtil.GetTodayFileName(FileNameEnumeration.DB);
+                string name = CommonUtil.GetTodayFileName(Core.FileNameEnumeration.DB);
                 string zipFilePath = getZipFilePath(name);
 
                 // The database files sit in a sibling of the personal "files" folder, so "files"
@@ -66,7 +67,7 @@ namespace Syrovex.Droid.Services
             FileInfoModel fileInfoModel = new FileInfoModel();
             try
             {
-                string name = CommonUtil.GetTodayFileName(FileNameEnumeration.Log);
+                string name = CommonUtil.GetTodayFileName(Core.FileNameEnumeration.Log);
                 string zipFilePath = getZipFilePath(name);
                 AndroidLocalLogsService androidLocalLogsService = new AndroidLocalLogsService ();
                 string logsFolderPath = androidLocalLogsService.GetLogFilesFolderPath();

@@ -7,10 +7,10 @@ using Android.App;
 using Android.Content;
 using Android.Hardware.Usb;
 using Syrovex.Database;
-using Syrovex.Database.QueryConstants;
+using static Syrovex.Database.QueryConstants;
 using Syrovex.Database.QueryResultModels;
 using Syrovex.Database.Tables;
-using Syrovex.Exceptions;
+using Syrovex.Com.Syrovex_shared.Exceptions;
 using Syrovex.Droid.Utils.FingerprintModels;
 using Syrovex.Droid.Utils.FingerprintSensor;
 using Syrovex.Models;
@@ -295,7 +295,7 @@ namespace Syrovex.Droid.Utils
             bool isUpdated = false;
             if (fpUserID >= 0 && fingerprintObj.getFingerprintTemplates().Count == 2)
             {
-                var tableUserTokensList = await databaseManager.GetTblUserTokens(fpUserID, (int)TokenTypes.FingerprintTemplate);
+                var tableUserTokensList = await databaseManager.GetTblUserTokens(fpUserID, (int)TokenType.FingerprintTemplate);
                 if (tableUserTokensList.Count == 0)
                 {
                     //There are no fingerprints in database, so there is nothing to update
@@ -380,7 +380,7 @@ namespace Syrovex.Droid.Utils
                 user_id = fpUserID,
                 is_active = 1,
                 revision_no = revisionNo,
-                token_type_id = (int)TokenTypes.FingerprintTemplate,
+                token_type_id = (int)TokenType.FingerprintTemplate,
                 token_data = fpTemplate.getTemplate(),
                 token_number = ((fpPosition >= 21 && fpPosition <= 30) ? fpPosition : 21).ToString()
             };
@@ -415,7 +415,7 @@ namespace Syrovex.Droid.Utils
             FPUser fpUser = null;
             try
             {
-                var tableUserTokensList = await databaseManager.GetTblUserTokens(userId, (int)TokenTypes.FingerprintTemplate);
+                var tableUserTokensList = await databaseManager.GetTblUserTokens(userId, (int)TokenType.FingerprintTemplate);
                 List<FingerprintTemplate> fpTemplatesList = new List<FingerprintTemplate>();
 
                 foreach (var tblUserToken in tableUserTokensList)
@@ -520,7 +520,7 @@ namespace Syrovex.Droid.Utils
                 if (!fingerPrintFPDevice.IsOpen)
                 {
                     int iError = fingerPrintFPDevice.Open();
-                    if (iError != (int)ErrorCodes.MORPHO_OK)
+                    if (iError != global::Com.Morpho.Morphosmart.Sdk.ErrorCodes.MorphoOk)
                     {
                         throw new Exception("Failed to open fingerprint sensor when trying to save FP sensor. Error code: " + iError);
                     }
@@ -1182,7 +1182,7 @@ namespace Syrovex.Droid.Utils
                         user_id = fpUserID,
                         is_active = 1,
                         revision_no = revisionNumber,
-                        token_type_id = (int)TokenTypes.FingerprintTemplate,
+                        token_type_id = (int)TokenType.FingerprintTemplate,
                         token_data = fpTemplateByteArray,
                         token_number = ((fpPosition >= 21 && fpPosition <= 30) ? fpPosition : 21).ToString()
                     };

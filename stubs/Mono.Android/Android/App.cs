@@ -17,8 +17,22 @@ using Android.Views;
 namespace Android.App {
 
 	public partial class Application {
-		internal static string PackageNameValue = "com.syrovex.syrovexv2";
-		internal static string VersionName = "1.0";
+		static System.Xml.Linq.XElement manifest;
+
+		// The app's manifest, carried in its assembly as AndroidManifest.xml.
+		static System.Xml.Linq.XElement Manifest {
+			get {
+				if (manifest == null) {
+					using (var stream = Android.Content.Res.ResourceTable.Assembly?.GetManifestResourceStream ("AndroidManifest.xml"))
+						manifest = stream == null ? new System.Xml.Linq.XElement ("manifest") : System.Xml.Linq.XDocument.Load (stream).Root;
+				}
+				return manifest;
+			}
+		}
+
+		internal static string PackageNameValue => (string) Manifest.Attribute ("package") ?? "app";
+
+		internal static string VersionName => (string) Manifest.Attribute ((System.Xml.Linq.XNamespace) "http://schemas.android.com/apk/res/android" + "versionName") ?? "1.0";
 		// Normal permissions are granted on install; dangerous ones when the app asks for them.
 		internal static readonly HashSet<string> GrantedPermissions = new HashSet<string> { "android.permission.NFC", "android.permission.INTERNET" };
 
@@ -28,9 +42,9 @@ namespace Android.App {
 		public static Context Context { get; set; }
 
 		// The app's own data folder (on a device /data/data/PACKAGE/files): the personal folder of
-		// this process unless the host names one.
+		// this process, as Xamarin.Android makes it, unless the host names one.
 		public static string DataDirectory {
-			get => dataDirectory ?? System.Environment.GetFolderPath (System.Environment.SpecialFolder.Personal);
+			get => dataDirectory ?? System.Environment.GetFolderPath (System.Environment.SpecialFolder.Personal, System.Environment.SpecialFolderOption.DoNotVerify);
 			set => dataDirectory = value;
 		}
 
@@ -176,6 +190,17 @@ namespace Android.App {
 			lock (activities)
 				activities.Remove (activity);
 		}
+	}
+
+	public enum StartCommandResult {
+		NotSticky = 2,
+		Sticky = 1,
+	}
+
+	[Flags]
+	public enum StartCommandFlags {
+		Redelivery = 1,
+		Retry = 2,
 	}
 
 	[Register ("android/app/Service", DoNotGenerateAcw = true)]
@@ -411,6 +436,14 @@ namespace Android.App {
 
 		public string [] Actions { get; }
 		public string [] Categories { get; set; }
+	}
+}
+
+namespace Android.Runtime {
+
+	// Updates the resource ids of the libraries an app uses; the app here uses none.
+	public static partial class ResourceIdManager {
+		public static void UpdateIdValues () { }
 	}
 }
 

@@ -378,7 +378,13 @@ namespace Android.Content.Res {
 				foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies ()) {
 					if (assembly.IsDynamic)
 						continue;
-					var type = assembly.GetTypes ().FirstOrDefault (t => t.Name == "Resource" && t.GetNestedType ("Layout") != null);
+					Type [] types;
+					try {
+						types = assembly.GetTypes ();
+					} catch (System.Reflection.ReflectionTypeLoadException e) {
+						types = e.Types.Where (t => t != null).ToArray ();
+					}
+					var type = types.FirstOrDefault (t => t.Name == "Resource" && t.GetNestedType ("Layout") != null);
 					if (type != null)
 						return resource = type;
 				}

@@ -282,17 +282,6 @@ namespace Android.OS {
 	public partial interface IBinder : IJavaObject {
 	}
 
-	public enum StartCommandResult {
-		NotSticky = 2,
-		Sticky = 1,
-	}
-
-	[Flags]
-	public enum StartCommandFlags {
-		Redelivery = 1,
-		Retry = 2,
-	}
-
 	[Flags]
 	public enum WakeLockFlags {
 		Partial = 1,

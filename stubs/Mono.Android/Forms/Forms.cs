@@ -24,6 +24,8 @@ using Xamarin.Forms.Platform.Android;
 
 using AView = Android.Views.View;
 
+[assembly: Xamarin.Forms.Dependency (typeof (Xamarin.Forms.Platform.Android.ResourcesProvider))]
+
 namespace Xamarin.Forms {
 
 	[AttributeUsage (AttributeTargets.Assembly, AllowMultiple = true)]
@@ -170,6 +172,24 @@ namespace Xamarin.Forms.Platform.Android {
 		}
 	}
 
+	// The device styles (Device.Styles) Xamarin.Forms reads from the platform: text sizes of
+	// Android's text appearances.
+	sealed class ResourcesProvider : ISystemResourcesProvider {
+		public IResourceDictionary GetSystemResources ()
+		{
+			var dictionary = new ResourceDictionary ();
+			void Add (string key, double size) =>
+				dictionary [key] = new Style (typeof (Label)) { Setters = { new Setter { Property = Label.FontSizeProperty, Value = size } } };
+			Add (Device.Styles.TitleStyleKey, 24);
+			Add (Device.Styles.SubtitleStyleKey, 16);
+			Add (Device.Styles.BodyStyleKey, 16);
+			Add (Device.Styles.CaptionStyleKey, 12);
+			Add (Device.Styles.ListItemTextStyleKey, 16);
+			Add (Device.Styles.ListItemDetailTextStyleKey, 14);
+			return dictionary;
+		}
+	}
+
 	// Animation frames: sixty a second on the main thread while an animation runs.
 	sealed class AndroidTicker : Ticker {
 		Timer timer;
@@ -214,7 +234,7 @@ namespace Xamarin.Forms.Platform.Android {
 			Application.SetCurrentApplication (application);
 			platform ??= new Platform (this);
 			SetContentView (platform.RootView);
-			platform.Attach ();
+			platform.Attach (application);
 			if (started)
 				StartApplication ();
 		}
@@ -256,12 +276,13 @@ namespace Xamarin.Forms.Platform.Android {
 	}
 
 	// Keeps a renderer for each element of the application's pages (main page and modal pages)
-	// that has one registered: made when the element appears, disposed when it goes. It catches up
-	// whenever the main thread has gone idle, as Android lays out after handling its messages.
+	// that has one registered: made when the element appears, disposed when it goes, as the
+	// Android platform does while it shows pages. It also catches up whenever the main thread has
+	// gone idle.
 	sealed class Platform {
 		readonly Context context;
 		readonly Dictionary<Element, IVisualElementRenderer> renderers = new Dictionary<Element, IVisualElementRenderer> ();
-		bool attached;
+		Application application;
 
 		public Platform (Context context)
 		{
@@ -271,28 +292,54 @@ namespace Xamarin.Forms.Platform.Android {
 
 		public global::Android.Views.ViewGroup RootView { get; }
 
-		public void Attach ()
+		public void Attach (Application application)
 		{
-			if (!attached && Looper.MainLooper != null)
+			if (this.application == null && Looper.MainLooper != null)
 				Looper.MainLooper.AddIdleHandler (Update);
-			attached = true;
+			if (this.application != application) {
+				Detach ();
+				this.application = application;
+				application.PropertyChanged += OnApplicationPropertyChanged;
+				application.DescendantAdded += OnDescendantAdded;
+				application.DescendantRemoved += OnDescendantRemoved;
+				application.ModalPushed += OnModalChanged;
+				application.ModalPopped += OnModalChanged;
+			}
 			Update ();
 		}
 
 		public void Detach ()
 		{
-			attached = false;
-			foreach (var renderer in renderers.Values.ToList ())
-				renderer.Dispose ();
-			renderers.Clear ();
+			if (application != null) {
+				application.PropertyChanged -= OnApplicationPropertyChanged;
+				application.DescendantAdded -= OnDescendantAdded;
+				application.DescendantRemoved -= OnDescendantRemoved;
+				application.ModalPushed -= OnModalChanged;
+				application.ModalPopped -= OnModalChanged;
+				application = null;
+			}
+			foreach (var element in renderers.Keys.ToList ())
+				Remove (element);
 		}
+
+		void OnApplicationPropertyChanged (object sender, System.ComponentModel.PropertyChangedEventArgs e)
+		{
+			if (e.PropertyName == nameof (Application.MainPage))
+				Update ();
+		}
+
+		void OnDescendantAdded (object sender, ElementEventArgs e) => Add (e.Element);
+
+		void OnDescendantRemoved (object sender, ElementEventArgs e) => Remove (e.Element);
+
+		void OnModalChanged (object sender, EventArgs e) => Update ();
 
 		void Update ()
 		{
-			if (!attached)
+			if (application == null)
 				return;
 			var live = new HashSet<Element> ();
-			var main = Application.Current?.MainPage;
+			var main = application.MainPage;
 			if (main != null) {
 				foreach (var page in new [] { main }.Concat (main.Navigation.ModalStack)) {
 					live.Add (page);
@@ -300,25 +347,34 @@ namespace Xamarin.Forms.Platform.Android {
 						live.Add (element);
 				}
 			}
-			foreach (var gone in renderers.Keys.Where (e => !live.Contains (e)).ToList ()) {
-				var renderer = renderers [gone];
-				renderers.Remove (gone);
-				RootView.RemoveView (renderer.View);
-				renderer.Dispose ();
-			}
-			foreach (var element in live.OfType<VisualElement> ()) {
-				if (renderers.ContainsKey (element))
-					continue;
-				var type = Registrar.Registered.GetHandlerType (element.GetType ());
-				if (type == null || !typeof (IVisualElementRenderer).IsAssignableFrom (type))
-					continue;
-				var renderer = (IVisualElementRenderer) (type.GetConstructor (new [] { typeof (Context) }) != null
-					? Activator.CreateInstance (type, context)
-					: Activator.CreateInstance (type));
-				renderers [element] = renderer;
-				RootView.AddView (renderer.View);
-				renderer.SetElement (element);
-			}
+			foreach (var gone in renderers.Keys.Where (e => !live.Contains (e)).ToList ())
+				Remove (gone);
+			foreach (var element in live)
+				Add (element);
+		}
+
+		void Add (Element element)
+		{
+			if (!(element is VisualElement visual) || renderers.ContainsKey (element))
+				return;
+			var type = Registrar.Registered.GetHandlerType (element.GetType ());
+			if (type == null || !typeof (IVisualElementRenderer).IsAssignableFrom (type))
+				return;
+			var renderer = (IVisualElementRenderer) (type.GetConstructor (new [] { typeof (Context) }) != null
+				? Activator.CreateInstance (type, context)
+				: Activator.CreateInstance (type));
+			renderers [element] = renderer;
+			RootView.AddView (renderer.View);
+			renderer.SetElement (visual);
+		}
+
+		void Remove (Element element)
+		{
+			if (!renderers.TryGetValue (element, out var renderer))
+				return;
+			renderers.Remove (element);
+			RootView.RemoveView (renderer.View);
+			renderer.Dispose ();
 		}
 	}
 

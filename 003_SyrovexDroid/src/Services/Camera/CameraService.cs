@@ -21,6 +21,8 @@ using Java.Lang;
 using Java.Util.Concurrent;
 using Semaphore = Java.Util.Concurrent.Semaphore;
 using Syrovex.Droid.Ulits;
+using Size = Android.Util.Size;
+using Image = Android.Media.Image;
 
 namespace Syrovex.Droid.Services.Camera
 {

@@ -70,7 +70,7 @@ namespace Syrovex.Droid.Utils.FingerprintSensor
         public int Open()
         {
 
-            Syrovex.Utils.Logging.LogEvent("Open FP Sensor");
+            global::Syrovex.Utils.Logging.LogEvent("Open FP Sensor");
 
             if (morphoDevice == null)
             {
@@ -95,7 +95,7 @@ namespace Syrovex.Droid.Utils.FingerprintSensor
                 int usbConnectionValue = GetMorphoUsbDevice();
                 if (usbConnectionValue != 0)
                 {
-                    Syrovex.Utils.Logging.LogEvent("Error when opening USB. Error code: " + usbConnectionValue);
+                    global::Syrovex.Utils.Logging.LogEvent("Error when opening USB. Error code: " + usbConnectionValue);
                     // This also closes the device and clears IsOpen, so the next attempt starts
                     // from a closed handle.
                     cancelLiveAcquisition();

@@ -71,12 +71,12 @@ namespace Syrovex.Droid.Utils.FingerprintSensor
             {
                 if (key.Item1 == vid && key.Item2 == pid)
                 {
-                    Syrovex.Utils.Logging.LogEvent("Supported device: TRUE: Vendor Id = " + key.Item1
+                    global::Syrovex.Utils.Logging.LogEvent("Supported device: TRUE: Vendor Id = " + key.Item1
                                 + ", product Id = " + key.Item2);
                     return true;
                 }
             }
-            Syrovex.Utils.Logging.LogEvent("Supported device: FALSE");
+            global::Syrovex.Utils.Logging.LogEvent("Supported device: FALSE");
             return false;
         }
 

@@ -3,7 +3,6 @@ using Android.Content;
 using Android.Nfc;
 using Syrovex.Droid.Utils;
 using LantaTra;
-using Syrovex.Persistence;
 using Syrovex.Services.Nfc;
 using Syrovex.Utils;
 using System;

@@ -1,7 +1,6 @@
 using Android.Content;
 using Android.Nfc;
 using Syrovex.Services.Nfc;
-using Syrovex.Services.SharedPreferences;
 using Syrovex.Utils;
 
 namespace Syrovex.Droid.Services.Nfc.CardHandlers
