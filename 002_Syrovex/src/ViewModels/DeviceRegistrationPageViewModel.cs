@@ -207,7 +207,7 @@ namespace Syrovex.ViewModels
             // Tab switching is gated by IsChangeScreenButtonEnable, which is cleared while a
             // registration request or sync is running.
             TabTappedCommand = new DelegateCommand<string>(ScreenChanged, _ => IsChangeScreenButtonEnable);
-            PreRegisterCommand = new DelegateCommand(PreRegistrationClicked, () => IsPreRegisterButtonEnable);
+            PreRegisterCommand = new DelegateCommand(PreRegistrationClicked, () => IsPreRegisterButtonEnable).ObservesProperty(() => IsPreRegisterButtonEnable);
         }
 
         public void Initialize(INavigationParameters parameters)
