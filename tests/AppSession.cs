@@ -40,6 +40,7 @@ namespace Syrovex.Tests
                 RedirectStandardError = true,
                 WorkingDirectory = Home,
             };
+            start.Environment.Remove("SYROVEX_DATA");
             start.Environment["HOME"] = Home;
             start.Environment["SYROVEX_SERVER_URL"] = $"http://127.0.0.1:{port}/";
             start.Environment["SYROVEX_PAYLOAD_URL"] = $"http://127.0.0.1:{port}/";
