@@ -17,7 +17,7 @@ done
 rm -rf "$run"
 mkdir -p "$run/app"
 
-SYROVEX_SERVER_PORT="$port" SYROVEX_SERVER_DB="$run/server.db" SYROVEX_SERVER_BLOBS="$run/blobs" \
+SYROVEX_SERVER_PORT="$port" SYROVEX_SERVER_DB="$run/server.db" SYROVEX_SERVER_BLOBS="$run/blobs" SYROVEX_SERVER_FILES="$run/files" \
     dotnet "$art/bin/Server/debug/Syrovex.Server.dll" >"$run/server.log" 2>&1 &
 server=$!
 trap 'kill "$server" 2>/dev/null; wait "$server" 2>/dev/null || true' EXIT
@@ -28,5 +28,9 @@ for _ in $(seq 100); do
 done
 
 export SYROVEX_SERVER_URL="http://127.0.0.1:$port/" SYROVEX_PAYLOAD_URL="http://127.0.0.1:$port/"
+# The payload service's subscription key: the stand-in takes any, and the app counts the service set up only with one.
+export SYROVEX_PAYLOAD_KEY="syrovex-local"
+# The file share that the admin options upload the logs and the database to: the server stand-in's, whose key it does not check.
+export SYROVEX_STORAGE_CONNECTION="DefaultEndpointsProtocol=http;AccountName=syrovex;AccountKey=c3lyb3ZleC1sb2NhbA==;FileEndpoint=http://127.0.0.1:$port/files"
 # The app keeps its files, preferences and database in its own folder, as on Android: its HOME.
 HOME="$run/app" dotnet "$art/bin/AndroidHost/debug/AndroidHost.dll"

@@ -1,6 +1,7 @@
 // Stand-in for AWSSDK.Rekognition (Amazon.Rekognition, Amazon.Rekognition.Model; not served here). The face
 // service is an outside cloud service, so this is a plain stand-in: the client is built from the same
-// credentials and region, and answers every call with no faces detected and no faces matched.
+// credentials and region, and detects no faces. Comparing faces does the least the sign-in needs: the
+// target image matches the source (similarity 100) when both hold the same picture, and not (0) otherwise.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -23,7 +24,18 @@ namespace Amazon.Rekognition
 
         public Task<CompareFacesResponse> CompareFacesAsync(CompareFacesRequest request, CancellationToken cancellationToken = default)
         {
-            return Task.FromResult(new CompareFacesResponse());
+            var response = new CompareFacesResponse();
+            var face = new ComparedFace { BoundingBox = new BoundingBox { Width = 1, Height = 1 }, Confidence = 100 };
+            var similarity = request.SourceImage.Bytes.ToArray().AsSpan().SequenceEqual(request.TargetImage.Bytes.ToArray()) ? 100f : 0f;
+            if (similarity >= request.SimilarityThreshold)
+            {
+                response.FaceMatches.Add(new CompareFacesMatch { Face = face, Similarity = similarity });
+            }
+            else
+            {
+                response.UnmatchedFaces.Add(face);
+            }
+            return Task.FromResult(response);
         }
 
         public void Dispose()

@@ -383,7 +383,7 @@ namespace Syrovex.AndroidHost
                     });
                     return;
                 case Picker picker:
-                    Add(text, depth, "pick " + picker.Title + ": " + picker.SelectedItem + " (" + string.Join(" | ", picker.Items) + ")" + off, null,
+                    Add(text, depth, "pick " + picker.Title + ": " + (picker.SelectedIndex >= 0 && picker.SelectedIndex < picker.Items.Count ? picker.Items[picker.SelectedIndex] : "") + " (" + string.Join(" | ", picker.Items) + ")" + off, null,
                         typed => picker.SelectedIndex = picker.Items.ToList().FindIndex(item => string.Equals(item, typed, StringComparison.OrdinalIgnoreCase)));
                     return;
                 case Switch toggle:
@@ -441,6 +441,9 @@ namespace Syrovex.AndroidHost
             for (int g = 0; g < items.Count; g++)
             {
                 text.Append(' ', depth * 2).AppendLine("-- " + string.Join(" ", Words(items[g])));
+                // A header drawn by a template can be tapped where it has a tap gesture.
+                if (items[g] is ViewCell header)
+                    Walk(header.View, text, depth + 1, true);
                 var group = items.GetGroup(g);
                 for (int i = 0; i < group.Count; i++)
                     Row(list, group[i], text, depth + 1, i, g);

@@ -342,8 +342,9 @@ namespace Com.Morpho.Morphosmart.Sdk {
 			return SensorMemory.Instance.BaseExists ? ErrorCodes.MorphoOk : ErrorCodes.MorphoerrBaseNotFound;
 		}
 
-		// Each acquisition asks for the finger, shows it and reports its quality; the captured
-		// template is the finger the host placed.
+		// Each acquisition asks for the finger (the host places it once per acquisition), shows it
+		// and reports its quality; the captured template is the finger the host placed. Samples of
+		// different fingers fail the capture, as on the sensor.
 		public int Capture (int timeout, int acquisitionThreshold, int advancedSecurityLevelsRequired, int fingerNumber,
 				TemplateType templateType, TemplateFVPType templateFVPType, int maxSizeTemplate, EnrollmentType enrollType,
 				LatentDetection latentDetection, Coder coder, int detectModeChoice, CompressionAlgorithm compressAlgo,
@@ -352,12 +353,17 @@ namespace Com.Morpho.Morphosmart.Sdk {
 			if (!open)
 				return ErrorCodes.MorphoerrInternal;
 			for (int finger = 0; finger < fingerNumber; finger++) {
-				Notify (callback, callbackCmd, CallbackMask.MorphoCallbackCommandCmd, 1, (int) MorphoSmartSDKFingerInfo.MorphoFingerPlace);
-				int ret = SensorHost.TakeFinger (timeout, Acquisition, out var data, out var quality);
-				if (ret != ErrorCodes.MorphoOk)
-					return ret;
+				byte [] data = null;
+				int quality = 0;
 				var live = MorphoImage.LiveFrame ();
 				for (int i = 0; i < enrollType.Acquisitions; i++) {
+					Notify (callback, callbackCmd, CallbackMask.MorphoCallbackCommandCmd, 1, (int) MorphoSmartSDKFingerInfo.MorphoFingerPlace);
+					int ret = SensorHost.TakeFinger (timeout, Acquisition, out var sample, out quality);
+					if (ret != ErrorCodes.MorphoOk)
+						return ret;
+					if (data != null && !data.AsSpan ().SequenceEqual (sample))
+						return ErrorCodes.MorphoerrInternal;
+					data = sample;
 					Notify (callback, callbackCmd, CallbackMask.MorphoCallbackImageCmd, 2, live);
 					Notify (callback, callbackCmd, CallbackMask.MorphoCallbackCodequality, 3, quality);
 					Notify (callback, callbackCmd, CallbackMask.MorphoCallbackCommandCmd, 1, (int) MorphoSmartSDKFingerInfo.MorphoFingerCenter);

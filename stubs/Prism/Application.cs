@@ -37,9 +37,17 @@ namespace Prism
 
         void InitializeInternal()
         {
+            ModalPopped += OnModalPopped;
             ConfigureViewModelLocator();
             Initialize();
             OnInitialized();
+        }
+
+        // A modal page the device's back key closed: the pages hear of it as of a go-back.
+        void OnModalPopped(object sender, ModalPoppedEventArgs e)
+        {
+            if (PageNavigationService.NavigationSource == PageNavigationSource.Device)
+                PageUtilities.HandleSystemGoBack(e.Modal, PageUtilities.GetCurrentPage(MainPage));
         }
 
         protected virtual void ConfigureViewModelLocator()

@@ -1,5 +1,5 @@
 // Stand-in for Prism.Behaviors (Prism.Forms, not served here): BehaviorBase<T>, EventToCommandBehavior and the
-// behavior that passes a page's appearing and disappearing to IPageLifecycleAware.
+// behaviors that pass a page's appearing and disappearing to IPageLifecycleAware and the device's back key to navigation.
 using System;
 using System.Reflection;
 using System.Windows.Input;
@@ -153,6 +153,31 @@ namespace Prism.Behaviors
         void OnDisappearing(object sender, EventArgs e)
         {
             PageUtilities.InvokeViewAndViewModelAction<IPageLifecycleAware>(AssociatedObject, aware => aware.OnDisappearing());
+        }
+    }
+
+    /// <summary>
+    /// Added by navigation to each NavigationPage it creates: a page the device's back key pops gets the
+    /// navigated-from call and is destroyed, and the page shown again gets the navigated-to call.
+    /// </summary>
+    public class NavigationPageSystemGoBackBehavior : BehaviorBase<NavigationPage>
+    {
+        protected override void OnAttachedTo(NavigationPage bindable)
+        {
+            bindable.Popped += OnPopped;
+            base.OnAttachedTo(bindable);
+        }
+
+        protected override void OnDetachingFrom(NavigationPage bindable)
+        {
+            bindable.Popped -= OnPopped;
+            base.OnDetachingFrom(bindable);
+        }
+
+        void OnPopped(object sender, NavigationEventArgs e)
+        {
+            if (Prism.Navigation.PageNavigationService.NavigationSource == Prism.Navigation.PageNavigationSource.Device)
+                PageUtilities.HandleSystemGoBack(e.Page, AssociatedObject.CurrentPage);
         }
     }
 }

@@ -15,9 +15,21 @@ using Xamarin.Forms;
 
 namespace Prism.Navigation
 {
+    public enum PageNavigationSource
+    {
+        NavigationService,
+        Device
+    }
+
     public class PageNavigationService : INavigationService, IPlatformNavigationService, IPageAware
     {
         internal const string RemovePageSegment = "..";
+
+        /// <summary>
+        /// Who pops pages now: this service, or the device (its back key), whose pops the pages hear of through
+        /// NavigationPageSystemGoBackBehavior and the application's ModalPopped.
+        /// </summary>
+        protected internal static PageNavigationSource NavigationSource { get; protected set; } = PageNavigationSource.Device;
 
         protected readonly IContainerProvider _container;
         protected readonly IApplicationProvider _applicationProvider;
@@ -334,8 +346,16 @@ namespace Prism.Navigation
                 {
                     // The platform drops the modal pages shown over the old main page when a new one is set.
                     var application = Application.Current;
-                    while (application.MainPage != null && application.MainPage.Navigation.ModalStack.Count > 0)
-                        await application.MainPage.Navigation.PopModalAsync(false);
+                    NavigationSource = PageNavigationSource.NavigationService;
+                    try
+                    {
+                        while (application.MainPage != null && application.MainPage.Navigation.ModalStack.Count > 0)
+                            await application.MainPage.Navigation.PopModalAsync(false);
+                    }
+                    finally
+                    {
+                        NavigationSource = PageNavigationSource.Device;
+                    }
                     _applicationProvider.MainPage = page;
                 });
                 return;
@@ -351,10 +371,18 @@ namespace Prism.Navigation
         protected virtual async Task<Page> DoPop(INavigation navigation, bool useModalNavigation, bool animated)
         {
             Page page = null;
-            await ChangeVisiblePage(async () =>
+            NavigationSource = PageNavigationSource.NavigationService;
+            try
             {
-                page = useModalNavigation ? await navigation.PopModalAsync(animated) : await navigation.PopAsync(animated);
-            });
+                await ChangeVisiblePage(async () =>
+                {
+                    page = useModalNavigation ? await navigation.PopModalAsync(animated) : await navigation.PopAsync(animated);
+                });
+            }
+            finally
+            {
+                NavigationSource = PageNavigationSource.Device;
+            }
             return page;
         }
 
@@ -391,6 +419,8 @@ namespace Prism.Navigation
             if (ViewModelLocator.GetAutowireViewModel(page) == null)
                 ViewModelLocator.SetAutowireViewModel(page, true);
             page.Behaviors.Add(new PageLifeCycleAwareBehavior());
+            if (page is NavigationPage)
+                page.Behaviors.Add(new NavigationPageSystemGoBackBehavior());
         }
 
         static bool UseModalNavigation(Page currentPage, bool? useModalNavigationDefault)

@@ -62,6 +62,18 @@ namespace Prism.Common
                 OnNavigatedTo(tabbedPage.CurrentPage, parameters);
         }
 
+        /// <summary>
+        /// A page the device's back key took off the screen: navigated-from on it, navigated-to on
+        /// the page shown again, then the popped page is destroyed.
+        /// </summary>
+        public static void HandleSystemGoBack(Page previousPage, Page currentPage)
+        {
+            var parameters = new NavigationParameters();
+            OnNavigatedFrom(previousPage, parameters);
+            OnNavigatedTo(GetOnNavigatedToTargetFromChild(currentPage), parameters);
+            DestroyPage(previousPage);
+        }
+
         public static void DestroyPage(Page page)
         {
             if (page == null)

@@ -11,7 +11,7 @@ CREATE TABLE srv_verifications (verification_id INTEGER PRIMARY KEY, user_guid T
 
 CREATE TABLE tblClients (client_id INTEGER PRIMARY KEY, client_name TEXT, is_active INTEGER, ds_text TEXT, total_credit INTEGER, credit_usage INTEGER, aws_access_key TEXT, aws_secret_key TEXT);
 CREATE TABLE tblAddressCountries (country_id INTEGER PRIMARY KEY, client_id INTEGER, country_name TEXT, country_code_alpha2 TEXT, is_verification INTEGER, is_active INTEGER, is_default INTEGER);
-CREATE TABLE tblLocations (location_id INTEGER PRIMARY KEY, client_id INTEGER, is_active INTEGER, is_24hour INTEGER, job_ref TEXT, location_name TEXT, auto_signout_hours INTEGER, hs_text TEXT, use_BREEAM INTEGER, is_allow_email_mobile_verification INTEGER, gps_latitude REAL, gps_longitude REAL, gps_perimeter REAL, facial_recognition_threshold_percentage INTEGER, is_bypass_gps_facial_recognition INTEGER);
+CREATE TABLE tblLocations (location_id INTEGER PRIMARY KEY, client_id INTEGER, is_active INTEGER, is_24hour INTEGER, job_ref TEXT, location_name TEXT, auto_signout_hours INTEGER, hs_text TEXT, use_BREEAM INTEGER, is_allow_email_mobile_verification INTEGER, gps_latitude REAL, gps_longitude REAL, gps_perimeter REAL, facial_recognition_threshold_percentage INTEGER, is_bypass_gps_facial_recognition INTEGER, is_bypass_facial_recognition_threshold INTEGER);
 CREATE TABLE tblLocationZones (zone_id INTEGER PRIMARY KEY, location_id INTEGER, zone_name TEXT, is_active INTEGER);
 CREATE TABLE tblWBSTypes (wbs_type_id INTEGER PRIMARY KEY, client_id INTEGER, wbs_name TEXT, is_active INTEGER);
 CREATE TABLE tblLocationWBS (wbs_id INTEGER PRIMARY KEY, location_id INTEGER, zone_id INTEGER, wbs_type_id INTEGER, wbs_code TEXT, wbs_name TEXT, is_active INTEGER);

@@ -8,8 +8,8 @@ INSERT INTO tblClients VALUES (1, 'Northbank Construction Ltd', 1,
 INSERT INTO tblAddressCountries VALUES (1, 1, 'United Kingdom', 'GB', 1, 1, 1), (2, 1, 'Ireland', 'IE', 1, 1, 0);
 
 INSERT INTO tblLocations VALUES
-    (1, 1, 1, 0, 'RT-2041', 'Riverside Tower', 14, 'Hard hats, hi-vis and safety boots must be worn at all times. Report to the site office before starting work. The assembly point is the north gate car park.', 1, 0, 51.5079, -0.0877, 300, 80, 0),
-    (2, 1, 1, 1, 'CS-1187', 'Canal Street Depot', 12, 'Keep to the marked walkways. Forklifts operate in the yard.', 0, 0, 53.4768, -2.2352, 200, 80, 0);
+    (1, 1, 1, 0, 'RT-2041', 'Riverside Tower', 14, 'Hard hats, hi-vis and safety boots must be worn at all times. Report to the site office before starting work. The assembly point is the north gate car park.', 1, 0, 51.5079, -0.0877, 300, 80, 0, 0),
+    (2, 1, 1, 1, 'CS-1187', 'Canal Street Depot', 12, 'Keep to the marked walkways. Forklifts operate in the yard.', 0, 0, 53.4768, -2.2352, 200, 80, 0, 0);
 INSERT INTO tblLocationZones VALUES (1, 1, 'Zone A - Core', 1), (2, 1, 'Zone B - Podium', 1), (3, 2, 'Yard', 1);
 INSERT INTO tblWBSTypes VALUES (1, 1, 'Groundworks', 1), (2, 1, 'Frame', 1), (3, 1, 'Fit-out', 1);
 INSERT INTO tblLocationWBS VALUES (1, 1, 1, 2, 'A-100', 'Core walls', 1), (2, 1, 1, 3, 'A-200', 'Lift shafts', 1),
@@ -19,8 +19,9 @@ INSERT INTO tblLocationPPE (location_id, ppe_id) VALUES (1, 1), (1, 2), (1, 3), 
 
 INSERT INTO tblDeviceConfig VALUES (1, 1, 1, 'SyncFreq=15;ManualSignin=2;ShowVehicleReg=1;');
 -- The device the client prepared for the code; pre-registration binds it to the device that sends the code.
+-- Its config settings turn on the site card pages (BRARIVELSettings 3: site cards are tokens of type 50).
 INSERT INTO tblDevices (device_id, client_id, location_id, zone_id, device_model_id, is_active, config_settings, admin_password)
-    VALUES (1, 1, 1, 1, 1, 0, 'HeaderTitle=RIVERSIDE TOWER;', '2468');
+    VALUES (1, 1, 1, 1, 1, 0, 'HeaderTitle=RIVERSIDE TOWER;BRARIVELSettings=3;', '2468');
 INSERT INTO srv_preregistration_codes VALUES ('5d1c7a3e-2b9f-4e61-8c0a-7f3e9b2d4a15', 1);
 
 INSERT INTO tblSuppliers VALUES (1, 1, 1, 'Apex Scaffolding'), (2, 1, 1, 'Brightwire Electrical'), (3, 1, 1, 'Stoneleigh Groundworks'), (4, 1, 1, 'Northbank Construction Ltd');
@@ -52,6 +53,15 @@ INSERT INTO tblUserTokens (user_id, is_active, revision_no, token_type_id, token
            (1001, 1, 1, 50, '00412345', datetime('now', '-400 days'), datetime('now', '+700 days'), 0),
            (1002, 1, 1, 50, '00456789', datetime('now', '-300 days'), datetime('now', '+500 days'), 0),
            (1004, 1, 1, 53, '04A1B2C3', datetime('now', '-90 days'), NULL, 0);
+-- Fingerprint templates (token type 20; the token number is the finger position, 21-30): the sensor stand-in's
+-- template is the bytes the host's `finger WORD` puts on the sensor, so Alan's right index is `finger alan-right-index`.
+INSERT INTO tblUserTokens (user_id, is_active, revision_no, token_type_id, token_number, token_data, valid_from, valid_to, enrolled_device_id)
+    VALUES (1001, 1, 1, 20, '22', CAST('alan-right-index' AS BLOB), datetime('now', '-30 days'), NULL, 0),
+           (1001, 1, 1, 20, '27', CAST('alan-left-index' AS BLOB), datetime('now', '-30 days'), NULL, 0),
+           (1002, 1, 1, 20, '22', CAST('beth-right-index' AS BLOB), datetime('now', '-20 days'), NULL, 0),
+           (1002, 1, 1, 20, '27', CAST('beth-left-index' AS BLOB), datetime('now', '-20 days'), NULL, 0),
+           (1004, 1, 1, 20, '22', CAST('dana-right-index' AS BLOB), datetime('now', '-90 days'), NULL, 0),
+           (1004, 1, 1, 20, '27', CAST('dana-left-index' AS BLOB), datetime('now', '-90 days'), NULL, 0);
 
 INSERT INTO tblQualificationAuthorities VALUES (1, 1, 'BRARIVEL', 1), (2, 1, 'First aid training body', 1), (3, 1, 'Site management board', 1);
 INSERT INTO tblQualifications VALUES (1, 'BRARIVEL Scaffolder', 1, 1, 1, 1, 1, 0, 1, 0), (2, 'BRARIVEL Electrician', 1, 1, 1, 1, 1, 0, 1, 0),
@@ -64,7 +74,7 @@ INSERT INTO tblUserQualifications (user_id, qualification_list_id, qualification
            (1004, 4, 'SM-20871', NULL, date('now', '-200 days'), date('now', '+1600 days'), 0);
 
 INSERT INTO tblEvacuationTypes VALUES (1, 1, 'Fire drill', 1, 1, 0), (2, 1, 'Emergency evacuation', 1, 1, 0), (3, 1, 'Toolbox talk', 1, 0, 1);
-INSERT INTO tblFuelTypes VALUES (1, 'Petrol', 1), (2, 'Diesel', 2), (3, 'Hybrid', 3), (4, 'Electric', 4);
+INSERT INTO tblFuelTypes VALUES (1, 'Petrol', 1), (2, 'Diesel', 2), (3, 'Hybrid', 3), (4, 'Electric', 4), (5, 'Not Applicable', 5);
 INSERT INTO tblJourneyType VALUES (1, 'Car (driver)', 0, 1, 1), (2, 'Car (passenger)', 1, 2, 0), (3, 'Van', 0, 3, 1), (4, 'Bus', 0, 4, 0),
     (5, 'Train', 0, 5, 0), (6, 'Bicycle', 0, 6, 0), (7, 'On foot', 0, 7, 0);
 

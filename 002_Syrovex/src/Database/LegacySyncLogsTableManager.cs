@@ -22,7 +22,7 @@ namespace Syrovex.Database
             {
                 syncLogsTableManager = new LegacySyncLogsTableManager();
                 databaseAsync = DatabaseManager.GetInstance().GetSQLiteAsyncConnection;
-                databaseAsync.CreateTableAsync<DeviceSyncLogTable>(CreateFlags.None);
+                databaseAsync.CreateTableAsync<DeviceSyncLogTable>(CreateFlags.None).Wait();
             }
             return syncLogsTableManager;
         }

@@ -93,7 +93,7 @@ namespace Syrovex.Database
 
         /// <summary>
         /// Operatives signed in since the cut-off, newest first. Binds ?1 the search text, ?2 the
-        /// cut-off and ?3 the zone, where 0 means every zone.
+        /// cut-off and ?3 the zone, where 0 or less means every zone.
         /// </summary>
         public static string SignedInUsersQuery(string searchStr, string logOffTimeOut, int zoneId)
         {
@@ -104,7 +104,7 @@ namespace Syrovex.Database
                    "LEFT JOIN tblTimeLogsGeoLocation AS g ON g.time_id = tl.time_id " +
                    "LEFT JOIN tblLocationZones AS z ON z.zone_id = g.login_zone_id " +
                    "LEFT JOIN tblTimeLogsImages AS img ON img.time_id = tl.time_id " +
-                   "WHERE " + SearchFilter + "AND (?3 = 0 OR g.login_zone_id = ?3) " +
+                   "WHERE " + SearchFilter + "AND (?3 <= 0 OR g.login_zone_id = ?3) " +
                    "ORDER BY tl.login_date DESC";
         }
 

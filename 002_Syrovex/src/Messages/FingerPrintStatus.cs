@@ -32,6 +32,6 @@ namespace Syrovex.Messages
         FinishFingerPrintCaptureForVerifyNotOK = onDeINITSensorOnly,
         FingerIntakenForVerify = IdentifyUserId,
         Success = COMPLETED,
-        Failure = COMPLETED,
+        Failure = IdentifyUserId,
     }
 }

@@ -38,7 +38,7 @@ namespace Syrovex.Network
             {
                 var directoryRef = GetServerFolderPath();
                 var deviceId = Utils.LocalPropertiesStorage.GetDeviceId();
-                var storageAccount = CloudStorageAccount.Parse("DefaultEndpointsProtocol=https;AccountName=<storage-account-name>;AccountKey=<storage-account-key>");
+                var storageAccount = CloudStorageAccount.Parse(WebServerSettings.GetFileStorageConnectionString());
                 CloudFileClient fileClient = storageAccount.CreateCloudFileClient();
                 CloudFileShare share = fileClient.GetShareReference(shareName);
                 // When the share does not exist, nothing is uploaded but the method still returns

@@ -7,7 +7,7 @@ namespace Syrovex.Network
     /// Which server the device talks to, and where each one is. The chosen server type is kept in
     /// the preferences; the addresses come from settings: SYROVEX_SERVER_URL_LIVE, _STAGING, _DEV and
     /// _QA for each type (SYROVEX_SERVER_URL when a type has none), SYROVEX_PAYLOAD_URL and
-    /// SYROVEX_PAYLOAD_KEY for the payload (image) service.
+    /// SYROVEX_PAYLOAD_KEY for the payload (image) service, SYROVEX_STORAGE_CONNECTION for the file share.
     /// </summary>
     public static class WebServerSettings
     {
@@ -55,6 +55,14 @@ namespace Syrovex.Network
         public static string GetPayloadServiceSubscriptionKey()
         {
             return Setting("SYROVEX_PAYLOAD_KEY") ?? "";
+        }
+
+        /// <summary>
+        /// The storage account that device files are uploaded to, as a connection string.
+        /// </summary>
+        public static string GetFileStorageConnectionString()
+        {
+            return Setting("SYROVEX_STORAGE_CONNECTION");
         }
 
         private static string Setting(string name)

@@ -196,7 +196,7 @@ namespace Syrovex.ViewModels
             else
             {
                 LoadExpendableListData();
-                StartLoading();
+                StartLoading(false);
             }
         }
 

@@ -62,9 +62,12 @@ namespace Syrovex.ViewModels
             _userQueries = userQueries;
             _evacuationService = evacuationService;
             _messagingCenter = messagingCenter;
+
+            ItemTappedCommand = new DelegateCommand<OperativeDetailModel>(async (model) => await ListItemClicked(model));
+            RxSearchEvent();
         }
         private NavigationParameters navigationParameters;
-        private string _searchedText;
+        private string _searchedText = "";
         bool IsEvacuationPage;
 
         #endregion fields

@@ -51,6 +51,12 @@ namespace Syrovex.ViewModels
             _fileManager = fileManager;
             _userQueries = userQueries;
             _locationQueries = locationQueries;
+
+            EvacuationButtonClicked = new DelegateCommand(OnEvacuationButtonClicked);
+            ToggledViewCommand = new Command(OnToggledViewCommand);
+            UserListItemTappedCommand = new Command<OperativeDetailModel>(OnOperativeSelected);
+            ZonesList = new ObservableCollection<LocationDetailsModel>();
+            RxSearchEvent();
         }
         /// <summary>
         /// This fallback entry with zone_id 0 is used when the previously selected zone cannot be
@@ -149,6 +155,7 @@ namespace Syrovex.ViewModels
             // Sync refreshes below run only while the flow is OnSite. The evacuation button
             // switches the flow away, which stops them.
             AppSettingsService.CurrentFlowProcess = TypeOfFlow.OnSite;
+            RegisterMessagingCenterForSync();
             NavTitle = AppSettingsService.HeaderTitle;
             TitleIcon = AppSettingsService.HeaderIcon;
             DisplayChanges();

@@ -38,6 +38,7 @@ namespace Syrovex.ViewModels
             : base(navigationService, syncQueries, appSettingsService, databaseSyncHelper, null, pageDialogService, dynamicAlert, messagingCenter)
         {
             _localStorageService = localStorageService;
+            SyncLogItemTappedCommand = new Command<DeviceSyncLogTable>(OnSyncLogItemTapped);
         }
 
         /// <summary>

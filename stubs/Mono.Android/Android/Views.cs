@@ -1,7 +1,7 @@
 // Stands in for android.view and android.widget: a tree of views that the app builds or inflates
 // from its layout files, finds by id and fills (text, images, backgrounds). Nothing is drawn;
 // measuring and laying out only record the size. A TextureView's surface becomes available on the
-// main thread once a listener is set, as it does when the view is shown.
+// main thread once a listener is set and the view is shown.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -222,13 +222,30 @@ namespace Android.Views {
 			set {
 				listener = value;
 				if (value != null && SurfaceTexture == null)
-					new Handler (Looper.MainLooper).Post (() => {
-						if (listener == null || SurfaceTexture != null)
-							return;
-						SurfaceTexture = new SurfaceTexture (0);
-						listener.OnSurfaceTextureAvailable (SurfaceTexture, 640, 480);
-					});
+					new Handler (Looper.MainLooper).Post (MakeAvailable);
 			}
+		}
+
+		// The surface comes with the first frame drawn while the view is shown: a view whose Forms
+		// element (or a parent of it) is hidden waits for a later frame; one taken off the screen
+		// never gets it.
+		void MakeAvailable ()
+		{
+			if (listener == null || SurfaceTexture != null)
+				return;
+			for (View view = this; view != null; view = view.Parent) {
+				if (!(view is Xamarin.Forms.Platform.Android.IVisualElementRenderer renderer))
+					continue;
+				if (renderer.Element == null || view.Parent == null)
+					return;
+				for (Xamarin.Forms.Element element = renderer.Element; element != null; element = element.Parent)
+					if (element is Xamarin.Forms.VisualElement visual && !visual.IsVisible) {
+						new Handler (Looper.MainLooper).PostDelayed (MakeAvailable, 100);
+						return;
+					}
+			}
+			SurfaceTexture = new SurfaceTexture (0);
+			listener.OnSurfaceTextureAvailable (SurfaceTexture, 640, 480);
 		}
 
 		public void SetTransform (Matrix transform) => Transform = transform;

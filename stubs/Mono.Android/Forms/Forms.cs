@@ -546,7 +546,15 @@ namespace Xamarin.Forms.Platform.Android.AppCompat {
 
 		void OnPoppedToRoot (object sender, NavigationRequestedEventArgs e) => e.Task = OnPopToRootAsync (e.Page, e.Animated);
 
-		protected virtual Task<bool> OnPushAsync (Page view, bool animated) => Task.FromResult (true);
+		// As on Android, the pushed page's view is made and laid out in the navigation page's room
+		// before the push completes, so its elements (the content a page sets as it is sized) have
+		// their renderers before the page is told it was navigated to.
+		protected virtual Task<bool> OnPushAsync (Page view, bool animated)
+		{
+			if (Element != null && Element.Width > 0 && Element.Height > 0)
+				view.Layout (new Rectangle (0, 0, Element.Width, Element.Height));
+			return Task.FromResult (true);
+		}
 
 		protected virtual Task<bool> OnPopViewAsync (Page page, bool animated) => Task.FromResult (true);
 

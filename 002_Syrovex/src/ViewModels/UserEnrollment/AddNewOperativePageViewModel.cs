@@ -403,7 +403,7 @@ namespace Syrovex.ViewModels.UserEnrollment
             {
                 orderedCountries = orderedCountries.Where(x => x.is_active).OrderBy(x => x.country_name).ToList();
                 CountryList = new ObservableCollection<AddressModel>(orderedCountries);
-                PickerSelectedItem = _userEnrolmentService.MobileCountryId != null ? CountryList.FirstOrDefault(x => x.country_id == Convert.ToInt64(_userEnrolmentService.MobileCountryId)) : CountryList.Where(x => x.is_default).FirstOrDefault();
+                PickerSelectedItem = !string.IsNullOrEmpty(_userEnrolmentService.MobileCountryId) ? CountryList.FirstOrDefault(x => x.country_id == Convert.ToInt64(_userEnrolmentService.MobileCountryId)) : CountryList.Where(x => x.is_default).FirstOrDefault();
             }
         }
         private async void GetUserVerificationData()

@@ -250,7 +250,7 @@ namespace Syrovex.ViewModels.UserEnrollment
             }
 
             await SetupUI();
-            StartLoading();
+            StartLoading(false);
             // The page flag is raised before the listener starts, so the NFC side can see this
             // page is active by the time a card is read.
             AppSettingsRepository.GetInstance().IsNFCPage = true;

@@ -827,7 +827,7 @@ namespace Syrovex.ViewModels.UserEnrollment
                     ? _userEnrolmentService.FaceTemplatePhoto
                     : _userEnrolmentService.ProfilePhoto;
 
-            StartLoading();
+            StartLoading(false);
             RegisterForCameraService();
             RegisterMessagingCenterForSync();
         }

@@ -936,6 +936,9 @@ namespace Syrovex.ViewModels.UserEnrollment
         public override void OnNavigatedTo(INavigationParameters parameters)
         {
             _userEnrolmentService.Reset();
+            // Fingerprints are enrolled on the sensor where the device has one, as the operative
+            // and trade pages route; otherwise the operative gets a manual token.
+            _userEnrolmentService.IsEnrolUsingSensorNotManual = LocalPropertiesStorage.GetIsSensorPresent();
             Constants.EnrollmentInProgress = true;
             IsNextButtonEnabled = true;
             // Both feature flags must be computed before TabChanged("1"), which reads them to

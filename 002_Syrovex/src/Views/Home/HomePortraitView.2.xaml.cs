@@ -5,14 +5,8 @@ using Xamarin.Forms.Xaml;
 
 namespace Syrovex.Views.Home
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class HomePortraitView : ContentView
     {
-        public HomePortraitView()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Builds the whole visual tree in code. Resources is replaced first because the converter
         /// lookups in CreateHeader depend on it. The style and colour lookups fall through to the

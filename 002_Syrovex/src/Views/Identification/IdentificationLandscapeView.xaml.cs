@@ -6,7 +6,7 @@ namespace Syrovex.Views.Identification
     public partial class IdentificationLandscapeView : ContentView
 	{
 		/// <summary>
-		/// Binds BodyMessage and IdentificationCode from the page's binding context.
+		/// Binds the operative's details and the visit purposes from the page's binding context.
 		/// </summary>
 		public IdentificationLandscapeView ()
 		{

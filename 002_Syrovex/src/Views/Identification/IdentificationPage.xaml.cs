@@ -20,8 +20,7 @@ namespace Syrovex.Views.Identification
 
         protected override void OnOrientationChanged(DisplayOrientation orientation)
         {
-            // Each turn builds a fresh view, so typed text returns through the IdentificationCode
-            // binding.
+            // Each turn builds a fresh view; the chosen visit purpose stays in the view model.
             if (orientation == DisplayOrientation.Landscape)
             {
                 Content = new IdentificationLandscapeView();

@@ -6,7 +6,7 @@ namespace Syrovex.Views.Identification
     public partial class IdentificationPortraitView : ContentView
 	{
 		/// <summary>
-		/// Same bindings as landscape; the entry is capped at 20 characters.
+		/// Same bindings as landscape.
 		/// </summary>
 		public IdentificationPortraitView ()
 		{

@@ -5,9 +5,6 @@ namespace Syrovex.Views.InOutFinish
 {
     public partial class SignInOutCameraLandscapeView : ContentView
 	{
-		/// <summary>
-		/// Its 540-wide panel is centred by offsetting half, -270.
-		/// </summary>
 		public SignInOutCameraLandscapeView ()
 		{
 			InitializeComponent ();

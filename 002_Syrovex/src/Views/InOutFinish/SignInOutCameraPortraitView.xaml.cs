@@ -5,9 +5,6 @@ namespace Syrovex.Views.InOutFinish
 {
     public partial class SignInOutCameraPortraitView : ContentView
 	{
-		/// <summary>
-		/// Its 300-wide panel is centred by offsetting half, -150.
-		/// </summary>
 		public SignInOutCameraPortraitView ()
 		{
 			InitializeComponent ();
