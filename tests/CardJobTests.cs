@@ -1,0 +1,103 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using Microsoft.Data.Sqlite;
+using Syrovex.Server;
+using Xunit;
+
+namespace Syrovex.Tests
+{
+    public class CardJobTests
+    {
+        // Alan Carter's site card, as the card reader reads it: a file of its fields ("photo" is the holder's picture,
+        // hex) in the host's working folder, where a QR code's card number is looked up.
+        const string AlanCard = "regno=00412345\nfullname=Alan Carter\nphoto=FFD8FFE0\nexpired=0\ncolour=Blue\nbottom=Scaffolder\n";
+
+        // The site without the carbon capture page, so that the sign-in chain goes from identification straight
+        // to the photo.
+        static void WithoutCarbonCapture(AppSession app)
+        {
+            using var db = app.Data.Open();
+            ServerData.Execute(db, "UPDATE tblLocations SET use_BREEAM = 0 WHERE location_id = 1");
+        }
+
+        // Whether the app's own time logs hold an open one (signed in, not yet out) for the operative.
+        static bool IsSignedIn(AppSession app, int userId)
+        {
+            using var db = new SqliteConnection("Data Source=" + Directory.GetFiles(Path.Combine(app.Home, "Documents"), "*.db3").Single());
+            db.Open();
+            return Convert.ToInt64(ServerData.Scalar(db, "SELECT COUNT(*) FROM tblTimeLogs WHERE user_id = $u AND logoff_date IS NULL", ("$u", userId))) > 0;
+        }
+
+        // Job 5: Alan shows his card's QR code on the BRARIVEL Card page; the card reader looks the number up, the
+        // card's holder goes through identification to the photo, and the time log signs him in.
+        [Fact]
+        public void OperativeSignsInByTheQRCodeOfTheirCard()
+        {
+            using var app = new AppSession();
+            File.WriteAllText(Path.Combine(app.Home, "00412345.txt"), AlanCard);
+            WithoutCarbonCapture(app);
+            app.Register();
+            app.Tap("BRARIVEL Card");
+            app.WaitFor("(QR scanner: qr TEXT)");
+            app.Do("qr 00412345");
+            app.WaitFor("Sign In - Identification");
+            app.WaitFor("Alan Carter");
+            app.Tap("(Next)");
+            app.WaitFor("Sign In - Summary and Photo");
+            app.Do("photo");
+            app.WaitFor("Photo has been successfully taken");
+            app.Tap("(Sign In)");
+            app.WaitFor("on site");
+            Assert.True(IsSignedIn(app, 1001));
+        }
+
+        // Job 9: the Verify page reads a site card held to the NFC reader and shows its details; Cancel goes home.
+        [Fact]
+        public void VerifyShowsTheDetailsOfACardHeldToTheReader()
+        {
+            using var app = new AppSession();
+            var card = Path.Combine(app.Home, "00412345.txt");
+            File.WriteAllText(card, AlanCard);
+            app.Register();
+            app.Tap("Verify");
+            app.WaitFor("Place your card on the scanner");
+            app.Do("card " + card);
+            app.WaitFor("Card scan successful");
+            app.WaitFor("Card Number: 00412345");
+            app.WaitFor("Card Type: Scaffolder");
+            app.Tap("(Cancel)");
+            app.WaitFor("1 operative on site");
+        }
+
+        // Job 8: with facial recognition on, Alan's sign-in by PIN ends at the face page, which matches the camera's
+        // photo against his face template (token type 54) and signs him in. The camera stand-in takes the same
+        // placeholder picture of anyone, so his template is that picture.
+        [Fact]
+        public void OperativeSignsInByFaceRecognition()
+        {
+            using var app = new AppSession();
+            var blank = (Android.Media.Image)typeof(Android.Media.Image).GetMethod("BlankJpeg", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            var buffer = blank.GetPlanes()[0].Buffer;
+            var photo = new byte[buffer.Remaining()];
+            buffer.Get(photo);
+            using (var db = app.Data.Open())
+            {
+                ServerData.Execute(db, "UPDATE tblDevices SET config_settings = config_settings || 'IsFacialRecognition=1;' WHERE device_id = 1");
+                ServerData.Execute(db, "INSERT INTO tblUserTokens (user_id, is_active, revision_no, token_type_id, token_number, token_data, valid_from, enrolled_device_id) " +
+                    "VALUES (1001, 1, 1, 54, '1001', $d, datetime('now', '-1 days'), 0)", ("$d", photo));
+            }
+            WithoutCarbonCapture(app);
+            app.Register();
+            app.Tap("Pin Number");
+            app.WaitFor("Enter your PIN");
+            var keys = "1001".Select(digit => app.Item("(" + digit + ")")).Append(app.Item("(Next)")).ToList();
+            keys.ForEach(key => app.Do("tap " + key));
+            app.WaitFor("Sign In - Identification");
+            app.Tap("(Next)");
+            app.WaitFor("Sign in successful");
+            Assert.True(IsSignedIn(app, 1001));
+        }
+    }
+}
