@@ -113,6 +113,26 @@ namespace Syrovex.Tests
             WaitFor("on site");
         }
 
+        // Taps the item once the newest screen shows it: the text may first show on a screen that a newer one,
+        // still being printed, replaces.
+        public void TapWhenShown(string text, int seconds = 60)
+        {
+            var deadline = DateTime.UtcNow.AddSeconds(seconds);
+            while (true)
+            {
+                WaitFor(text, seconds);
+                try
+                {
+                    Do("tap " + Item(text));
+                    return;
+                }
+                catch (Xunit.Sdk.XunitException) when (DateTime.UtcNow < deadline)
+                {
+                    Thread.Sleep(200);
+                }
+            }
+        }
+
         public void Dispose()
         {
             try

@@ -51,7 +51,7 @@ namespace LantaTra
 
         public async Task<SyncStartState> StartSync(string start_from = "Manual sync request", ISyncStatusCallback syncStatusCallback = null)
         {
-            CommonUtil.UpdateDeviceInfo();
+            await CommonUtil.UpdateDeviceInfo();
             this.syncStatusCallback = syncStatusCallback;
             var conn = DeviceInfoHelper.GetInstance.IsDeviceConnected;
 

@@ -54,7 +54,7 @@ namespace Syrovex.Utils
         /// Records the app version and the device's OS and hardware in the device row, so the next
         /// sync carries them to the server.
         /// </summary>
-        public static async void UpdateDeviceInfo()
+        public static async Task UpdateDeviceInfo()
         {
             try
             {
@@ -226,11 +226,12 @@ namespace Syrovex.Utils
         }
 
         /// <summary>
-        /// The database file name. It carries the reset count, so a reset starts a new file.
+        /// The database file name. A reset deletes the file and the next sync makes it again under
+        /// the same name, which the query services' kept connections open again.
         /// </summary>
         public static string GetDBFileName()
         {
-            return "Syrovex" + LocalPropertiesStorage.GetDBResetCount() + ".db3";
+            return "Syrovex0.db3";
         }
 
         /// <summary>

@@ -1,0 +1,183 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Microsoft.Data.Sqlite;
+using Syrovex.Server;
+using Xunit;
+
+namespace Syrovex.Tests
+{
+    // Jobs 3, 6, 7 and 13: signing in and out by PIN and from the manual list through the sign-in chain to the photo
+    // and the time log, and the On Site list, run as a user runs them at the host.
+    public class SignInJobTests
+    {
+        // Keys the PIN on the pad and presses Next.
+        static void EnterPin(AppSession app, string pin)
+        {
+            app.WaitFor("==== PinNumberInputPage");
+            app.WaitFor("(Next)");
+            var taps = pin.Select(digit => "tap " + app.Item("(" + digit + ")")).ToList();
+            taps.Add("tap " + app.Item("(Next)"));
+            taps.ForEach(app.Do);
+        }
+
+        // The item once the newest screen shows it; the host shows a change of a page's content after an empty line.
+        static string Shown(AppSession app, string text)
+        {
+            var deadline = DateTime.UtcNow.AddSeconds(30);
+            while (true)
+            {
+                try
+                {
+                    return app.Item(text);
+                }
+                catch (Xunit.Sdk.XunitException) when (DateTime.UtcNow < deadline)
+                {
+                    app.Do("");
+                    Thread.Sleep(1000);
+                }
+            }
+        }
+
+        // Presses Next once the page has enabled it.
+        static void Next(AppSession app)
+        {
+            app.WaitFor("(Next)\n");
+            app.Do("tap " + app.Item("(Next)"));
+        }
+
+        // From Identification to the time log: the visit purpose, the travel page, then the photo and the finish
+        // button; the app goes back to home.
+        static void FinishChain(AppSession app, string finish)
+        {
+            app.WaitFor("==== IdentificationPage");
+            Next(app);
+            FinishFromTravel(app, finish);
+        }
+
+        static void FinishFromTravel(AppSession app, string finish)
+        {
+            app.WaitFor("==== CarbonCapturePage");
+            app.WaitFor("pick Select mode of transport");
+            if (finish == "Sign In")
+            {
+                app.Do("type " + Shown(app, "pick Select mode of transport") + " Train");
+                app.WaitFor("pick Select mode of transport: Train");
+                app.Do("type " + Shown(app, "entry Enter number of miles") + " 12");
+                app.WaitFor("Enter number of miles: 12");
+            }
+            app.Tap("(Next)");
+            app.WaitFor("==== SignInOutCameraPage");
+            app.Do("photo");
+            app.WaitFor("Photo has been successfully taken");
+            app.Tap("(" + finish + ")");
+            app.WaitFor("==== HomePage");
+        }
+
+        static object Local(AppSession app, string sql, int userId)
+        {
+            using var db = new SqliteConnection("Data Source=" + Directory.GetFiles(Path.Combine(app.Home, "Documents"), "*.db3").Single() + ";Pooling=False");
+            db.Open();
+            var command = db.CreateCommand();
+            command.CommandText = sql;
+            command.Parameters.AddWithValue("$id", userId);
+            return command.ExecuteScalar();
+        }
+
+        static string TimeLog(AppSession app, int userId)
+        {
+            return Local(app, "SELECT IFNULL(logoff_date, 'open') FROM tblTimeLogs WHERE user_id = $id ORDER BY time_id DESC LIMIT 1", userId) as string;
+        }
+
+        // Job 6: Alan signs in by his PIN and a time log is opened; signing out by PIN closes it.
+        [Fact]
+        public void PinSignInWritesATimeLogAndSignOutCompletesIt()
+        {
+            using var app = new AppSession();
+            app.Register();
+            app.Tap("Sign in or out using your pin");
+            EnterPin(app, "1001");
+            app.WaitFor("Sign In - Identification");
+            FinishChain(app, "Sign In");
+            Assert.Equal("open", TimeLog(app, 1001));
+
+            app.Tap("Sign in or out using your pin");
+            EnterPin(app, "1001");
+            app.WaitFor("Sign Out - Identification");
+            FinishChain(app, "Sign Out");
+            Assert.NotEqual("open", TimeLog(app, 1001));
+            Assert.NotNull(TimeLog(app, 1001));
+        }
+
+        // Job 3: with qualifications checked, Chris's expired one is shown and an admin PIN lets him on; having
+        // accepted nothing yet, he goes through data protection, health and safety and PPE, which are stored with
+        // his sign-in.
+        [Fact]
+        public void ExpiredQualificationTakesTheAdminPinAndEachStepIsStored()
+        {
+            using var app = new AppSession();
+            using (var db = app.Data.Open())
+            {
+                ServerData.Execute(db, "UPDATE tblDevices SET config_settings = config_settings || 'CheckQualifications=1;' WHERE device_id = 1");
+            }
+            app.Register();
+            app.Tap("Sign in or out using your pin");
+            EnterPin(app, "1003");
+            app.WaitFor("==== QualificationPopupView");
+            app.WaitFor("Site Management Safety Training");
+            app.Tap("(OK)");
+            app.WaitFor("Sign In - Identification");
+            Next(app);
+            EnterPin(app, "2468");
+            foreach (var page in new[] { "DataProtectionStatementPage", "HealthAndSafetyPage" })
+            {
+                app.WaitFor("==== " + page);
+                app.Tap("check box [ ]");
+                Next(app);
+            }
+            app.WaitFor("==== PPEPage");
+            foreach (var item in new[] { "Hard hat", "Hi-vis vest", "Safety boots" })
+                app.Tap("row: " + item);
+            app.WaitFor("I confirm");
+            app.Do("tap " + app.Item("check box [ ]"));
+            Next(app);
+            FinishFromTravel(app, "Sign In");
+            Assert.Equal("open", TimeLog(app, 1003));
+            Assert.Equal(3L, Local(app, "SELECT COUNT(*) FROM tblUserPPE WHERE user_id = $id", 1003));
+            Assert.Equal(1L, Local(app, "SELECT COUNT(*) FROM tblUserLocations WHERE user_id = $id AND location_id = 1 AND is_ds_accepted = 1 AND is_inducted = 1", 1003));
+        }
+
+        // Job 7: Dana is found in the manual sign-in list, confirms with her PIN and is signed in.
+        [Fact]
+        public void ManualListSignInWritesATimeLog()
+        {
+            using var app = new AppSession();
+            app.Register();
+            app.Tap("Sign in with manual selection");
+            app.WaitFor("Sign in - Your Name");
+            app.Do("type " + app.Item("search :") + " Dana");
+            app.Tap("row: (man_tmp.jpg) Dana Okafor");
+            // The device's ManualSignin setting asks for the operative's id as the PIN.
+            EnterPin(app, "1004");
+            app.WaitFor("Sign In - Identification");
+            FinishChain(app, "Sign In");
+            Assert.Equal("open", TimeLog(app, 1004));
+        }
+
+        // Job 13: the On Site tab lists the operative the home page counts, with one details button.
+        [Fact]
+        public void OnSiteListsTheSignedInOperatives()
+        {
+            using var app = new AppSession();
+            app.Register();
+            app.Tap("tab On Site");
+            app.WaitFor("Currently 1 operative on site");
+            app.WaitFor("Beth Morgan");
+            Thread.Sleep(1000);
+            app.Do("");
+            app.WaitFor("All Zones");
+            Assert.Single(app.Screen.Split('\n'), line => line.Contains("(Operative Details)"));
+        }
+    }
+}
