@@ -1,0 +1,149 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Microsoft.Data.Sqlite;
+using Syrovex.Server;
+using Xunit;
+
+namespace Syrovex.Tests
+{
+    // Jobs 11 and 12: an admin enrols a new operative and edits one, run as a user runs them at the host.
+    public class EnrolmentJobTests
+    {
+        // Settings: the admin PIN opens the admin options.
+        static void OpenAdminOptions(AppSession app)
+        {
+            app.Tap("tab Settings");
+            app.WaitFor("(Next)");
+            var keys = new[] { "(2)", "(4)", "(6)", "(8)", "(Next)" }.Select(app.Item).ToList();
+            foreach (var key in keys)
+                app.Do("tap " + key);
+            app.WaitFor("==== AdminOptionsPage");
+        }
+
+        // Waits until the newest screen shows the item enabled, and taps it.
+        static void TapEnabled(AppSession app, string text)
+        {
+            var deadline = DateTime.UtcNow.AddSeconds(60);
+            while (true)
+            {
+                var screen = app.Screen;
+                var newest = screen.Substring(Math.Max(screen.LastIndexOf("==== "), 0));
+                if (newest.Split('\n').Any(line => line.Contains(text) && line.Contains('[') && !line.Contains("(disabled)")))
+                    break;
+                if (DateTime.UtcNow > deadline)
+                    throw new Xunit.Sdk.XunitException($"no enabled \"{text}\" shown; the host showed:\n{screen}");
+                Thread.Sleep(100);
+            }
+            app.Do("tap " + app.Item(text));
+        }
+
+        static void Type(AppSession app, string entry, string text)
+        {
+            app.WaitFor(entry);
+            app.Do("type " + app.Item(entry) + " " + text);
+            app.WaitFor(text);
+        }
+
+        // The finger is read three times by the sensor; the page then shows its quality and Next goes back to the
+        // finger selection.
+        static void ScanFinger(AppSession app, string finger)
+        {
+            app.WaitFor("==== FingerprintCapturePage");
+            foreach (var next in new[] { "Scan 2 of 3", "Scan 3 of 3", "Overall fingerprint quality score" })
+            {
+                app.Do("finger " + finger);
+                app.WaitFor(next);
+            }
+            TapEnabled(app, "(Next)");
+            app.WaitFor("==== FingerSelectionPage");
+        }
+
+        static SqliteConnection LocalDatabase(AppSession app)
+        {
+            var db = new SqliteConnection("Data Source=" + Directory.GetFiles(Path.Combine(app.Home, "Documents"), "*.db3").Single() + ";Pooling=False");
+            db.Open();
+            return db;
+        }
+
+        // Job 11: the admin enrols Erin Walsh: name and contact details, data protection, employer, operative type,
+        // trade, two fingers on the sensor, photo and signature. She is saved with her two fingerprint templates.
+        [Fact]
+        public void AnAdminEnrolsANewOperativeWithTwoFingerprints()
+        {
+            using var app = new AppSession();
+            app.Register();
+            OpenAdminOptions(app);
+            app.Tap("Enrol new operative");
+            Type(app, "search :", "Erin");
+            app.WaitFor("Would you like to add this person");
+            TapEnabled(app, "(Add)");
+            app.WaitFor("==== AddNewOperativePage");
+            Type(app, "entry Last name", "Walsh");
+            Type(app, "entry E-mail", "erin.walsh@example.com");
+            TapEnabled(app, "(Next)");
+            app.WaitFor("==== DataProtectionStatementPage");
+            app.Tap("check box");
+            TapEnabled(app, "(Next)");
+            app.WaitFor("==== ContractorSearchPage");
+            app.Tap("Apex Scaffolding");
+            TapEnabled(app, "(Next)");
+            app.WaitFor("==== OperativeTypePage");
+            app.Tap("row: Operative");
+            TapEnabled(app, "(Next)");
+            app.WaitFor("==== TradeTypePage");
+            app.Tap("Labourer");
+            TapEnabled(app, "(Next)");
+            app.WaitFor("==== FingerprintCaptureGuidePage");
+            TapEnabled(app, "(Next)");
+            app.WaitFor("==== FingerSelectionPage");
+            app.Tap("(Right Index)");
+            TapEnabled(app, "(Next)");
+            ScanFinger(app, "erin-right-index");
+            app.Tap("(Left Index)");
+            TapEnabled(app, "(Next)");
+            ScanFinger(app, "erin-left-index");
+            app.WaitFor("Fingerprint scan completed");
+            TapEnabled(app, "(Next)");
+            app.WaitFor("==== PhotoCapturePage");
+            TapEnabled(app, "(Take Profile Photo)");
+            TapEnabled(app, "(Capture Photo)");
+            app.WaitFor("signature pad");
+            app.Tap("signature pad");
+            TapEnabled(app, "(Finish)");
+            app.WaitFor("Congratulations Erin Walsh you have successfully been registered");
+            app.Tap("OK");
+            app.WaitFor("==== SettingsPage");
+
+            using var db = LocalDatabase(app);
+            var userId = ServerData.Scalar(db, "SELECT user_id FROM tblUsers WHERE first_name = 'Erin' AND last_name = 'Walsh' AND supplier_id = 1 AND trade_id = 3 AND email = 'erin.walsh@example.com'");
+            Assert.NotNull(userId);
+            var fingers = ServerData.Names(db, "SELECT token_number FROM tblUserTokens WHERE user_id = $u AND token_type_id = 20 AND token_data IS NOT NULL ORDER BY token_number", ("$u", userId));
+            Assert.Equal(new[] { "22", "27" }, fingers.ToArray());
+        }
+
+        // Job 12: the admin finds Dana Okafor, opens her mobile number and e-mail, changes the e-mail and saves it.
+        [Fact]
+        public void AnAdminEditsAnOperativesEmail()
+        {
+            using var app = new AppSession();
+            app.Register();
+            OpenAdminOptions(app);
+            app.Tap("Edit operative details");
+            Type(app, "search Search:", "Dana");
+            app.Tap("Dana Okafor");
+            app.WaitFor("==== OptionsToEditPage");
+            app.Tap("Mobile Number & Email");
+            app.WaitFor("==== AddNewOperativePage");
+            Type(app, "entry E-mail", "dana.okafor@northbank.example");
+            TapEnabled(app, "(Save)");
+            app.WaitFor("User Information has been saved successfully.");
+            app.Tap("OK");
+            app.WaitFor("==== OptionsToEditPage");
+
+            using var db = LocalDatabase(app);
+            Assert.Equal("dana.okafor@northbank.example", ServerData.Scalar(db, "SELECT email FROM tblUsers WHERE user_id = 1004"));
+        }
+    }
+}
