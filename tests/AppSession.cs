@@ -10,6 +10,12 @@ using Syrovex.Server;
 
 namespace Syrovex.Tests
 {
+    // The tests that run the app take their turn, one app at a time.
+    [Xunit.CollectionDefinition("App")]
+    public class AppCollection
+    {
+    }
+
     // Runs the app as start.sh does: the server stand-in on a free port of 127.0.0.1 (here in the test's process)
     // and the app in the Android host stand-in (its own process, HOME in a fresh folder), and talks to it as a
     // user types at the host.

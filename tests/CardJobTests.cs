@@ -8,6 +8,7 @@ using Xunit;
 
 namespace Syrovex.Tests
 {
+    [Collection("App")]
     public class CardJobTests
     {
         // Alan Carter's site card, as the card reader reads it: a file of its fields ("photo" is the holder's picture,

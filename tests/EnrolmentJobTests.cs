@@ -9,6 +9,7 @@ using Xunit;
 namespace Syrovex.Tests
 {
     // Jobs 11 and 12: an admin enrols a new operative and edits one, run as a user runs them at the host.
+    [Collection("App")]
     public class EnrolmentJobTests
     {
         // Settings: the admin PIN opens the admin options.

@@ -110,10 +110,9 @@ namespace Syrovex.Tests
             }
             finally
             {
-                // Leaves the database and Xamarin.Forms as they were for the tests that follow in
-                // this process.
+                // Leaves the database as it was for the tests that follow in this process. Xamarin.Forms
+                // keeps its platform: the app's timers still reach it.
                 DatabaseManager.GetInstance().ClearInstance();
-                Device.PlatformServices = null;
             }
         }
 

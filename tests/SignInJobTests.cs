@@ -10,6 +10,7 @@ namespace Syrovex.Tests
 {
     // Jobs 3, 6, 7 and 13: signing in and out by PIN and from the manual list through the sign-in chain to the photo
     // and the time log, and the On Site list, run as a user runs them at the host.
+    [Collection("App")]
     public class SignInJobTests
     {
         // Keys the PIN on the pad and presses Next.

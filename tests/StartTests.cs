@@ -2,6 +2,7 @@ using Xunit;
 
 namespace Syrovex.Tests
 {
+    [Collection("App")]
     public class StartTests
     {
         // Jobs 1 and 2: the app starts on FirstSyncPage, the device registers with a pre-registration code, the

@@ -1,0 +1,139 @@
+using System;
+using System.IO;
+using System.Linq;
+using Microsoft.Data.Sqlite;
+using Syrovex.Server;
+using Xunit;
+
+namespace Syrovex.Tests
+{
+    // The seed's fingerprints (tblUserTokens, token type 20) are synced to the app and loaded into the sensor; a
+    // finger the host puts on the sensor is the template word of the seed: Alan, Beth and Dana's right and left index.
+    [Collection("App")]
+    public class FingerprintJobTests
+    {
+        // The site without the carbon capture page, so that the sign-in chain goes from identification straight
+        // to the photo.
+        static void WithoutCarbonCapture(AppSession app)
+        {
+            using var db = app.Data.Open();
+            ServerData.Execute(db, "UPDATE tblLocations SET use_BREEAM = 0 WHERE location_id = 1");
+        }
+
+        // A count from the app's own database.
+        static long Local(AppSession app, string sql, params (string name, object value)[] args)
+        {
+            using var db = new SqliteConnection("Data Source=" + Directory.GetFiles(Path.Combine(app.Home, "Documents"), "*.db3").Single());
+            db.Open();
+            return Convert.ToInt64(ServerData.Scalar(db, sql, args));
+        }
+
+        // Job 4: Alan puts his finger on the sensor on the Fingerprint page; the sensor identifies him, he goes
+        // through identification to the photo, and the time log signs him in.
+        [Fact]
+        public void OperativeSignsInByFingerprint()
+        {
+            using var app = new AppSession();
+            WithoutCarbonCapture(app);
+            app.Register();
+            app.TapWhenShown("Sign in or out using your fingerprint");
+            app.WaitFor("Place your finger on the sensor");
+            app.Do("finger alan-right-index");
+            app.WaitFor("Sign In - Identification");
+            app.WaitFor("Alan Carter");
+            app.TapWhenShown("(Next)");
+            app.WaitFor("Sign In - Summary and Photo");
+            app.WaitFor("Detecting Image... Please Wait");
+            app.Do("photo");
+            app.WaitFor("Photo has been successfully taken");
+            app.TapWhenShown("(Sign In)");
+            app.WaitFor("on site");
+            Assert.Equal(1, Local(app, "SELECT COUNT(*) FROM tblTimeLogs WHERE user_id = 1001 AND logoff_date IS NULL"));
+        }
+
+        // Job 4 with the card check: where the settings ask for it (BRARIVEL setting 5) and the operative holds a
+        // dual-authentication card, the fingerprint leads to the card check, and his own card to identification.
+        [Fact]
+        public void FingerprintAsksForTheCardWhenTheSettingsRequireIt()
+        {
+            using var app = new AppSession();
+            using (var db = app.Data.Open())
+            {
+                ServerData.Execute(db, "UPDATE tblDevices SET config_settings = replace(config_settings, 'BRARIVELSettings=3', 'BRARIVELSettings=5')");
+                ServerData.Execute(db, "UPDATE tblUserTokens SET token_type_id = 52 WHERE user_id = 1001 AND token_type_id = 50");
+            }
+            var card = Path.Combine(app.Home, "00412345.txt");
+            File.WriteAllText(card, "regno=00412345\nfullname=Alan Carter\nexpired=0\n");
+            app.Register();
+            app.TapWhenShown("Sign in or out using your fingerprint");
+            app.WaitFor("Place your finger on the sensor");
+            app.Do("finger alan-left-index");
+            app.WaitFor("Verify the details of your BRARIVEL card");
+            app.Do("card " + card);
+            app.WaitFor("Sign In - Identification");
+            app.WaitFor("Alan Carter");
+        }
+
+        // Job 10: an unknown finger leads to the unidentified page; Report, the operative picked by name, a photo
+        // and a note, then the reporter's fingerprint save the failed event for the operative, logged by Dana.
+        [Fact]
+        public void UnidentifiedFingerprintIsReportedAsAFailedEvent()
+        {
+            using var app = new AppSession();
+            app.Register();
+            app.TapWhenShown("Sign in or out using your fingerprint");
+            app.WaitFor("Place your finger on the sensor");
+            app.Do("finger unknown-finger");
+            app.WaitFor("Unable to identify");
+            app.TapWhenShown("(Report)");
+            app.WaitFor("Report a Problem - Identification");
+            app.Do("type " + app.Item("search") + " Alan");
+            app.TapWhenShown("Alan Carter");
+            app.WaitFor("Detecting Image... Please Wait");
+            // A face shown at once is never taken on the report's camera page; one shown a few seconds later is.
+            System.Threading.Thread.Sleep(5000);
+            app.Do("photo");
+            app.WaitFor("Photo has been successfully taken");
+            app.TapWhenShown("(Next)");
+            app.WaitFor("Please describe what happened");
+            app.Do("type " + app.Item("text box") + " Cut finger, the sensor cannot read it");
+            app.WaitFor("Cut finger");
+            app.TapWhenShown("(Next)");
+            app.WaitFor("Authoriser: place your finger on the sensor");
+            app.Do("finger dana-right-index");
+            app.WaitFor("Is Dana Okafor confirming the fingerprint report?");
+            app.TapWhenShown("Yes");
+            app.WaitFor("Report saved successfully!");
+            Assert.Equal(1, Local(app, "SELECT COUNT(*) FROM tblTimeLogFailEvents WHERE user_id = 1001 AND logged_by_user_id = 1004 " +
+                                       "AND failed_token_type_id = 20 AND note = 'Cut finger, the sensor cannot read it'"));
+        }
+
+        // Job 14: a fire drill from On Site; Beth, signed in, is accounted for by her fingerprint, Dana confirms by
+        // hers and signs, and the evacuation is saved with Beth on it.
+        [Fact]
+        public void EvacuationRollCallBySensorIsSavedWithTheSignature()
+        {
+            using var app = new AppSession();
+            app.Register();
+            app.TapWhenShown("tab On Site");
+            app.WaitFor("Currently 1 operative on site");
+            app.TapWhenShown("(Log Evac/Toolbox)");
+            app.TapWhenShown("row: Fire drill");
+            app.WaitFor("(0 of 1)");
+            app.Do("finger beth-right-index");
+            app.WaitFor("(1 of 1)");
+            app.TapWhenShown("(Next)");
+            app.WaitFor("All 1 signed in personnel accounted for");
+            app.TapWhenShown("OK");
+            app.WaitFor("Authoriser: place your finger on the sensor");
+            app.Do("finger dana-left-index");
+            app.WaitFor("Capture Signature");
+            app.TapWhenShown("signature pad");
+            app.WaitFor("(signed)");
+            app.TapWhenShown("(Finish)");
+            app.WaitFor("Currently 1 operative on site");
+            Assert.Equal(1, Local(app, "SELECT COUNT(*) FROM tblEvacuation AS e JOIN tblEvacuationUsers AS eu ON eu.evac_id = e.evac_id " +
+                                       "WHERE e.evac_type_id = 1 AND e.user_id = 1004 AND eu.user_id = 1002 AND e.evac_signature IS NOT NULL"));
+        }
+    }
+}
