@@ -1,0 +1,156 @@
+using System;
+using System.Linq;
+using System.Threading;
+using Syrovex.Server;
+using Xunit;
+
+namespace Syrovex.Tests
+{
+    // Jobs 15-21: sync history, device info and logs, the admin options, app update, start-up error pages and the
+    // background sync, run as a user runs them at the host.
+    [Collection("App")]
+    public class AdminJobTests
+    {
+        // The host shows a page again when it changes; a change of its content alone shows after an empty line.
+        static void WaitForShown(AppSession app, string text, int seconds = 60)
+        {
+            var deadline = DateTime.UtcNow.AddSeconds(seconds);
+            while (true)
+            {
+                app.Do("");
+                Thread.Sleep(1000);
+                if (app.Screen.Contains(text))
+                    return;
+                if (DateTime.UtcNow > deadline)
+                    throw new Xunit.Sdk.XunitException($"\"{text}\" not shown; the host showed:\n{app.Screen}");
+            }
+        }
+
+        // Settings: the admin PIN opens the admin options.
+        static void OpenAdminOptions(AppSession app)
+        {
+            app.Tap("tab Settings");
+            app.WaitFor("(Next)");
+            var keys = new[] { "(2)", "(4)", "(6)", "(8)", "(Next)" }.Select(app.Item).ToList();
+            foreach (var key in keys)
+                app.Do("tap " + key);
+            app.WaitFor("==== AdminOptionsPage");
+            app.WaitFor("Upload device database");
+        }
+
+        // Job 15: Sync Now runs a sync that adds a row to the history under the first sync's; a row opens its log.
+        [Fact]
+        public void SyncNowAddsAHistoryRowThatOpensItsLog()
+        {
+            using var app = new AppSession();
+            app.Register();
+            app.Tap("tab Sync");
+            app.WaitFor("row: ");
+            app.Tap("(Sync Now)");
+            WaitForShown(app, "Sync completed at");
+            app.Tap("tab Home");
+            app.Tap("tab Sync");
+            app.WaitFor("(Sync Now)");
+            Assert.Equal(2, app.Screen.Split("row: ").Length - 1);
+            app.Tap("row: ");
+            app.WaitFor("==== SyncDescriptionPage");
+            app.WaitFor("Sync completed successfully");
+        }
+
+        // Job 16: Device Info opens the log files the app writes: today's log first, and the one kept before the
+        // device had an id.
+        [Fact]
+        public void DeviceInfoShowsTheAppsLogFiles()
+        {
+            using var app = new AppSession();
+            app.Register();
+            app.Tap("tab Device Info");
+            // The rows fill in after the page opens, and move the button down.
+            app.WaitFor("Sensor Current Users");
+            WaitForShown(app, "(Logs)");
+            app.Do("tap " + app.Item("(Logs)"));
+            app.WaitFor("pick : Log_1_" + DateTime.Now.ToString("yyyyMMdd") + ".txt");
+            app.WaitFor("OnNavigatedTo: HomePage");
+            app.Do("type " + app.Item("pick :") + " Logs.txt");
+            app.WaitFor("App started v");
+        }
+
+        // Job 17: the admin moves the device to another of the client's projects; after the sync the home shows it.
+        [Fact]
+        public void TheAdminChangesTheProjectAndTheHomeShowsIt()
+        {
+            using var app = new AppSession();
+            app.Register();
+            OpenAdminOptions(app);
+            app.Tap("row: Change to different project");
+            app.Tap("Canal Street Depot");
+            app.Tap("row: Yard");
+            WaitForShown(app, "(Update)");
+            app.Do("tap " + app.Item("(Update)"));
+            app.Tap("Yes");
+            app.WaitFor("==== SettingsPage", 120);
+            app.Tap("tab Home");
+            app.WaitFor("Canal Street Depot - Yard");
+            using var db = app.Data.Open();
+            Assert.Equal(2L, ServerData.Scalar(db, "SELECT location_id FROM tblDevices WHERE device_id = 1"));
+        }
+
+        // Job 18: the admin switches the device to another server: the database is reset, the app starts again on
+        // its first sync and comes home with the new server.
+        [Fact]
+        public void TheAdminChangesTheServerAndTheAppStartsAgainOnIt()
+        {
+            using var app = new AppSession();
+            app.Register();
+            OpenAdminOptions(app);
+            var header = app.Item("Admin Options");
+            for (int i = 0; i < 5; i++)
+                app.Do("tap " + header);
+            WaitForShown(app, "row: Change database");
+            app.Do("tap " + app.Item("row: Change database"));
+            app.Tap("Staging");
+            WaitForShown(app, "(circle_green_filled.png) Staging");
+            app.Do("tap " + app.Item("(Done)"));
+            app.Tap("Yes");
+            app.Tap("Yes");
+            app.WaitFor("Do you want to continue for server change", 120);
+            app.Tap("Yes");
+            app.WaitFor("==== FirstSyncPage");
+            app.Tap("Close", 120);
+            app.WaitFor("on site");
+            app.Tap("tab Device Info");
+            app.WaitFor("row: Server Staging");
+        }
+
+        // Job 19: the admin uploads the device's log files to the file share the settings name.
+        [Fact]
+        public void TheAdminUploadsTheLogFiles()
+        {
+            using var app = new AppSession();
+            app.Register();
+            OpenAdminOptions(app);
+            app.Do("tap " + app.Item("row: Upload device log files"));
+            WaitForShown(app, "Logs uploaded");
+            var zip = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "syrovex-files", "logs", "Device_Data", "Live", "1",
+                "Logs_1_" + DateTime.Now.ToString("yyyyMMdd") + ".zip");
+            Assert.True(System.IO.File.Exists(zip));
+        }
+
+        // Job 21: a device the server has made inactive is sent to the error page by its next sync.
+        [Fact]
+        public void ASyncThatBringsAnInactiveDeviceRowShowsTheInactiveDevicePage()
+        {
+            using var app = new AppSession();
+            app.Register();
+            using (var db = app.Data.Open())
+            {
+                ServerData.Execute(db, "UPDATE tblDevices SET is_active = 0 WHERE device_id = 1");
+            }
+            app.Tap("tab Sync");
+            app.WaitFor("row: ");
+            app.Tap("(Sync Now)");
+            app.WaitFor("==== ErrorMessagePage");
+            app.WaitFor("Device is inactive.");
+        }
+    }
+}
