@@ -32,15 +32,30 @@ namespace Syrovex.Tests
         }
 
         // Job 5: Alan shows his card's QR code on the BRARIVEL Card page; the card reader looks the number up, the
-        // card's holder goes through identification to the photo, and the time log signs him in.
+        // card's holder goes through identification to the photo, and the time log signs him in. An expired card (its
+        // own flag, or Beth's token past its end) is refused and the scanner starts again.
         [Fact]
         public void OperativeSignsInByTheQRCodeOfTheirCard()
         {
             using var app = new AppSession();
-            File.WriteAllText(Path.Combine(app.Home, "00412345.txt"), AlanCard);
+            var alan = Path.Combine(app.Home, "00412345.txt");
+            File.WriteAllText(alan, AlanCard.Replace("expired=0", "expired=1"));
+            File.WriteAllText(Path.Combine(app.Home, "00456789.txt"), "regno=00456789\nfullname=Beth Morgan\n");
             WithoutCarbonCapture(app);
+            using (var db = app.Data.Open())
+            {
+                ServerData.Execute(db, "UPDATE tblUserTokens SET valid_to = datetime('now', '-1 days') WHERE token_number = '00456789'");
+            }
             app.Register();
             app.Tap("BRARIVEL Card");
+            foreach (var card in new[] { "00412345", "00456789" })
+            {
+                app.WaitFor("(QR scanner: qr TEXT)");
+                app.Do("qr " + card);
+                app.WaitFor("Card Error: Your card is expired.");
+                app.Tap("OK");
+            }
+            File.WriteAllText(alan, AlanCard);
             app.WaitFor("(QR scanner: qr TEXT)");
             app.Do("qr 00412345");
             app.WaitFor("Sign In - Identification");

@@ -1,10 +1,12 @@
 // Stands in for the site card reader of the maker's Java helper library
 // (syrovex.com.syrovex_shared.BRARIVEL: BRARIVELCard and QRCodeInterface), which is not to be had
 // here. A card is a text file of its fields ("key=value" lines, the keys the app reads: regno,
-// fullname, photo...; frontimage and backimage name picture files beside it). An NFC card carries
-// its file on the tag the host taps; a QR code names a card whose file is in CardDirectory (the
-// card scheme's records, read when online). The reader answers through the callbacks of the
-// NfcInterface and QRCodeInterface it was given, on the main thread, as the Java library does.
+// fullname, photo...; frontimage and backimage name picture files beside it). A real card always
+// carries its pictures, so a picture the file does not name reads as a blank placeholder JPEG. An
+// NFC card carries its file on the tag the host taps; a QR code names a card whose file is in
+// CardDirectory (the card scheme's records, read when online). The reader answers through the
+// callbacks of the NfcInterface and QRCodeInterface it was given, on the main thread, as the Java
+// library does.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -43,6 +45,9 @@ namespace Syrovex.Com.Syrovex_shared.BRARIVEL {
 			this.nfcInterface = nfcInterface;
 			this.qrCodeInterface = qrCodeInterface;
 		}
+
+		// A 64x48 grey JPEG: the picture of a card whose file names none.
+		static readonly byte [] blankJpeg = Convert.FromBase64String ("/9j/4AAQSkZJRgABAQAAAQABAAD/2wBDABsSFBcUERsXFhceHBsgKEIrKCUlKFE6PTBCYFVlZF9VXVtqeJmBanGQc1tdhbWGkJ6jq62rZ4C8ybqmx5moq6T/wAALCAAwAEABAREA/8QAFAABAAAAAAAAAAAAAAAAAAAAAP/EABQQAQAAAAAAAAAAAAAAAAAAAAD/2gAIAQEAAD8AAAAAAAAAAAAAAAAA/9k=");
 
 		// The card scheme's records: one file per card, named by its number.
 		public static string CardDirectory { get; set; }
@@ -104,13 +109,16 @@ namespace Syrovex.Com.Syrovex_shared.BRARIVEL {
 				if (eq > 0)
 					fields [line.Substring (0, eq).Trim ().ToLowerInvariant ()] = line.Substring (eq + 1).Trim ();
 			}
-			return fields.Count == 0 ? null : fields;
+			if (fields.Count == 0)
+				return null;
+			fields.TryAdd ("photo", Convert.ToHexString (blankJpeg));
+			return fields;
 		}
 
 		static Bitmap Picture (string cardFile, IDictionary<string, string> fields, string key)
 		{
 			if (!fields.TryGetValue (key, out var name))
-				return null;
+				return BitmapFactory.DecodeByteArray (blankJpeg, 0, blankJpeg.Length);
 			var path = Path.Combine (Path.GetDirectoryName (Path.GetFullPath (cardFile)), name);
 			if (!File.Exists (path))
 				return null;

@@ -52,7 +52,7 @@ INSERT INTO tblUserTokens (user_id, is_active, revision_no, token_type_id, token
            (1004, 1, 1, 41, '1004', datetime('now', '-90 days'), NULL, 0),
            (1001, 1, 1, 50, '00412345', datetime('now', '-400 days'), datetime('now', '+700 days'), 0),
            (1002, 1, 1, 50, '00456789', datetime('now', '-300 days'), datetime('now', '+500 days'), 0),
-           (1004, 1, 1, 53, '04A1B2C3', datetime('now', '-90 days'), NULL, 0);
+           (1004, 1, 1, 53, '10041004', datetime('now', '-90 days'), NULL, 0);
 -- Fingerprint templates (token type 20; the token number is the finger position, 21-30): the sensor stand-in's
 -- template is the bytes the host's `finger WORD` puts on the sensor, so Alan's right index is `finger alan-right-index`.
 INSERT INTO tblUserTokens (user_id, is_active, revision_no, token_type_id, token_number, token_data, valid_from, valid_to, enrolled_device_id)

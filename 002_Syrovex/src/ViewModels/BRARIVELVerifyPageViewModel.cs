@@ -163,6 +163,7 @@ namespace Syrovex.ViewModels
         public override void OnNavigatedFrom(INavigationParameters parameters)
         {
             AppSettingsRepository.GetInstance().IsCardScanForSignIn = true;
+            AppSettingsRepository.GetInstance().IsVerify = false;
             DeRegisterMessagingCenter();
         }
 
@@ -173,6 +174,7 @@ namespace Syrovex.ViewModels
             // IsCardScanForSignIn stays false only while this page is shown; OnNavigatedFrom sets
             // it back to true.
             AppSettingsRepository.GetInstance().IsCardScanForSignIn = false;
+            AppSettingsRepository.GetInstance().IsVerify = true;
             RegisterMessagingCenterForCSCSNFC();
         }
         #endregion

@@ -70,6 +70,13 @@ namespace Syrovex.ViewModels
                 return;
             }
 
+            if (message.BrarivelDetails?.CardExpired == true || !user.isNotExpiredAndActive)
+            {
+                await PageDialogService.DisplayAlertAsync("Card Error", "Your card is expired.", "OK");
+                SetupQRCodeUI();
+                return;
+            }
+
             if (!user.is_active)
             {
                 await PageDialogService.DisplayAlertAsync("Alert", $"Sorry {user.first_name} {user.last_name} your access rights have been removed. Please see site manager.", "OK");
