@@ -73,14 +73,14 @@ namespace Syrovex.Tests
         }
 
         // Job 8: with facial recognition on, Alan's sign-in by PIN ends at the face page, which matches the camera's
-        // photo against his face template (token type 54) and signs him in. The camera stand-in takes the same
-        // placeholder picture of anyone, so his template is that picture.
+        // photo against his face template (token type 54), a photo of his face: Beth's face is refused, his own signs
+        // him in, once.
         [Fact]
         public void OperativeSignsInByFaceRecognition()
         {
             using var app = new AppSession();
-            var blank = (Android.Media.Image)typeof(Android.Media.Image).GetMethod("BlankJpeg", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
-            var buffer = blank.GetPlanes()[0].Buffer;
+            var alan = (Android.Media.Image)typeof(Android.Media.Image).GetMethod("BlankJpeg", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new[] { "alan" } });
+            var buffer = alan.GetPlanes()[0].Buffer;
             var photo = new byte[buffer.Remaining()];
             buffer.Get(photo);
             using (var db = app.Data.Open())
@@ -91,14 +91,21 @@ namespace Syrovex.Tests
             }
             WithoutCarbonCapture(app);
             app.Register();
-            app.Tap("Pin Number");
-            app.WaitFor("Enter your PIN");
-            var keys = "1001".Select(digit => app.Item("(" + digit + ")")).Append(app.Item("(Next)")).ToList();
-            keys.ForEach(key => app.Do("tap " + key));
-            app.WaitFor("Sign In - Identification");
-            app.Tap("(Next)");
-            app.WaitFor("Sign in successful");
-            Assert.True(IsSignedIn(app, 1001));
+            foreach (var face in new[] { "beth", "alan" })
+            {
+                app.Tap("Pin Number");
+                app.WaitFor("Enter your PIN");
+                var keys = "1001".Select(digit => app.Item("(" + digit + ")")).Append(app.Item("(Next)")).ToList();
+                app.Do("photo " + face);
+                keys.ForEach(key => app.Do("tap " + key));
+                app.WaitFor("Sign In - Identification");
+                app.Tap("(Next)");
+                app.WaitFor(face == "beth" ? "Face Recognition has failed" : "Sign in successful");
+                app.WaitFor("on site");
+                using var db = new SqliteConnection("Data Source=" + Directory.GetFiles(Path.Combine(app.Home, "Documents"), "*.db3").Single());
+                db.Open();
+                Assert.Equal(face == "beth" ? 0L : 1L, ServerData.Scalar(db, "SELECT COUNT(*) FROM tblTimeLogs WHERE user_id = 1001 AND logoff_date IS NULL"));
+            }
         }
     }
 }

@@ -36,7 +36,8 @@ namespace Syrovex.AndroidHost
   mifare PIN        hold a MIFARE Classic card carrying PIN to the NFC reader
   finger T          put a finger on the sensor: T is a template file, or any word standing for one finger
   qr TEXT           show a QR code holding TEXT to the scanner
-  photo [N]         N faces (default 1, 0 = nobody) in front of the camera; it takes a blank placeholder photo
+  photo [N|NAMES]   N unknown faces (default 1, 0 = nobody), or the faces named (photo alan beth), in front of
+                    the camera; it takes a blank placeholder photo that carries them
   (empty line)      show the screen again
   quit              close the app";
 
@@ -198,7 +199,7 @@ namespace Syrovex.AndroidHost
                     scanner.RaiseScanResult(new ZXing.Result(rest, Encoding.UTF8.GetBytes(rest), null, ZXing.BarcodeFormat.QR_CODE));
                     break;
                 case "photo":
-                    CameraManager.FacesInView = rest.Length == 0 ? 1 : int.Parse(rest);
+                    CameraManager.FacesInView = rest.Length == 0 ? new[] { "?" } : int.TryParse(rest, out var unknown) ? Enumerable.Repeat("?", unknown).ToArray() : rest.Split(' ', StringSplitOptions.RemoveEmptyEntries);
                     break;
                 default:
                     throw new InvalidOperationException("Unknown command; type \"help\".");

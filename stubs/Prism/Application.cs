@@ -3,8 +3,10 @@
 // registers Prism's own services, then the platform initializer's and the app's, wires each view to its view
 // model (with a navigation service for that page), and calls OnInitialized.
 using System;
+using System.Linq;
 using System.Threading.Tasks;
 using Prism.AppModel;
+using Prism.Behaviors;
 using Prism.Common;
 using Prism.Ioc;
 using Prism.Mvvm;
@@ -43,10 +45,11 @@ namespace Prism
             OnInitialized();
         }
 
-        // A modal page the device's back key closed: the pages hear of it as of a go-back.
+        // A modal page the device's back key closed: the pages hear of it as of a go-back. Only a page navigation
+        // showed (it has navigation's behaviours) counts: one the app pushes and pops itself is no navigation.
         void OnModalPopped(object sender, ModalPoppedEventArgs e)
         {
-            if (PageNavigationService.NavigationSource == PageNavigationSource.Device)
+            if (PageNavigationService.NavigationSource == PageNavigationSource.Device && e.Modal.Behaviors.OfType<PageLifeCycleAwareBehavior>().Any())
                 PageUtilities.HandleSystemGoBack(e.Modal, PageUtilities.GetCurrentPage(MainPage));
         }
 

@@ -1,9 +1,9 @@
 // Stands in for android.hardware.camera2 and android.media.ImageReader: the tablet's two cameras
 // (back "0", front "1"). Opening a camera, configuring a session and capturing answer through the
 // callbacks on the handler given, as on a device. A preview sends a frame result ten times a
-// second with as many faces as CameraManager.FacesInView says (the host sets it; nobody stands in
-// front of the camera at first). A still capture delivers a blank placeholder JPEG to the image
-// reader that is its target.
+// second with as many faces as CameraManager.FacesInView holds (the host sets it; nobody stands in
+// front of the camera at first). A still capture delivers a blank placeholder JPEG, whose comment
+// segment names those faces, to the image reader that is its target.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -42,10 +42,10 @@ namespace Android.Hardware.Camera2 {
 	[Register ("android/hardware/camera2/CameraManager", DoNotGenerateAcw = true)]
 	public sealed partial class CameraManager : Java.Lang.Object {
 		static readonly string [] ids = { "0", "1" };
-		static int faces;
+		static string [] faces = new string [0];
 
-		// How many faces the front camera sees.
-		public static int FacesInView {
+		// The faces the front camera sees: a name for each, "?" for a face nobody named.
+		public static string [] FacesInView {
 			get => Volatile.Read (ref faces);
 			set => Volatile.Write (ref faces, value);
 		}
@@ -164,7 +164,7 @@ namespace Android.Hardware.Camera2 {
 			repeating = new Timer (_ => {
 				if (device.Closed || listener == null)
 					return;
-				var result = new TotalCaptureResult (request, CameraManager.FacesInView);
+				var result = new TotalCaptureResult (request, CameraManager.FacesInView.Length);
 				target.Post (() => listener.OnCaptureCompleted (this, request, result));
 			}, null, 100, 100);
 			return Interlocked.Increment (ref sequence);
@@ -181,9 +181,10 @@ namespace Android.Hardware.Camera2 {
 		{
 			var target = handler ?? new Handler (Looper.MainLooper);
 			target.Post (() => {
-				listener?.OnCaptureCompleted (this, request, new TotalCaptureResult (request, CameraManager.FacesInView));
+				var faces = CameraManager.FacesInView;
+				listener?.OnCaptureCompleted (this, request, new TotalCaptureResult (request, faces.Length));
 				foreach (var surface in request.Targets.Where (s => s.Reader != null && outputs.Contains (s)))
-					surface.Reader.Deliver (Image.BlankJpeg ());
+					surface.Reader.Deliver (Image.BlankJpeg (faces));
 			});
 			return Interlocked.Increment (ref sequence);
 		}
@@ -336,7 +337,15 @@ namespace Android.Media {
 		// A 64x48 grey JPEG.
 		const string blankJpeg = "/9j/4AAQSkZJRgABAQAAAQABAAD/2wBDABsSFBcUERsXFhceHBsgKEIrKCUlKFE6PTBCYFVlZF9VXVtqeJmBanGQc1tdhbWGkJ6jq62rZ4C8ybqmx5moq6T/wAALCAAwAEABAREA/8QAFAABAAAAAAAAAAAAAAAAAAAAAP/EABQQAQAAAAAAAAAAAAAAAAAAAAD/2gAIAQEAAD8AAAAAAAAAAAAAAAAA/9k=";
 
-		internal static Image BlankJpeg () => new JpegImage (Convert.FromBase64String (blankJpeg));
+		// The grey JPEG with a comment (COM) segment after its JFIF header naming the faces before the
+		// camera: "faces:" then the names, separated by spaces.
+		internal static Image BlankJpeg (string [] faces)
+		{
+			var blank = Convert.FromBase64String (blankJpeg);
+			var comment = System.Text.Encoding.UTF8.GetBytes ("faces:" + string.Join (" ", faces));
+			var segment = new byte [] { 0xFF, 0xFE, (byte) ((comment.Length + 2) >> 8), (byte) (comment.Length + 2) };
+			return new JpegImage (blank.Take (20).Concat (segment).Concat (comment).Concat (blank.Skip (20)).ToArray ());
+		}
 
 		public abstract Plane [] GetPlanes ();
 
