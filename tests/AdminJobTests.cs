@@ -75,7 +75,8 @@ namespace Syrovex.Tests
             app.WaitFor("App started v");
         }
 
-        // Job 17: the admin moves the device to another of the client's projects; after the sync the home shows it.
+        // Job 17: the admin finds another of the client's projects by its name and moves the device to it; after the
+        // sync the home shows it.
         [Fact]
         public void TheAdminChangesTheProjectAndTheHomeShowsIt()
         {
@@ -83,6 +84,10 @@ namespace Syrovex.Tests
             app.Register();
             OpenAdminOptions(app);
             app.Tap("row: Change to different project");
+            WaitForShown(app, "-- Riverside Tower");
+            app.Do("type " + app.Item("search :") + " canal");
+            // Only the project found is listed: the Back button after it is item 3.
+            app.WaitFor("[3] (Back)");
             app.Tap("Canal Street Depot");
             app.Tap("row: Yard");
             WaitForShown(app, "(Update)");

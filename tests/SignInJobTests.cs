@@ -57,7 +57,8 @@ namespace Syrovex.Tests
             FinishFromTravel(app, finish);
         }
 
-        static void FinishFromTravel(AppSession app, string finish)
+        // The summary shows who signs in, where the caller names them.
+        static void FinishFromTravel(AppSession app, string finish, string who = null)
         {
             app.WaitFor("==== CarbonCapturePage");
             app.WaitFor("pick Select mode of transport");
@@ -72,6 +73,8 @@ namespace Syrovex.Tests
             app.WaitFor("==== SignInOutCameraPage");
             app.Do("photo");
             app.WaitFor("Photo has been successfully taken");
+            if (who != null)
+                app.WaitFor(who);
             app.Tap("(" + finish + ")");
             app.WaitFor("==== HomePage");
         }
@@ -112,8 +115,8 @@ namespace Syrovex.Tests
         }
 
         // Job 3: with qualifications checked, Chris's expired one is shown and an admin PIN lets him on; having
-        // accepted nothing yet, he goes through data protection, health and safety and PPE, which are stored with
-        // his sign-in.
+        // accepted nothing yet, he goes through data protection (having a copy sent to him), health and safety and
+        // PPE (confirmed only once the mandatory items are ticked), which are stored with his sign-in.
         [Fact]
         public void ExpiredQualificationTakesTheAdminPinAndEachStepIsStored()
         {
@@ -131,6 +134,12 @@ namespace Syrovex.Tests
             app.WaitFor("Sign In - Identification");
             Next(app);
             EnterPin(app, "2468");
+            app.Tap("(Get a Copy)");
+            app.Do("type " + Shown(app, "entry Full name") + " Chris Patel");
+            app.Do("type " + Shown(app, "entry E-mail") + " chris@example.com");
+            app.Tap("(Send)");
+            app.WaitFor("has been sent to your email address");
+            app.Tap("(Close)");
             foreach (var page in new[] { "DataProtectionStatementPage", "HealthAndSafetyPage" })
             {
                 app.WaitFor("==== " + page);
@@ -138,12 +147,16 @@ namespace Syrovex.Tests
                 Next(app);
             }
             app.WaitFor("==== PPEPage");
+            app.WaitFor("I confirm");
+            app.Do("tap " + app.Item("check box [ ]"));
+            app.WaitFor("Sorry you also need mandatory PPE.");
+            app.Tap("OK");
             foreach (var item in new[] { "Hard hat", "Hi-vis vest", "Safety boots" })
-                app.Tap("row: " + item);
+                app.Tap("row: " + item + " Mandatory");
             app.WaitFor("I confirm");
             app.Do("tap " + app.Item("check box [ ]"));
             Next(app);
-            FinishFromTravel(app, "Sign In");
+            FinishFromTravel(app, "Sign In", "Chris Patel\nApex Scaffolding");
             Assert.Equal("open", TimeLog(app, 1003));
             Assert.Equal(3L, Local(app, "SELECT COUNT(*) FROM tblUserPPE WHERE user_id = $id", 1003));
             Assert.Equal(1L, Local(app, "SELECT COUNT(*) FROM tblUserLocations WHERE user_id = $id AND location_id = 1 AND is_ds_accepted = 1 AND is_inducted = 1", 1003));
@@ -166,7 +179,8 @@ namespace Syrovex.Tests
             Assert.Equal("open", TimeLog(app, 1004));
         }
 
-        // Job 13: the On Site tab lists the operative the home page counts, with one details button.
+        // Job 13: the On Site tab lists the operative the home page counts, with one details button; her row opens her
+        // sign-in details with the admin PIN, and Cancel leaves them.
         [Fact]
         public void OnSiteListsTheSignedInOperatives()
         {
@@ -179,6 +193,30 @@ namespace Syrovex.Tests
             app.Do("");
             app.WaitFor("All Zones");
             Assert.Single(app.Screen.Split('\n'), line => line.Contains("(Operative Details)"));
+            app.Tap("row: (man_tmp.jpg) Beth Morgan");
+            EnterPin(app, "2468");
+            app.WaitFor("==== SigninDetailPage");
+            app.Tap("(Cancel)");
+            app.Tap("Yes");
+            app.WaitFor("==== OnSitePage");
+        }
+
+        // Job 3: with project sign-in on, Alan picks the project he signs in to, and the list marks his choice.
+        [Fact]
+        public void ProjectSignInMarksTheChosenProject()
+        {
+            using var app = new AppSession();
+            using (var db = app.Data.Open())
+            {
+                ServerData.Execute(db, "UPDATE tblDevices SET config_settings = config_settings || 'MultiProjectSignIn=1;' WHERE device_id = 1");
+            }
+            app.Register();
+            app.Tap("Sign in or out using your pin");
+            EnterPin(app, "1001");
+            app.WaitFor("Sign In - Identification");
+            Next(app);
+            app.Tap("row: Canal Street Depot");
+            Shown(app, "row: Canal Street Depot (tick_icon.png)");
         }
     }
 }
