@@ -27,6 +27,8 @@ for _ in $(seq 100); do
     sleep 0.2
 done
 
+# The tablet's position (latitude,longitude in degrees), which its GPS reports: at the seed's Riverside Tower.
+export SYROVEX_LOCATION="${SYROVEX_LOCATION:-51.5079,-0.0877}"
 export SYROVEX_SERVER_URL="http://127.0.0.1:$port/" SYROVEX_PAYLOAD_URL="http://127.0.0.1:$port/"
 # The payload service's subscription key: the stand-in takes any, and the app counts the service set up only with one.
 export SYROVEX_PAYLOAD_KEY="syrovex-local"

@@ -91,6 +91,8 @@ namespace Syrovex.Tests
             app.WaitFor("==== SettingsPage", 120);
             app.Tap("tab Home");
             app.WaitFor("Canal Street Depot - Yard");
+            // Beth, signed in at Riverside Tower, is not counted at the new project.
+            app.WaitFor("0 operatives on site");
             using var db = app.Data.Open();
             Assert.Equal(2L, ServerData.Scalar(db, "SELECT location_id FROM tblDevices WHERE device_id = 1"));
         }

@@ -51,6 +51,7 @@ namespace Syrovex.Tests
             start.Environment["SYROVEX_SERVER_URL"] = $"http://127.0.0.1:{port}/";
             start.Environment["SYROVEX_PAYLOAD_URL"] = $"http://127.0.0.1:{port}/";
             start.Environment["SYROVEX_PAYLOAD_KEY"] = "syrovex-local";
+            start.Environment["SYROVEX_LOCATION"] = "51.5079,-0.0877";
             start.Environment["SYROVEX_STORAGE_CONNECTION"] = $"DefaultEndpointsProtocol=http;AccountName=syrovex;AccountKey=c3lyb3ZleC1sb2NhbA==;FileEndpoint=http://127.0.0.1:{port}/files";
             host = Process.Start(start);
             host.OutputDataReceived += (sender, e) => { lock (output) output.AppendLine(e.Data); };

@@ -2,9 +2,11 @@
 // activity the manifest launches (003's MainActivity), drives their lifecycle, runs the main-thread loop, shows the
 // page on the screen as text and turns typed lines into what the tablet would deliver: taps, typing, the back key,
 // a card held to the NFC reader, a finger on the fingerprint sensor, a QR code before the scanner and a face before
-// the camera. Type "help" for the commands.
+// the camera. The tablet's GPS reports the position SYROVEX_LOCATION gives. Type "help" for the commands.
 using System;
 using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -66,6 +68,11 @@ namespace Syrovex.AndroidHost
             Android.Hardware.Usb.UsbManager.Attach(0x079B, 0x0047);
             // The card scheme's records that a QR code is looked up in: card files in the folder the host started in.
             BRARIVELCard.CardDirectory = Directory.GetCurrentDirectory();
+            // The tablet's position, the GPS's last fix: SYROVEX_LOCATION, "latitude,longitude" in degrees (none: no fix).
+            var position = System.Environment.GetEnvironmentVariable("SYROVEX_LOCATION")?.Split(',');
+            if (position?.Length == 2)
+                Android.Locations.LocationManager.SetLastKnownLocation(Android.Locations.LocationManager.GpsProvider,
+                    double.Parse(position[0], CultureInfo.InvariantCulture), double.Parse(position[1], CultureInfo.InvariantCulture));
 
             Looper.PrepareMainLooper();
             main = new Handler(Looper.MainLooper);
@@ -432,6 +439,10 @@ namespace Syrovex.AndroidHost
         static void WalkList(ListView list, StringBuilder text, int depth)
         {
             var items = ((ITemplatedItemsView<Cell>)list).TemplatedItems;
+            // As Android redraws a list whose items change (a view model may refresh it off the main thread), the
+            // screen is shown anew, so a row tapped is the row shown and not a cell the list has let go.
+            items.CollectionChanged -= Redraw;
+            items.CollectionChanged += Redraw;
             if (!list.IsGroupingEnabled)
             {
                 for (int i = 0; i < items.Count; i++)
@@ -448,6 +459,11 @@ namespace Syrovex.AndroidHost
                 for (int i = 0; i < group.Count; i++)
                     Row(list, group[i], text, depth + 1, i, g);
             }
+        }
+
+        static void Redraw(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            main.Post(() => shownScreen = null);
         }
 
         static void Row(ListView list, Cell cell, StringBuilder text, int depth, int index, int group)

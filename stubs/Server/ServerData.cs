@@ -80,7 +80,17 @@ namespace Syrovex.Server
             }
         }
 
-        static readonly string[] ServerOwnedDeviceColumns = { "device_unique_id", "client_id", "location_id", "zone_id", "is_active", "admin_password", "ws_api", "ws_subscription_key" };
+        static readonly string[] ServerOwnedDeviceColumns = { "device_unique_id", "client_id", "location_id", "zone_id", "is_active", "config_settings", "admin_password", "ws_api", "ws_subscription_key" };
+
+        // Rows that belong to a time log or an evacuation, which are bound to a project: table, key, the parent's keys.
+        static readonly (string table, string key, string parents)[] ProjectChildren =
+        {
+            ("tblTimeLogsGeoLocation", "time_id", "SELECT time_id FROM tblTimeLogs"),
+            ("tblTimeLogsImages", "time_id", "SELECT time_id FROM tblTimeLogs"),
+            ("tblTimeLogsFacialRecognition", "time_id", "SELECT time_id FROM tblTimeLogs"),
+            ("tblBREEAM", "time_id_in", "SELECT time_id FROM tblTimeLogs"),
+            ("tblEvacuationUsers", "evac_id", "SELECT evac_id FROM tblEvacuation"),
+        };
 
         public byte[] Snapshot(string syncUser)
         {
@@ -100,6 +110,17 @@ namespace Syrovex.Server
                         Execute(snapshot, $"DROP TABLE \"{table}\"");
                     }
                     Execute(snapshot, "DELETE FROM tblDevices WHERE device_unique_id IS NOT $u", ("$u", syncUser));
+                    // The device's own project's rows, as the app's queries take every row as theirs: a table with a
+                    // location_id keeps the device's location's rows, and the rows hanging on them follow; the
+                    // client's shared tables (types, suppliers, operatives and their tokens) go whole.
+                    foreach (var table in Names(snapshot, "SELECT m.name FROM sqlite_master AS m JOIN pragma_table_info(m.name) AS c ON c.name = 'location_id' WHERE m.type = 'table' AND m.name <> 'tblDevices'"))
+                    {
+                        Execute(snapshot, $"DELETE FROM \"{table}\" WHERE location_id IS NOT (SELECT location_id FROM tblDevices)");
+                    }
+                    foreach (var (table, key, parents) in ProjectChildren)
+                    {
+                        Execute(snapshot, $"DELETE FROM {table} WHERE {key} NOT IN ({parents})");
+                    }
                 }
                 SqliteConnection.ClearAllPools();
                 return File.ReadAllBytes(copy);

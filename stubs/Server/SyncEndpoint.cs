@@ -1,8 +1,8 @@
 // Stand-in for the sync server that the native sync library (stubs/lanvadex) talks to.
 // POST /sync/{dbfile}: basic auth with the sync credentials that GetSyncAuthApi handed out, the auth scheme
 // in X-Lanvadex-Auth-Scheme, and as body an SQLite file of the rows the device changed since its last sync.
-// The rows are merged into the server's data and the answer is the server's whole database, less its own
-// srv_ tables and of other devices' rows, which the device then applies.
+// The rows are merged into the server's data and the answer is the server's database, less its own srv_
+// tables, other devices' rows and the rows of projects other than the device's, which the device then applies.
 using System.Text;
 using System.Text.Json;
 using Microsoft.Data.Sqlite;

@@ -8,8 +8,8 @@ INSERT INTO tblClients VALUES (1, 'Northbank Construction Ltd', 1,
 INSERT INTO tblAddressCountries VALUES (1, 1, 'United Kingdom', 'GB', 1, 1, 1), (2, 1, 'Ireland', 'IE', 1, 1, 0);
 
 INSERT INTO tblLocations VALUES
-    (1, 1, 1, 0, 'RT-2041', 'Riverside Tower', 14, 'Hard hats, hi-vis and safety boots must be worn at all times. Report to the site office before starting work. The assembly point is the north gate car park.', 1, 0, 51.5079, -0.0877, 300, 80, 0, 0),
-    (2, 1, 1, 1, 'CS-1187', 'Canal Street Depot', 12, 'Keep to the marked walkways. Forklifts operate in the yard.', 0, 0, 53.4768, -2.2352, 200, 80, 0, 0);
+    (1, 1, 1, 0, 'RT-2041', 'Riverside Tower', 14, 'Hard hats, hi-vis and safety boots must be worn at all times. Report to the site office before starting work. The assembly point is the north gate car park.', 1, 0, 51507900, -87700, 300, 80, 0, 0),
+    (2, 1, 1, 1, 'CS-1187', 'Canal Street Depot', 12, 'Keep to the marked walkways. Forklifts operate in the yard.', 0, 0, 53476800, -2235200, 200, 80, 0, 0);
 INSERT INTO tblLocationZones VALUES (1, 1, 'Zone A - Core', 1), (2, 1, 'Zone B - Podium', 1), (3, 2, 'Yard', 1);
 INSERT INTO tblWBSTypes VALUES (1, 1, 'Groundworks', 1), (2, 1, 'Frame', 1), (3, 1, 'Fit-out', 1);
 INSERT INTO tblLocationWBS VALUES (1, 1, 1, 2, 'A-100', 'Core walls', 1), (2, 1, 1, 3, 'A-200', 'Lift shafts', 1),

@@ -1,8 +1,8 @@
 // Stand-in for the Xamarin.Essentials device members the app reads (the served package's netstandard build only
 // throws): DeviceInfo, AppInfo, VersionTracking, Battery, DeviceDisplay, Connectivity, Permissions and
-// Location.CalculateDistance. Values come from this machine. The display has none here: its size is read from
-// the SYROVEX_DISPLAY environment variable ("WIDTHxHEIGHT" in pixels, optionally "@DENSITY"), 800x1280@1 when
-// unset. SYROVEX_NETWORK_ACCESS (a NetworkAccess name) sets the network state a run sees.
+// Location.CalculateDistance. Values come from this machine (AppInfo's from the app's manifest). The display has
+// none here: its size is read from the SYROVEX_DISPLAY environment variable ("WIDTHxHEIGHT" in pixels, optionally
+// "@DENSITY"), 800x1280@1 when unset. SYROVEX_NETWORK_ACCESS (a NetworkAccess name) sets the network state a run sees.
 using System;
 using System.Globalization;
 using System.IO;
@@ -10,6 +10,7 @@ using System.Linq;
 using System.Net.NetworkInformation;
 using System.Reflection;
 using System.Threading.Tasks;
+using System.Xml.Linq;
 
 namespace Xamarin.Essentials
 {
@@ -54,22 +55,25 @@ namespace Xamarin.Essentials
 
     public static class AppInfo
     {
+        static readonly XNamespace AndroidNs = "http://schemas.android.com/apk/res/android";
+
         /// <summary>
-        /// The version of the Android app assembly (Syrovex.Droid) when loaded, else of the program started.
+        /// The app's manifest, 003's AndroidManifest.xml, which the Android app assembly (Syrovex.Droid) carries:
+        /// Android reports the version name and code the manifest gives.
         /// </summary>
-        static Version AppVersion
+        static XElement Manifest
         {
             get
             {
-                var assembly = AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => a.GetName().Name == "Syrovex.Droid")
-                    ?? Assembly.GetEntryAssembly();
-                return assembly?.GetName().Version ?? new Version(0, 0, 0, 0);
+                var assembly = AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => a.GetName().Name == "Syrovex.Droid");
+                using var stream = assembly?.GetManifestResourceStream("AndroidManifest.xml");
+                return stream == null ? new XElement("manifest") : XDocument.Load(stream).Root;
             }
         }
 
-        public static string VersionString => AppVersion.ToString(3);
+        public static string VersionString => (string)Manifest.Attribute(AndroidNs + "versionName");
 
-        public static string BuildString => Math.Max(AppVersion.Revision, 0).ToString(CultureInfo.InvariantCulture);
+        public static string BuildString => (string)Manifest.Attribute(AndroidNs + "versionCode") ?? "0";
     }
 
     public static class VersionTracking
