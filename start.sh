@@ -32,5 +32,9 @@ export SYROVEX_SERVER_URL="http://127.0.0.1:$port/" SYROVEX_PAYLOAD_URL="http://
 export SYROVEX_PAYLOAD_KEY="syrovex-local"
 # The file share that the admin options upload the logs and the database to: the server stand-in's, whose key it does not check.
 export SYROVEX_STORAGE_CONNECTION="DefaultEndpointsProtocol=http;AccountName=syrovex;AccountKey=c3lyb3ZleC1sb2NhbA==;FileEndpoint=http://127.0.0.1:$port/files"
+# The release service that the app's updates come from: the server stand-in's.
+export SYROVEX_UPDATE_URL="http://127.0.0.1:$port/"
+# The tablet's maker, as the device reports it: an IDEMIA tablet, which takes the app's updates.
+export SYROVEX_DEVICE_MANUFACTURER="${SYROVEX_DEVICE_MANUFACTURER:-IDEMIA Identity & Security France}"
 # The app keeps its files, preferences and database in its own folder, as on Android: its HOME.
 HOME="$run/app" dotnet "$art/bin/AndroidHost/debug/AndroidHost.dll"

@@ -1,6 +1,8 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Threading;
+using Microsoft.Data.Sqlite;
 using Syrovex.Server;
 using Xunit;
 
@@ -23,6 +25,27 @@ namespace Syrovex.Tests
                     return;
                 if (DateTime.UtcNow > deadline)
                     throw new Xunit.Sdk.XunitException($"\"{text}\" not shown; the host showed:\n{app.Screen}");
+            }
+        }
+
+        // Waits until the query on the app's local database gives a value, and gives it.
+        static object WaitForLocal(AppSession app, string sql, int seconds)
+        {
+            var deadline = DateTime.UtcNow.AddSeconds(seconds);
+            while (true)
+            {
+                using (var db = new SqliteConnection("Data Source=" + Directory.GetFiles(Path.Combine(app.Home, "Documents"), "*.db3").Single() + ";Pooling=False"))
+                {
+                    db.Open();
+                    var command = db.CreateCommand();
+                    command.CommandText = sql;
+                    var value = command.ExecuteScalar();
+                    if (value != null && value != DBNull.Value)
+                        return value;
+                }
+                if (DateTime.UtcNow > deadline)
+                    throw new Xunit.Sdk.XunitException($"no answer to {sql}; the host showed:\n{app.Screen}");
+                Thread.Sleep(1000);
             }
         }
 
@@ -151,6 +174,57 @@ namespace Syrovex.Tests
             app.Tap("(Sync Now)");
             app.WaitFor("==== ErrorMessagePage");
             app.WaitFor("Device is inactive.");
+        }
+
+        // Job 20: a sync asks the release service for the device's update group; a release above the app's version is
+        // downloaded, Home shows the banner and tapping it hands the package to Android's installer. A release that is
+        // not above the app's version shows no banner.
+        [Fact]
+        public void ASyncFindsANewerReleaseAndTheBannerHandsItToTheInstaller()
+        {
+            using var app = new AppSession();
+            using (var db = app.Data.Open())
+            {
+                ServerData.Execute(db, "UPDATE srv_app_releases SET short_version = '0.0'");
+            }
+            app.Register();
+            WaitForLocal(app, "SELECT software_check_date FROM tblDevices", 60);
+            app.Tap("tab Sync");
+            app.Tap("tab Home");
+            app.WaitFor("Last sync");
+            Assert.DoesNotContain("A new version of the App", app.Screen);
+            using (var db = app.Data.Open())
+            {
+                ServerData.Execute(db, "UPDATE srv_app_releases SET short_version = '1.1'");
+            }
+            app.Tap("tab Sync");
+            app.Tap("(Sync Now)");
+            WaitForShown(app, "Sync completed at");
+            // Home looks for the downloaded package each time it is shown.
+            var deadline = DateTime.UtcNow.AddSeconds(60);
+            do
+            {
+                app.Tap("tab Home");
+                app.WaitFor("Last sync");
+                if (!app.Screen.Contains("A new version of the App"))
+                    app.Tap("tab Sync");
+            } while (!app.Screen.Contains("A new version of the App") && DateTime.UtcNow < deadline);
+            app.Tap("A new version of the App");
+            app.WaitFor("(installer) Install com.syrovex.syrovexv2 version 1.1 (2) from content://com.syrovex.syrovexv2.fileProvider/SyrovexV1.1.apk");
+        }
+
+        // Background sync: the tablet's boot schedules the sync job, which then syncs by itself once the time between
+        // syncs has passed (here the job's floor is lowered to 90 seconds and the device's config sets no wait).
+        [Fact]
+        public void TheSyncJobThatTheBootSchedulesSyncsByItself()
+        {
+            using var app = new AppSession("SYROVEX_JOB_MIN_PERIOD_SECONDS=90");
+            using (var db = app.Data.Open())
+            {
+                ServerData.Execute(db, "UPDATE tblDeviceConfig SET global_config_settings = replace(global_config_settings, 'SyncFreq=15', 'SyncFreq=0')");
+            }
+            app.Register();
+            WaitForLocal(app, "SELECT log_id FROM tblDeviceSyncLogs WHERE sync_start_by = 'Scheduler sync request' AND sync_status = 'Success'", 240);
         }
     }
 }

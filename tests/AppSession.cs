@@ -30,7 +30,8 @@ namespace Syrovex.Tests
         public ServerData Data { get; }
         public string Home { get; } = Directory.CreateTempSubdirectory("syrovex-app").FullName;
 
-        public AppSession()
+        // Settings, as NAME=VALUE, that this run adds to start.sh's (e.g. the job scheduler's floor).
+        public AppSession(params string[] settings)
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
@@ -52,6 +53,10 @@ namespace Syrovex.Tests
             start.Environment["SYROVEX_PAYLOAD_URL"] = $"http://127.0.0.1:{port}/";
             start.Environment["SYROVEX_PAYLOAD_KEY"] = "syrovex-local";
             start.Environment["SYROVEX_STORAGE_CONNECTION"] = $"DefaultEndpointsProtocol=http;AccountName=syrovex;AccountKey=c3lyb3ZleC1sb2NhbA==;FileEndpoint=http://127.0.0.1:{port}/files";
+            start.Environment["SYROVEX_UPDATE_URL"] = $"http://127.0.0.1:{port}/";
+            start.Environment["SYROVEX_DEVICE_MANUFACTURER"] = "IDEMIA Identity & Security France";
+            foreach (var setting in settings)
+                start.Environment[setting.Split('=')[0]] = setting.Substring(setting.IndexOf('=') + 1);
             host = Process.Start(start);
             host.OutputDataReceived += (sender, e) => { lock (output) output.AppendLine(e.Data); };
             host.ErrorDataReceived += (sender, e) => { lock (output) output.AppendLine(e.Data); };

@@ -6,10 +6,12 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Threading;
+using System.Xml.Linq;
 using Android.App;
 using Android.Content;
 using Android.Hardware.Camera2;
@@ -49,6 +51,7 @@ namespace Syrovex.AndroidHost
         static object shownScreen;
         static string shownText;
         static int shownToasts;
+        static int shownIntents;
 
         sealed class Target
         {
@@ -79,6 +82,8 @@ namespace Syrovex.AndroidHost
                 instrumentation.CallActivityOnCreate(activity, null);
                 instrumentation.CallActivityOnStart(activity);
                 instrumentation.CallActivityOnResume(activity);
+                // The tablet has booted into the kiosk app: Android tells the receivers the app declares, once.
+                application.SendBroadcast(new Intent(Intent.ActionBootCompleted));
             });
             Looper.MainLooper.AddIdleHandler(() =>
             {
@@ -205,6 +210,16 @@ namespace Syrovex.AndroidHost
             }
         }
 
+        // Android's package installer: it reads the package the intent hands it and asks the user to install it.
+        static void Install(Intent intent)
+        {
+            using var package = new ZipArchive(Android.App.Application.Context.ContentResolver.OpenInputStream(intent.Data));
+            var manifest = XDocument.Load(package.GetEntry("AndroidManifest.xml").Open()).Root;
+            XNamespace android = "http://schemas.android.com/apk/res/android";
+            Console.WriteLine("(installer) Install " + manifest.Attribute("package")?.Value + " version " + manifest.Attribute(android + "versionName")?.Value
+                + " (" + manifest.Attribute(android + "versionCode")?.Value + ") from " + intent.Data + "?");
+        }
+
         static Target TargetAt(string number)
         {
             if (!int.TryParse(number, out var n) || n < 1 || n > targets.Count)
@@ -291,6 +306,10 @@ namespace Syrovex.AndroidHost
             var toasts = Android.Widget.Toast.Shown;
             for (; shownToasts < toasts.Count; shownToasts++)
                 Console.WriteLine("(toast) " + toasts[shownToasts]);
+            var intents = Instrumentation.ExternalIntents;
+            for (; shownIntents < intents.Count; shownIntents++)
+                if (intents[shownIntents].Type == "application/vnd.android.package-archive")
+                    Install(intents[shownIntents]);
             if (!force && Equals(screen, shownScreen))
                 return;
             shownScreen = screen;

@@ -2,7 +2,7 @@
 // sync server), on 127.0.0.1. Its port comes from the setting SYROVEX_SERVER_PORT (default 5080); its data lives in
 // SYROVEX_SERVER_DB (default: a file in the temp folder), made anew at each start; uploaded images are kept in
 // SYROVEX_SERVER_BLOBS (default: a folder in the temp folder), and the files uploaded to the file share in
-// SYROVEX_SERVER_FILES (likewise).
+// SYROVEX_SERVER_FILES (likewise). It also answers for the release service that the app's updates come from.
 using Syrovex.Server;
 
 ServerHost.Build(args, Environment.GetEnvironmentVariable("SYROVEX_SERVER_PORT") ?? "5080", out _).Run();
@@ -22,6 +22,7 @@ namespace Syrovex.Server
             data = new ServerData(Environment.GetEnvironmentVariable("SYROVEX_SERVER_DB") ?? Path.Combine(Path.GetTempPath(), "syrovex-server-" + port + ".db"));
             SyncEndpoint.Map(app, data);
             RestEndpoints.Map(app, data);
+            ReleaseEndpoints.Map(app, data);
             PayloadEndpoints.Map(app, Environment.GetEnvironmentVariable("SYROVEX_SERVER_BLOBS") ?? Path.Combine(Path.GetTempPath(), "syrovex-blobs"));
             FileShareEndpoints.Map(app, Environment.GetEnvironmentVariable("SYROVEX_SERVER_FILES") ?? Path.Combine(Path.GetTempPath(), "syrovex-files"));
             return app;

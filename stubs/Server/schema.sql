@@ -8,6 +8,7 @@ CREATE TABLE srv_registration_requests (request_id INTEGER PRIMARY KEY, device_u
 CREATE TABLE srv_device_status (device_id INTEGER PRIMARY KEY, sync_status INTEGER, sync_desc TEXT, cell TEXT, wifi TEXT, battery_percent INTEGER, latitude REAL, longitude REAL, force_sync TEXT, remote_cmd INTEGER NOT NULL DEFAULT 0, last_seen TEXT);
 CREATE TABLE srv_sent_emails (email_id INTEGER PRIMARY KEY, email TEXT, subject TEXT, body TEXT, sent_date TEXT);
 CREATE TABLE srv_verifications (verification_id INTEGER PRIMARY KEY, user_guid TEXT, client_id TEXT, kind TEXT, address TEXT, sent_date TEXT);
+CREATE TABLE srv_app_releases (release_id INTEGER PRIMARY KEY, distribution_group TEXT NOT NULL, package_name TEXT, short_version TEXT, version TEXT);
 
 CREATE TABLE tblClients (client_id INTEGER PRIMARY KEY, client_name TEXT, is_active INTEGER, ds_text TEXT, total_credit INTEGER, credit_usage INTEGER, aws_access_key TEXT, aws_secret_key TEXT);
 CREATE TABLE tblAddressCountries (country_id INTEGER PRIMARY KEY, client_id INTEGER, country_name TEXT, country_code_alpha2 TEXT, is_verification INTEGER, is_active INTEGER, is_default INTEGER);

@@ -23,6 +23,10 @@ INSERT INTO tblDeviceConfig VALUES (1, 1, 1, 'SyncFreq=15;ManualSignin=2;ShowVeh
 INSERT INTO tblDevices (device_id, client_id, location_id, zone_id, device_model_id, is_active, config_settings, admin_password)
     VALUES (1, 1, 1, 1, 1, 0, 'HeaderTitle=RIVERSIDE TOWER;BRARIVELSettings=3;', '2468');
 INSERT INTO srv_preregistration_codes VALUES ('5d1c7a3e-2b9f-4e61-8c0a-7f3e9b2d4a15', 1);
+-- The device takes the app's updates from the distribution group 'site-tablets', whose latest release, 1.1 (code 2),
+-- is above the app's manifest version (1.0, code 1).
+UPDATE tblDevices SET software_update_group = 'site-tablets' WHERE device_id = 1;
+INSERT INTO srv_app_releases VALUES (1, 'site-tablets', 'com.syrovex.syrovexv2', '1.1', '2');
 
 INSERT INTO tblSuppliers VALUES (1, 1, 1, 'Apex Scaffolding'), (2, 1, 1, 'Brightwire Electrical'), (3, 1, 1, 'Stoneleigh Groundworks'), (4, 1, 1, 'Northbank Construction Ltd');
 INSERT INTO tblUserTypes VALUES (1, 1, 1, 'Operative', '#2F6B9A'), (2, 1, 1, 'Supervisor', '#2F9A5C'), (3, 1, 1, 'Visitor', '#C77C02'), (4, 1, 1, 'Site Manager', '#8E3B46');

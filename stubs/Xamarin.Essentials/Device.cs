@@ -20,19 +20,29 @@ namespace Xamarin.Essentials
         Virtual = 2
     }
 
+    /// <summary>
+    /// The maker and model are those of the tablet the settings SYROVEX_DEVICE_MANUFACTURER and SYROVEX_DEVICE_MODEL
+    /// name, else this machine's.
+    /// </summary>
     public static class DeviceInfo
     {
         public static string Name => Environment.MachineName;
 
-        public static string Model => ReadDmi("product_name");
+        public static string Model => Setting("SYROVEX_DEVICE_MODEL") ?? ReadDmi("product_name");
 
-        public static string Manufacturer => ReadDmi("sys_vendor");
+        public static string Manufacturer => Setting("SYROVEX_DEVICE_MANUFACTURER") ?? ReadDmi("sys_vendor");
 
         public static string VersionString => Environment.OSVersion.Version.ToString();
 
         public static Version Version => Environment.OSVersion.Version;
 
         public static DeviceType DeviceType => DeviceType.Physical;
+
+        static string Setting(string name)
+        {
+            var value = Environment.GetEnvironmentVariable(name);
+            return string.IsNullOrWhiteSpace(value) ? null : value;
+        }
 
         static string ReadDmi(string name)
         {

@@ -7,7 +7,8 @@ namespace Syrovex.Network
     /// Which server the device talks to, and where each one is. The chosen server type is kept in
     /// the preferences; the addresses come from settings: SYROVEX_SERVER_URL_LIVE, _STAGING, _DEV and
     /// _QA for each type (SYROVEX_SERVER_URL when a type has none), SYROVEX_PAYLOAD_URL and
-    /// SYROVEX_PAYLOAD_KEY for the payload (image) service, SYROVEX_STORAGE_CONNECTION for the file share.
+    /// SYROVEX_PAYLOAD_KEY for the payload (image) service, SYROVEX_STORAGE_CONNECTION for the file share,
+    /// SYROVEX_UPDATE_URL for the service that hands out the app's releases.
     /// </summary>
     public static class WebServerSettings
     {
@@ -63,6 +64,11 @@ namespace Syrovex.Network
         public static string GetFileStorageConnectionString()
         {
             return Setting("SYROVEX_STORAGE_CONNECTION");
+        }
+
+        public static string GetUpdateServiceUrl()
+        {
+            return WithSlash(Setting("SYROVEX_UPDATE_URL"));
         }
 
         private static string Setting(string name)

@@ -8,6 +8,7 @@ using AndroidX.Core.Content;
 using Syrovex.Database;
 using Syrovex.Database.Tables;
 using Syrovex.Models;
+using Syrovex.Network;
 using Syrovex.Services;
 using Syrovex.Utils;
 using Newtonsoft.Json;
@@ -111,7 +112,7 @@ namespace Syrovex.Droid.Services
                 if (deviceModel != null && !string.IsNullOrEmpty(deviceModel.software_update_group))
                 {
                     var encryptedAppsecret = string.IsNullOrEmpty(deviceModel.software_app_secret) ? AESCrypt.Encrypt(Constants.APP_SECRET) : deviceModel.software_app_secret;
-                    var actualUrl = "https://api.appcenter.ms/v0.1/public/sdk/apps/" + Constants.APP_SECRET
+                    var actualUrl = WebServerSettings.GetUpdateServiceUrl() + "v0.1/public/sdk/apps/" + Constants.APP_SECRET
                             + "/distribution_groups/" + deviceModel.software_update_group + "/releases/latest";
                     var url = !string.IsNullOrEmpty(deviceModel.software_version_url_encrypt) && deviceModel.software_version_url_encrypt.Contains("appcenter") ? deviceModel.software_version_url_encrypt : AESCrypt.Encrypt(actualUrl);
                     var encryptedUserApiToken = string.IsNullOrEmpty(deviceModel.software_user_api_token) ? AESCrypt.Encrypt(Constants.USER_API_TOKEN) : deviceModel.software_user_api_token;

@@ -20,7 +20,7 @@ namespace Android.App {
 		static System.Xml.Linq.XElement manifest;
 
 		// The app's manifest, carried in its assembly as AndroidManifest.xml.
-		static System.Xml.Linq.XElement Manifest {
+		internal static System.Xml.Linq.XElement Manifest {
 			get {
 				if (manifest == null) {
 					using (var stream = Android.Content.Res.ResourceTable.Assembly?.GetManifestResourceStream ("AndroidManifest.xml"))
@@ -496,11 +496,11 @@ namespace Android.App.Job {
 	}
 
 	// Runs a periodic job on its service every interval, as Android does, no more often than every
-	// 15 minutes.
+	// 15 minutes; the setting SYROVEX_JOB_MIN_PERIOD_SECONDS lowers that floor (for a test).
 	[Register ("android/app/job/JobScheduler", DoNotGenerateAcw = true)]
 	public partial class JobScheduler : Java.Lang.Object {
 		public const int ResultSuccess = 1;
-		static readonly TimeSpan minimumInterval = TimeSpan.FromMinutes (15);
+		static readonly TimeSpan minimumInterval = TimeSpan.FromSeconds (int.TryParse (System.Environment.GetEnvironmentVariable ("SYROVEX_JOB_MIN_PERIOD_SECONDS"), out var floor) ? floor : 15 * 60);
 		readonly Dictionary<int, Timer> jobs = new Dictionary<int, Timer> ();
 
 		public int Schedule (JobInfo job)

@@ -2,7 +2,7 @@
 // package, permissions, starting activities and sending broadcasts), Intent, IntentFilter and
 // BroadcastReceiver. The system services are one per process, as on a device; broadcasts reach the
 // receivers registered at run time and those the app declares with [BroadcastReceiver] and
-// [IntentFilter].
+// [IntentFilter]. Also the ContentResolver, which opens file and content URIs, and the PackageManager.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -113,6 +113,13 @@ namespace Android.Content {
 
 	[Register ("android/content/ContentResolver", DoNotGenerateAcw = true)]
 	public partial class ContentResolver : Java.Lang.Object {
+		// Opens a file:// URI, or a content:// URI through the provider that handed it out.
+		public System.IO.Stream OpenInputStream (Android.Net.Uri uri)
+		{
+			var text = uri.ToString ();
+			var path = text.StartsWith ("file://", StringComparison.Ordinal) ? text.Substring (7) : AndroidX.Core.Content.FileProvider.FileFor (text);
+			return path == null ? throw new FileNotFoundException ("No content at " + text) : File.OpenRead (path);
+		}
 	}
 
 	[Flags]
@@ -124,6 +131,7 @@ namespace Android.Content {
 
 	public partial class Intent {
 		public const string ActionView = "android.intent.action.VIEW";
+		public const string ActionBootCompleted = "android.intent.action.BOOT_COMPLETED";
 		public const string ExtraNotUnknownSource = "android.intent.extra.NOT_UNKNOWN_SOURCE";
 
 		readonly Dictionary<string, object> extras = new Dictionary<string, object> ();
@@ -308,7 +316,8 @@ namespace Android.Content.PM {
 		public string VersionName { get; set; }
 	}
 
-	// The packages installed on the tablet: the app itself only.
+	// The packages installed on the tablet: the app itself only. The kiosk tablet lets the app install
+	// packages when its manifest asks for REQUEST_INSTALL_PACKAGES.
 	[Register ("android/content/pm/PackageManager", DoNotGenerateAcw = true)]
 	public partial class PackageManager : Java.Lang.Object {
 		public virtual PackageInfo GetPackageInfo (string packageName, PackageInfoFlags flags)
@@ -325,7 +334,8 @@ namespace Android.Content.PM {
 
 		public virtual Intent GetLaunchIntentForPackage (string packageName) => null;
 
-		public virtual bool CanRequestPackageInstalls () => false;
+		public virtual bool CanRequestPackageInstalls () => Application.Manifest.Elements ("uses-permission")
+			.Any (p => (string) p.Attribute ((System.Xml.Linq.XNamespace) "http://schemas.android.com/apk/res/android" + "name") == "android.permission.REQUEST_INSTALL_PACKAGES");
 
 		[Register ("android/content/pm/PackageManager$NameNotFoundException", DoNotGenerateAcw = true)]
 		public partial class NameNotFoundException : Android.Util.AndroidException {

@@ -18,11 +18,25 @@ namespace AndroidX.Core.Content {
 		public static Drawable GetDrawable (Context context, int id) => new Drawable { ResourceId = id };
 	}
 
-	// Shares a file of the app as a content:// URI under the provider's authority.
+	// Shares a file of the app as a content:// URI under the provider's authority; a ContentResolver
+	// opens the file through it.
 	[Register ("androidx/core/content/FileProvider", DoNotGenerateAcw = true)]
 	public partial class FileProvider : Java.Lang.Object {
-		public static Android.Net.Uri GetUriForFile (Context context, string authority, Java.IO.File file) =>
-			Android.Net.Uri.Parse ("content://" + authority + "/" + System.IO.Path.GetFileName (file.AbsolutePath));
+		static readonly System.Collections.Generic.Dictionary<string, string> shared = new System.Collections.Generic.Dictionary<string, string> ();
+
+		public static Android.Net.Uri GetUriForFile (Context context, string authority, Java.IO.File file)
+		{
+			var uri = "content://" + authority + "/" + System.IO.Path.GetFileName (file.AbsolutePath);
+			lock (shared)
+				shared [uri] = file.AbsolutePath;
+			return Android.Net.Uri.Parse (uri);
+		}
+
+		internal static string FileFor (string uri)
+		{
+			lock (shared)
+				return shared.TryGetValue (uri, out var path) ? path : null;
+		}
 	}
 }
 
