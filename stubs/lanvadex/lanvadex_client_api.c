@@ -4,7 +4,8 @@
  * stand-in (stubs/Server):
  *   1 Preparing: the rows changed since the last sync (lanvadex_changes) go into a changes file;
  *   2 Uploading: POST {serverUrl}/{dbfile}, basic auth user:password, the auth scheme in X-Lanvadex-Auth-Scheme;
- *   3 WaitingForResponse, 4 Downloading: the server merges the changes and answers with its whole database;
+ *   3 WaitingForResponse, 4 Downloading: the server merges the changes and answers with its database as the
+ *     device sees it (its own device row, its project's rows);
  *   5 Applying: each server table replaces the local one, keeping the rows changed locally meanwhile.
  * Results are 0 or the LanvadexResult codes of 017. The cipher key is not used (no SQLCipher here).
  */
