@@ -53,7 +53,7 @@ namespace Syrovex.Tests
             app.WaitFor("(Sync Now)");
             Assert.Equal(2, app.Screen.Split("row: ").Length - 1);
             app.Tap("row: ");
-            app.WaitFor("==== SyncDescriptionPage");
+            app.WaitFor("==== SyncDescriptionPage: Sync Log ");
             app.WaitFor("Sync completed successfully");
         }
 

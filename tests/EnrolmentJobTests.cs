@@ -124,11 +124,45 @@ namespace Syrovex.Tests
             Assert.Equal(new[] { "22", "27" }, fingers.ToArray());
         }
 
-        // Job 12: the admin finds Dana Okafor, opens her mobile number and e-mail, changes the e-mail and saves it.
+        // Job 11, finding the operative: a tapped row goes on with the operative (Alan's fingers are on the sensor
+        // already); on its tab, a QR code and a MIFARE card find the operative who holds the card.
+        [Fact]
+        public void TheEnrolmentSearchFindsTheOperativeByNameQRCodeAndMifareCard()
+        {
+            using var app = new AppSession();
+            using (var db = app.Data.Open())
+            {
+                ServerData.Execute(db, "UPDATE tblDevices SET config_settings = config_settings || 'IsMifareNfcScanAvaliable=1;IsFacialRecognition=1;'");
+                ServerData.Execute(db, "UPDATE tblUserTokens SET token_number = '12345678' WHERE user_id = 1004 AND token_type_id = 53");
+            }
+            File.WriteAllText(Path.Combine(app.Home, "00412345.txt"), "regno=00412345\nfullname=Alan Carter\nexpired=0\n");
+            app.Register();
+            OpenAdminOptions(app);
+            app.Tap("Enrol new operative");
+            Type(app, "search :", "Alan");
+            app.Tap("Alan Carter");
+            app.WaitFor("This operative is already registered on this device");
+            app.Tap("OK");
+            app.Tap("(QR Code)");
+            app.WaitFor("(QR scanner: qr TEXT)");
+            app.Do("qr 00412345");
+            app.WaitFor("BRARIVEL Card number 00412345 is already in use");
+            app.Tap("OK");
+            app.Tap("Enrol new operative");
+            app.Tap("(Mifare)");
+            app.WaitFor("Mifare Card Scan");
+            app.Do("mifare 12345678");
+            app.WaitFor("This card already exists");
+        }
+
+        // Job 12: the admin finds Dana Okafor, opens her mobile number and e-mail, changes the e-mail and saves it;
+        // her BRARIVEL cards show their numbers.
         [Fact]
         public void AnAdminEditsAnOperativesEmail()
         {
             using var app = new AppSession();
+            using (var server = app.Data.Open())
+                ServerData.Execute(server, "UPDATE tblUserTokens SET user_id = 1004 WHERE token_number = '00456789'");
             app.Register();
             OpenAdminOptions(app);
             app.Tap("Edit operative details");
@@ -142,6 +176,8 @@ namespace Syrovex.Tests
             app.WaitFor("User Information has been saved successfully.");
             app.Tap("OK");
             app.WaitFor("==== OptionsToEditPage");
+            app.Tap("BRARIVEL Card / Virtual Card");
+            app.WaitFor("row: 00456789");
 
             using var db = LocalDatabase(app);
             Assert.Equal("dana.okafor@northbank.example", ServerData.Scalar(db, "SELECT email FROM tblUsers WHERE user_id = 1004"));

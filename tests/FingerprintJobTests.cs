@@ -108,32 +108,75 @@ namespace Syrovex.Tests
                                        "AND failed_token_type_id = 20 AND note = 'Cut finger, the sensor cannot read it'"));
         }
 
-        // Job 14: a fire drill from On Site; Beth, signed in, is accounted for by her fingerprint, Dana confirms by
-        // hers and signs, and the evacuation is saved with Beth on it.
+        // Waits until the newest screen shows all the texts and not the hidden one.
+        static void WaitForNewest(AppSession app, string hidden, params string[] shown)
+        {
+            var deadline = DateTime.UtcNow.AddSeconds(60);
+            while (true)
+            {
+                var screen = app.Screen;
+                var newest = screen.Substring(Math.Max(screen.LastIndexOf("==== "), 0));
+                if (shown.All(newest.Contains) && !newest.Contains(hidden))
+                    return;
+                if (DateTime.UtcNow > deadline)
+                    throw new Xunit.Sdk.XunitException($"{string.Join(", ", shown)} without \"{hidden}\" not shown; the host showed:\n{screen}");
+                System.Threading.Thread.Sleep(100);
+            }
+        }
+
+        // Job 14: a fire drill from On Site with Beth and Alan signed in; a name typed in the search filters the
+        // list, Beth is accounted for by her fingerprint and the switch then shows only Alan, Dana confirms by
+        // hers, the signature page names her, she signs, and the evacuation is saved with Beth on it.
         [Fact]
         public void EvacuationRollCallBySensorIsSavedWithTheSignature()
+        {
+            using var app = new AppSession();
+            using (var db = app.Data.Open())
+                ServerData.Execute(db, "INSERT INTO tblTimeLogs (time_id, user_id, supplier_id, user_type_id, trade_id, visit_type_id, location_id, location_wbs_id, login_date, " +
+                                       "login_device_id, is_login_manual_entry, is_logoff_manual_entry, is_failed_identification) " +
+                                       "SELECT 2, 1001, 1, 1, 1, 1, 1, 0, login_date, 1, 1, 0, 0 FROM tblTimeLogs WHERE time_id = 1");
+            app.Register();
+            app.TapWhenShown("tab On Site");
+            app.WaitFor("Currently 2 operatives on site");
+            app.TapWhenShown("(Log Evac/Toolbox)");
+            app.TapWhenShown("row: Fire drill");
+            app.WaitFor("(0 of 2)");
+            app.Do("type " + app.Item("search :") + " Alan");
+            WaitForNewest(app, "Beth Morgan", "Alan Carter", "(Next)");
+            app.Do("finger beth-right-index");
+            WaitForNewest(app, "(0 of 2)", "(1 of 2)", "(Next)");
+            app.Do("tap " + app.Item("switch off"));
+            WaitForNewest(app, "Beth Morgan", "Alan Carter", "(Next)");
+            app.TapWhenShown("(Next)");
+            app.WaitFor("You have only accounted for 1 out of 2");
+            app.TapWhenShown("OK");
+            app.WaitFor("Authoriser: place your finger on the sensor");
+            app.Do("finger dana-left-index");
+            app.WaitFor("Capture Signature");
+            app.WaitFor("Dana Okafor");
+            app.TapWhenShown("signature pad");
+            app.WaitFor("(signed)");
+            app.TapWhenShown("(Finish)");
+            app.WaitFor("Currently 2 operatives on site");
+            Assert.Equal(1, Local(app, "SELECT COUNT(*) FROM tblEvacuation AS e JOIN tblEvacuationUsers AS eu ON eu.evac_id = e.evac_id " +
+                                       "WHERE e.evac_type_id = 1 AND e.user_id = 1004 AND eu.user_id = 1002 AND e.evac_signature IS NOT NULL"));
+        }
+
+        // Job 14, a toolbox talk: Alan, found by name, is added, and the Selected Operatives tab lists him.
+        [Fact]
+        public void ToolboxTalkListsTheOperativeAddedByName()
         {
             using var app = new AppSession();
             app.Register();
             app.TapWhenShown("tab On Site");
             app.WaitFor("Currently 1 operative on site");
             app.TapWhenShown("(Log Evac/Toolbox)");
-            app.TapWhenShown("row: Fire drill");
-            app.WaitFor("(0 of 1)");
-            app.Do("finger beth-right-index");
-            app.WaitFor("(1 of 1)");
-            app.TapWhenShown("(Next)");
-            app.WaitFor("All 1 signed in personnel accounted for");
-            app.TapWhenShown("OK");
-            app.WaitFor("Authoriser: place your finger on the sensor");
-            app.Do("finger dana-left-index");
-            app.WaitFor("Capture Signature");
-            app.TapWhenShown("signature pad");
-            app.WaitFor("(signed)");
-            app.TapWhenShown("(Finish)");
-            app.WaitFor("Currently 1 operative on site");
-            Assert.Equal(1, Local(app, "SELECT COUNT(*) FROM tblEvacuation AS e JOIN tblEvacuationUsers AS eu ON eu.evac_id = e.evac_id " +
-                                       "WHERE e.evac_type_id = 1 AND e.user_id = 1004 AND eu.user_id = 1002 AND e.evac_signature IS NOT NULL"));
+            app.TapWhenShown("row: Toolbox talk");
+            app.WaitFor("search Search:");
+            app.Do("type " + app.Item("search Search:") + " Alan");
+            app.TapWhenShown("Alan Carter");
+            app.TapWhenShown("(Selected Operatives(1))");
+            WaitForNewest(app, "Fingerprint Confirmation", "Alan Carter", "(Next)");
         }
     }
 }

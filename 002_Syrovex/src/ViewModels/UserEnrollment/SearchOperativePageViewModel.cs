@@ -210,6 +210,11 @@ namespace Syrovex.ViewModels.UserEnrollment
             _tokenQueries = tokenQueries;
             _userQueries = userQueries;
             _deviceInfoHelper = deviceInfoHelper;
+
+            TabTappedCommand = new DelegateCommand<string>(TabChanged);
+            RetryCommand = new DelegateCommand(RetryClicked);
+            BarCodeScannedCommand = new DelegateCommand<ZXing.Result>(BarCodeScannedQR);
+            UserListItemTappedCommand = new Command<OperativeDetailModel>(OnOperativeSelected);
         }
 
         private bool _nfcServiceStarted;

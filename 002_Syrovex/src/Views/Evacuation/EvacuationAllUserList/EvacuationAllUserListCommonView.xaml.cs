@@ -126,7 +126,9 @@ namespace Syrovex.Views.Evacuation.EvacuationAllUserList
             var findTabButton = new Button
             {
                 BackgroundColor = Color.Transparent,
-                CommandParameter = "1"
+                CommandParameter = "1",
+                Text = findTabLabel.Text,
+                TextColor = Color.Transparent
             };
             Grid.SetColumn(findTabButton, 0);
             findTabButton.SetBinding(Button.CommandProperty, "TabTappedCommand");
@@ -135,9 +137,11 @@ namespace Syrovex.Views.Evacuation.EvacuationAllUserList
             var selectedTabButton = new Button
             {
                 BackgroundColor = Color.Transparent,
-                CommandParameter = "2"
+                CommandParameter = "2",
+                TextColor = Color.Transparent
             };
             Grid.SetColumn(selectedTabButton, 1);
+            selectedTabButton.SetBinding(Button.TextProperty, new Binding("SelectedOperativesCount", stringFormat: "Selected Operatives({0})"));
             selectedTabButton.SetBinding(Button.CommandProperty, "TabTappedCommand");
             tabGrid.Children.Add(selectedTabButton);
 
