@@ -80,6 +80,7 @@ namespace Syrovex.Tests
         public void UnidentifiedFingerprintIsReportedAsAFailedEvent()
         {
             using var app = new AppSession();
+            WithoutCarbonCapture(app);
             app.Register();
             app.TapWhenShown("Sign in or out using your fingerprint");
             app.WaitFor("Place your finger on the sensor");
@@ -106,6 +107,16 @@ namespace Syrovex.Tests
             app.WaitFor("Report saved successfully!");
             Assert.Equal(1, Local(app, "SELECT COUNT(*) FROM tblTimeLogFailEvents WHERE user_id = 1001 AND logged_by_user_id = 1004 " +
                                        "AND failed_token_type_id = 20 AND note = 'Cut finger, the sensor cannot read it'"));
+            // The saved report is done with: the next fingerprint sign-in's photo is its own, and its time log is written.
+            app.TapWhenShown("OK");
+            app.TapWhenShown("Sign in or out using your fingerprint");
+            app.WaitFor("Place your finger on the sensor");
+            app.Do("finger alan-right-index");
+            app.TapWhenShown("(Next)");
+            // The face is still in front of the camera: the photo is taken, and with it Alan is signed in.
+            app.WaitFor("Photo has been successfully taken");
+            app.WaitFor("on site");
+            Assert.Equal(1, Local(app, "SELECT COUNT(*) FROM tblTimeLogs WHERE user_id = 1001 AND logoff_date IS NULL"));
         }
 
         // Job 14: a fire drill from On Site; Beth, signed in, is accounted for by her fingerprint, Dana confirms by
@@ -134,6 +145,30 @@ namespace Syrovex.Tests
             app.WaitFor("Currently 1 operative on site");
             Assert.Equal(1, Local(app, "SELECT COUNT(*) FROM tblEvacuation AS e JOIN tblEvacuationUsers AS eu ON eu.evac_id = e.evac_id " +
                                        "WHERE e.evac_type_id = 1 AND e.user_id = 1004 AND eu.user_id = 1002 AND e.evac_signature IS NOT NULL"));
+        }
+
+        // Job 18 then job 4: after a reset the first sync rebuilds the sensor from the new database, and Alan's
+        // finger identifies him again.
+        [Fact]
+        public void AfterAResetTheFingerprintSignsInAgain()
+        {
+            using var app = new AppSession();
+            app.Register();
+            AdminJobTests.OpenAdminOptions(app);
+            var header = app.Item("Admin Options");
+            for (int i = 0; i < 5; i++)
+                app.Do("tap " + header);
+            AdminJobTests.WaitForShown(app, "row: Reset database");
+            app.Do("tap " + app.Item("row: Reset database"));
+            app.Tap("Yes");
+            app.WaitFor("==== FirstSyncPage");
+            app.TapWhenShown("Close", 120);
+            app.WaitFor("on site");
+            app.TapWhenShown("Sign in or out using your fingerprint");
+            app.WaitFor("Place your finger on the sensor");
+            app.Do("finger alan-right-index");
+            app.WaitFor("Sign In - Identification");
+            app.WaitFor("Alan Carter");
         }
     }
 }

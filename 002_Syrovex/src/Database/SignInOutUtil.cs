@@ -195,6 +195,7 @@ namespace Syrovex.Database
             if (isInserted)
             {
                 LocalPropertiesStorage.SaveIsDBHasChanges(true);
+                failed.Reset();
             }
             return isInserted;
         }

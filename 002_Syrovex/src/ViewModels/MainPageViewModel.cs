@@ -131,6 +131,8 @@ namespace Syrovex.ViewModels
 
         public async void OnAppearing()
         {
+            // A failed report given up comes back here, and its state must not reach the next photo.
+            _reportFailedSignInOutService.Reset();
             // The notice is saved as seen only after it is closed, so it appears again if the app
             // stops first.
             if (_localStorageService.GetIsFirstOpen())

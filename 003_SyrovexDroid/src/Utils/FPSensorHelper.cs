@@ -1048,7 +1048,8 @@ namespace Syrovex.Droid.Utils
 
         }
         /// <summary>
-        /// This method is returning -2 in case we can't find the fp mapping table in database
+        /// This method is returning -2 in case we can't find the fp mapping table in database, and
+        /// makes the table (a reset's new database lacks it)
         /// </summary>
         /// <returns></returns>
         public int GetTblFPSensorCount()
@@ -1064,6 +1065,7 @@ namespace Syrovex.Droid.Utils
                 Logging.LogException(e);
                 if (e.Message == "no such table: tblFPSensor_Users")
                 {
+                    databaseManager.GetSQLiteConnection.CreateTable<TableFPSensorUsers>();
                     return -2;
                 }
             }
