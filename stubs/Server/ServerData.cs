@@ -110,10 +110,10 @@ namespace Syrovex.Server
                         Execute(snapshot, $"DROP TABLE \"{table}\"");
                     }
                     Execute(snapshot, "DELETE FROM tblDevices WHERE device_unique_id IS NOT $u", ("$u", syncUser));
-                    // The device's own project's rows, as the app's queries take every row as theirs: a table with a
-                    // location_id keeps the device's location's rows, and the rows hanging on them follow; the
-                    // client's shared tables (types, suppliers, operatives and their tokens) go whole.
-                    foreach (var table in Names(snapshot, "SELECT m.name FROM sqlite_master AS m JOIN pragma_table_info(m.name) AS c ON c.name = 'location_id' WHERE m.type = 'table' AND m.name <> 'tblDevices'"))
+                    // The device's own project's time logs, failed events and evacuations, as the app's queries take
+                    // every such row as theirs, and the rows hanging on them; the client's tables (its projects, which
+                    // a multi-project sign-in lists, types, suppliers, operatives and their tokens) go whole.
+                    foreach (var table in new[] { "tblTimeLogs", "tblTimeLogFailEvents", "tblEvacuation" })
                     {
                         Execute(snapshot, $"DELETE FROM \"{table}\" WHERE location_id IS NOT (SELECT location_id FROM tblDevices)");
                     }

@@ -2,7 +2,8 @@
 // POST /sync/{dbfile}: basic auth with the sync credentials that GetSyncAuthApi handed out, the auth scheme
 // in X-Lanvadex-Auth-Scheme, and as body an SQLite file of the rows the device changed since its last sync.
 // The rows are merged into the server's data and the answer is the server's database, less its own srv_
-// tables, other devices' rows and the rows of projects other than the device's, which the device then applies.
+// tables, other devices' rows and the time logs, failed events and evacuations of projects other than the
+// device's, which the device then applies.
 using System.Text;
 using System.Text.Json;
 using Microsoft.Data.Sqlite;

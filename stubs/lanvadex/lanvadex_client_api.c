@@ -5,7 +5,7 @@
  *   1 Preparing: the rows changed since the last sync (lanvadex_changes) go into a changes file;
  *   2 Uploading: POST {serverUrl}/{dbfile}, basic auth user:password, the auth scheme in X-Lanvadex-Auth-Scheme;
  *   3 WaitingForResponse, 4 Downloading: the server merges the changes and answers with its database as the
- *     device sees it (its own device row, its project's rows);
+ *     device sees it (its own device row; of the time logs, failed events and evacuations, its project's);
  *   5 Applying: each server table replaces the local one, keeping the rows changed locally meanwhile.
  * Results are 0 or the LanvadexResult codes of 017. The cipher key is not used (no SQLCipher here).
  */
