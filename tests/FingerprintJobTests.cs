@@ -212,6 +212,7 @@ namespace Syrovex.Tests
             app.Do("finger alan-right-index");
             app.WaitFor("Sign In - Identification");
             app.WaitFor("Alan Carter");
+            Assert.Equal("Syrovex1.db3", Path.GetFileName(Directory.GetFiles(Path.Combine(app.Home, "Documents"), "*.db3").Single()));
         }
     }
 }

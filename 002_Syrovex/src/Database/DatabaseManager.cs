@@ -79,8 +79,8 @@ namespace Syrovex.Database
         }
 
         /// <summary>
-        /// Closes the connections and drops the shared instance, so the next GetInstance opens the
-        /// file anew (after a reset, a new file).
+        /// Closes the connections, so the next use opens the file anew (after a reset, a new file).
+        /// The instance stays, as pages and helpers keep it.
         /// </summary>
         public void ClearInstance()
         {
@@ -88,7 +88,6 @@ namespace Syrovex.Database
             _connection?.Close();
             _asyncConnection = null;
             _connection = null;
-            _databaseManager = null;
         }
 
         public Task<DeviceModel> GetDeviceModel()

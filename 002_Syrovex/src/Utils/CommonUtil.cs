@@ -226,12 +226,11 @@ namespace Syrovex.Utils
         }
 
         /// <summary>
-        /// The database file name. A reset deletes the file and the next sync makes it again under
-        /// the same name, which the query services' kept connections open again.
+        /// The database file name carries the reset count, so each reset's new file has a new name.
         /// </summary>
         public static string GetDBFileName()
         {
-            return "Syrovex0.db3";
+            return "Syrovex" + LocalPropertiesStorage.GetDBResetCount() + ".db3";
         }
 
         /// <summary>

@@ -32,7 +32,7 @@ namespace Syrovex.Database.Queries
         }
 
         /// <summary>
-        /// Fetches the shared connection only once per mode. The async and sync connections live in
+        /// Fetches the shared connection per mode, again after a reset. The async and sync connections live in
         /// separate fields, so configuring one does not configure the other.
         /// </summary>
         public void ConfigureService(bool isAsync)
@@ -220,10 +220,10 @@ namespace Syrovex.Database.Queries
         {
             if (isAsync)
             {
-                return databaseAsync != null;
+                return databaseAsync == DatabaseManager.GetInstance().GetSQLiteAsyncConnection;
             }
 
-            return database != null;
+            return database == DatabaseManager.GetInstance().GetSQLiteConnection;
         }
     }
 }

@@ -167,7 +167,7 @@ namespace Syrovex.Database.Queries
         }
 
         /// <summary>
-        /// Reuses the shared async connection once it has been obtained.
+        /// Reuses the shared async connection while DatabaseManager still holds it.
         /// </summary>
         private void ConfigureService()
         {
@@ -181,7 +181,7 @@ namespace Syrovex.Database.Queries
 
         private bool IsConfigured()
         {
-            return databaseAsync != null;
+            return databaseAsync == DatabaseManager.GetInstance().GetSQLiteAsyncConnection;
         }
     }
 }

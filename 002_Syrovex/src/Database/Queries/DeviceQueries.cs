@@ -749,8 +749,8 @@ namespace Syrovex.Database.Queries
         #endregion
         #region helpers
         /// <summary>
-        /// Fetches both connections from DatabaseManager once, on first use. If either comes back
-        /// null, the next call fetches both again.
+        /// Fetches both connections from DatabaseManager on first use, and both again when either
+        /// is no longer the one it holds (after a reset).
         /// </summary>
         private void ConfigureService()
         {
@@ -764,7 +764,7 @@ namespace Syrovex.Database.Queries
 
         private bool IsConfigured()
         {
-            return databaseAsync != null && database != null;
+            return databaseAsync == DatabaseManager.GetInstance().GetSQLiteAsyncConnection && database == DatabaseManager.GetInstance().GetSQLiteConnection;
         }
 
         #endregion

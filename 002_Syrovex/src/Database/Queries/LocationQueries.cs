@@ -248,7 +248,7 @@ namespace Syrovex.Database.Queries
         }
 
         /// <summary>
-        /// Fetches the shared connection on first use and keeps it for later calls.
+        /// Fetches the shared connection on first use and again when DatabaseManager holds a new one.
         /// </summary>
         private void ConfigureService()
         {
@@ -258,7 +258,7 @@ namespace Syrovex.Database.Queries
 
         private bool IsConfigured()
         {
-            return databaseAsync != null;
+            return databaseAsync == DatabaseManager.GetInstance().GetSQLiteAsyncConnection;
         }
     }
 }

@@ -159,7 +159,7 @@ namespace Syrovex.Database.Queries
         //      └──(•)
         private bool IsConfigured()
         {
-            return databaseAsync != null;
+            return databaseAsync == DatabaseManager.GetInstance().GetSQLiteAsyncConnection;
         }
 
         #endregion

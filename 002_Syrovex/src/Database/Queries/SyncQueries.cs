@@ -280,8 +280,8 @@ namespace Syrovex.Database.Queries
         //      └──(•)
         private bool IsConfigured()
         {
-            // Both connections must be set, so a half-configured instance fetches both again.
-            return databaseAsync != null && database != null;
+            // Both connections must be the manager's, so a stale or half-configured instance fetches both again.
+            return databaseAsync == DatabaseManager.GetInstance().GetSQLiteAsyncConnection && database == DatabaseManager.GetInstance().GetSQLiteConnection;
         }
 
         #endregion

@@ -403,8 +403,8 @@ namespace Syrovex.Database.Queries
         }
 
         /// <summary>
-        /// Fetches the shared connection from DatabaseManager on first use and reuses it after
-        /// that. Every method that touches databaseAsync needs this called first.
+        /// Fetches the shared connection from DatabaseManager on first use and reuses it while
+        /// DatabaseManager holds it. Every method that touches databaseAsync needs this called first.
         /// </summary>
         void ConfigureService()
         {
@@ -416,7 +416,7 @@ namespace Syrovex.Database.Queries
 
         bool IsConfigured()
         {
-            return databaseAsync != null;
+            return databaseAsync == DatabaseManager.GetInstance().GetSQLiteAsyncConnection;
         }
     }
 }

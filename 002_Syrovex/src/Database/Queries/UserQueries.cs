@@ -763,7 +763,7 @@ namespace Syrovex.Database.Queries
 
         bool IsConfigured()
         {
-            return databaseAsync != null;
+            return databaseAsync == DatabaseManager.GetInstance().GetSQLiteAsyncConnection;
         }
 
     }
