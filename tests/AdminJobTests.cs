@@ -14,7 +14,7 @@ namespace Syrovex.Tests
     public class AdminJobTests
     {
         // The host shows a page again when it changes; a change of its content alone shows after an empty line.
-        internal static void WaitForShown(AppSession app, string text, int seconds = 60)
+        static void WaitForShown(AppSession app, string text, int seconds = 60)
         {
             var deadline = DateTime.UtcNow.AddSeconds(seconds);
             while (true)
@@ -49,8 +49,19 @@ namespace Syrovex.Tests
             }
         }
 
+        // The admin options' hidden rows show after five taps on their heading: taps one of them.
+        internal static void TapHiddenAdminRow(AppSession app, string row)
+        {
+            OpenAdminOptions(app);
+            var header = app.Item("Admin Options");
+            for (int i = 0; i < 5; i++)
+                app.Do("tap " + header);
+            WaitForShown(app, "row: " + row);
+            app.Do("tap " + app.Item("row: " + row));
+        }
+
         // Settings: the admin PIN opens the admin options.
-        internal static void OpenAdminOptions(AppSession app)
+        static void OpenAdminOptions(AppSession app)
         {
             app.Tap("tab Settings");
             app.WaitFor("(Next)");
@@ -132,12 +143,7 @@ namespace Syrovex.Tests
         {
             using var app = new AppSession();
             app.Register();
-            OpenAdminOptions(app);
-            var header = app.Item("Admin Options");
-            for (int i = 0; i < 5; i++)
-                app.Do("tap " + header);
-            WaitForShown(app, "row: Change database");
-            app.Do("tap " + app.Item("row: Change database"));
+            TapHiddenAdminRow(app, "Change database");
             app.Tap("Staging");
             WaitForShown(app, "(circle_green_filled.png) Staging");
             app.Do("tap " + app.Item("(Done)"));

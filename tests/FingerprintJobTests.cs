@@ -197,12 +197,7 @@ namespace Syrovex.Tests
         {
             using var app = new AppSession();
             app.Register();
-            AdminJobTests.OpenAdminOptions(app);
-            var header = app.Item("Admin Options");
-            for (int i = 0; i < 5; i++)
-                app.Do("tap " + header);
-            AdminJobTests.WaitForShown(app, "row: Reset database");
-            app.Do("tap " + app.Item("row: Reset database"));
+            AdminJobTests.TapHiddenAdminRow(app, "Reset database");
             app.Tap("Yes");
             app.WaitFor("==== FirstSyncPage");
             app.TapWhenShown("Close", 120);
