@@ -23,12 +23,12 @@ namespace Syrovex.Tests
             ServerData.Execute(db, "UPDATE tblLocations SET use_BREEAM = 0 WHERE location_id = 1");
         }
 
-        // Whether the app's own time logs hold an open one (signed in, not yet out) for the operative.
-        static bool IsSignedIn(AppSession app, int userId)
+        // How many open time logs (signed in, not yet out) the app's own database holds for the operative.
+        static long OpenTimeLogs(AppSession app, int userId)
         {
             using var db = new SqliteConnection("Data Source=" + Directory.GetFiles(Path.Combine(app.Home, "Documents"), "*.db3").Single());
             db.Open();
-            return Convert.ToInt64(ServerData.Scalar(db, "SELECT COUNT(*) FROM tblTimeLogs WHERE user_id = $u AND logoff_date IS NULL", ("$u", userId))) > 0;
+            return Convert.ToInt64(ServerData.Scalar(db, "SELECT COUNT(*) FROM tblTimeLogs WHERE user_id = $u AND logoff_date IS NULL", ("$u", userId)));
         }
 
         // Job 5: Alan shows his card's QR code on the BRARIVEL Card page; the card reader looks the number up, the
@@ -66,7 +66,7 @@ namespace Syrovex.Tests
             app.WaitFor("Photo has been successfully taken");
             app.Tap("(Sign In)");
             app.WaitFor("on site");
-            Assert.True(IsSignedIn(app, 1001));
+            Assert.Equal(1L, OpenTimeLogs(app, 1001));
         }
 
         // Job 9: the Verify page reads a site card held to the NFC reader and shows its details; Cancel goes home.
@@ -117,9 +117,7 @@ namespace Syrovex.Tests
                 app.Tap("(Next)");
                 app.WaitFor(face == "beth" ? "Face Recognition has failed" : "Sign in successful");
                 app.WaitFor("on site");
-                using var db = new SqliteConnection("Data Source=" + Directory.GetFiles(Path.Combine(app.Home, "Documents"), "*.db3").Single());
-                db.Open();
-                Assert.Equal(face == "beth" ? 0L : 1L, ServerData.Scalar(db, "SELECT COUNT(*) FROM tblTimeLogs WHERE user_id = 1001 AND logoff_date IS NULL"));
+                Assert.Equal(face == "beth" ? 0L : 1L, OpenTimeLogs(app, 1001));
             }
         }
     }
