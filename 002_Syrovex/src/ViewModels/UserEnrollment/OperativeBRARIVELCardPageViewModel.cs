@@ -91,7 +91,9 @@ namespace Syrovex.ViewModels.UserEnrollment
                     }
 
                     _userEnrolmentService.CardModel = message.cardModel;
-                    if (await _enrolmentHelper.SaveBRARIVELCardData(PageDialogService, _userEnrolmentService.UserID))
+                    var saved = await _enrolmentHelper.SaveBRARIVELCardData(PageDialogService, _userEnrolmentService.UserID);
+                    _userEnrolmentService.CardModel = null;
+                    if (saved)
                     {
                         LocalPropertiesStorage.SaveIsDBHasChanges(true);
                         await PageDialogService.DisplayAlertAsync("Message", "The BRARIVEL card has been added.", "OK");
