@@ -36,6 +36,12 @@ namespace Syrovex.Tests
             using var app = new AppSession();
             WithoutCarbonCapture(app);
             app.Register();
+            SignInAlanByFingerprint(app);
+            Assert.Equal(1, Local(app, "SELECT COUNT(*) FROM tblTimeLogs WHERE user_id = 1001 AND logoff_date IS NULL"));
+        }
+
+        static void SignInAlanByFingerprint(AppSession app)
+        {
             app.TapWhenShown("Sign in or out using your fingerprint");
             app.WaitFor("Place your finger on the sensor");
             app.Do("finger alan-right-index");
@@ -48,7 +54,6 @@ namespace Syrovex.Tests
             app.WaitFor("Photo has been successfully taken");
             app.TapWhenShown("(Sign In)");
             app.WaitFor("on site");
-            Assert.Equal(1, Local(app, "SELECT COUNT(*) FROM tblTimeLogs WHERE user_id = 1001 AND logoff_date IS NULL"));
         }
 
         // Job 4 with the card check: where the settings ask for it (BRARIVEL setting 5) and the operative holds a
@@ -190,13 +195,15 @@ namespace Syrovex.Tests
             WaitForNewest(app, "Fingerprint Confirmation", "Alan Carter", "(Next)");
         }
 
-        // Job 18 then job 4: after a reset the first sync rebuilds the sensor from the new database, and Alan's
-        // finger identifies him again.
+        // Job 4, job 18, job 4: Alan signs in, then after a reset the first sync rebuilds the sensor from the new
+        // database (the server's, where his sign-in was not synced), and his finger identifies him again.
         [Fact]
         public void AfterAResetTheFingerprintSignsInAgain()
         {
             using var app = new AppSession();
+            WithoutCarbonCapture(app);
             app.Register();
+            SignInAlanByFingerprint(app);
             AdminJobTests.TapHiddenAdminRow(app, "Reset database");
             app.Tap("Yes");
             app.WaitFor("==== FirstSyncPage");

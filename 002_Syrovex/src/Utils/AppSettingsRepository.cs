@@ -223,11 +223,11 @@ namespace Syrovex.Utils
         }
 
         /// <summary>
-        /// Drops the shared instance; the next GetInstance starts from the defaults.
+        /// Sets the shared instance back to the defaults in place, so every holder of it sees them.
         /// </summary>
         public void Clear()
         {
-            _appSettingsRepository = null;
+            SetDefault();
         }
     }
 }

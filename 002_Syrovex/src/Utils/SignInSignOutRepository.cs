@@ -209,12 +209,11 @@ namespace Syrovex.Utils
             IsBypassFacialRecognitionThreshold = model.is_bypass_facial_recognition_threshold;
         }
         /// <summary>
-        /// Drops the shared instance. The next GetInstance starts from default values (0, null,
-        /// false), not from those that Reset sets.
+        /// Resets the shared instance in place, so every holder of it sees the cleared session.
         /// </summary>
         public void Clear()
         {
-            _signInSignOutRepository = null;
+            Reset();
         }
     }
 }
