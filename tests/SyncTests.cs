@@ -1,11 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
 using System.Text;
 using System.Text.Json;
+using System.Threading;
 using Lanvadex;
 using Microsoft.Data.Sqlite;
 using Syrovex.Server;
@@ -98,6 +100,84 @@ namespace Syrovex.Tests
             Sync(device, Password);
             Assert.Equal(name, Scalar(device, "SELECT last_name FROM tblUsers WHERE user_id = 1002"));
             LanvadexClient.DeleteQuarantine(device, null, qid);
+        }
+    }
+
+    // The sync job run from the app at the host: what a sync keeps of the rows the device makes and of its settings.
+    [Collection("App")]
+    public class AppSyncTests
+    {
+        // Keys the PIN on the pad shown and presses Next.
+        static void EnterPin(AppSession app, string pin)
+        {
+            app.WaitFor("(Next)");
+            pin.Select(digit => app.Item("(" + digit + ")")).Append(app.Item("(Next)")).ToList().ForEach(key => app.Do("tap " + key));
+        }
+
+        // Sync Now on the Sync tab; the host shows the page's new state after an empty line.
+        static void SyncNow(AppSession app)
+        {
+            app.Tap("tab Sync");
+            app.Tap("(Sync Now)");
+            for (var deadline = DateTime.UtcNow.AddSeconds(60); !app.Screen.Contains("Sync completed at") && DateTime.UtcNow < deadline; Thread.Sleep(1000))
+                app.Do("");
+            app.WaitFor("Sync completed at", 0);
+        }
+
+        // Issue 16 item 1: Dana's time log at Canal Street Depot, which the Riverside Tower device's snapshot leaves
+        // out, holds the key after Beth's; Alan's sign-in on the device takes another, so after a sync the server
+        // holds all three.
+        [Fact]
+        public void ATimeLogMadeOnTheDeviceTakesNoKeyOfARowItsSnapshotLeftOut()
+        {
+            using var app = new AppSession();
+            using (var db = app.Data.Open())
+            {
+                ServerData.Execute(db, "UPDATE tblLocations SET use_BREEAM = 0 WHERE location_id = 1");
+                ServerData.Execute(db, "INSERT INTO tblTimeLogs (time_id, user_id, location_id, login_date) SELECT 2, 1004, 2, login_date FROM tblTimeLogs WHERE time_id = 1");
+            }
+            app.Register();
+            app.Tap("Sign in or out using your pin");
+            EnterPin(app, "1001");
+            app.WaitFor("Sign In - Identification");
+            app.TapWhenShown("(Next)");
+            app.WaitFor("Detecting Image... Please Wait");
+            app.Do("photo");
+            app.WaitFor("Photo has been successfully taken");
+            app.TapWhenShown("(Sign In)");
+            app.WaitFor("2 operatives on site");
+            SyncNow(app);
+            using var server = app.Data.Open();
+            Assert.Equal("1001,1002,1004", ServerData.Scalar(server, "SELECT group_concat(user_id) FROM (SELECT user_id FROM tblTimeLogs ORDER BY user_id)"));
+        }
+
+        // Issue 16 item 3: three wrong admin PINs lock it; a sync carries the lock to the server and keeps it on the
+        // device, so 2468 is still refused, and the server's unlock comes down at the next sync.
+        [Fact]
+        public void ASyncKeepsTheAdminPinLockAndBringsTheServersUnlock()
+        {
+            using var app = new AppSession();
+            app.Register();
+            app.Tap("tab Settings");
+            foreach (var pin in new[] { "1111", "1111", "1111" })
+            {
+                EnterPin(app, pin);
+                app.Tap("OK");
+            }
+            SyncNow(app);
+            app.Tap("tab Settings");
+            EnterPin(app, "2468");
+            app.WaitFor("wait 30 minutes");
+            app.Tap("OK");
+            using (var db = app.Data.Open())
+            {
+                Assert.Contains("AdminPinLocked=1;", (string)ServerData.Scalar(db, "SELECT config_settings FROM tblDevices WHERE device_id = 1"));
+                ServerData.Execute(db, "UPDATE tblDevices SET config_settings = replace(config_settings, 'AdminPinLocked=1', 'AdminPinLocked=0') WHERE device_id = 1");
+            }
+            SyncNow(app);
+            app.Tap("tab Settings");
+            EnterPin(app, "2468");
+            app.WaitFor("==== AdminOptionsPage");
         }
     }
 }

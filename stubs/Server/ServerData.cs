@@ -9,6 +9,8 @@ namespace Syrovex.Server
     {
         readonly string path;
         readonly object gate = new object();
+        // Each device's config_settings as its last snapshot gave them.
+        readonly Dictionary<string, string> sentSettings = new Dictionary<string, string>();
 
         public string DbFileName { get; } = "syrovex_site.db";
 
@@ -58,7 +60,8 @@ namespace Syrovex.Server
         }
 
         // Rows a device changed overwrite the server's rows with the same key; tables the server lacks are skipped.
-        // Of tblDevices only the syncing device's own row is taken, and the columns the server sets stay as they are.
+        // Of tblDevices only the syncing device's own row is taken, and the columns the server sets stay as they are;
+        // of its config_settings, only the settings the app wrote since its last snapshot.
         public void Merge(string changesFile, string syncUser)
         {
             lock (gate)
@@ -74,10 +77,41 @@ namespace Syrovex.Server
                     var updates = string.Join(",", names.Where(n => !isDevices || !ServerOwnedDeviceColumns.Contains(n)).Select(n => $"\"{n}\" = excluded.\"{n}\""));
                     Execute(db, $"INSERT INTO main.\"{table}\"({columns}) SELECT {columns} FROM chg.\"{table}\" WHERE {(isDevices ? "device_unique_id = $u" : "1")} ON CONFLICT DO UPDATE SET {updates}",
                         ("$u", syncUser));
+                    if (isDevices)
+                    {
+                        MergeWrittenSettings(db, syncUser);
+                    }
                 }
                 transaction.Commit();
                 Execute(db, "DETACH chg");
             }
+        }
+
+        // The settings the device's row holds that its last snapshot did not give it go into the server's row; the
+        // others stay the server's, so a setting changed on the server comes down.
+        void MergeWrittenSettings(SqliteConnection db, string syncUser)
+        {
+            var sent = Settings(sentSettings.GetValueOrDefault(syncUser));
+            var written = Settings(Scalar(db, "SELECT config_settings FROM chg.tblDevices WHERE device_unique_id = $u", ("$u", syncUser)))
+                .Where(pair => sent.GetValueOrDefault(pair.Key) != pair.Value).ToList();
+            if (written.Count > 0)
+            {
+                var settings = Settings(Scalar(db, "SELECT config_settings FROM main.tblDevices WHERE device_unique_id = $u", ("$u", syncUser)));
+                written.ForEach(pair => settings[pair.Key] = pair.Value);
+                Execute(db, "UPDATE main.tblDevices SET config_settings = $s WHERE device_unique_id = $u",
+                    ("$s", string.Concat(settings.Select(pair => pair.Key + "=" + pair.Value + ";"))), ("$u", syncUser));
+            }
+        }
+
+        // A "key=value;" settings string as the app reads it: the last value of a key wins.
+        static Dictionary<string, string> Settings(object config)
+        {
+            var settings = new Dictionary<string, string>();
+            foreach (var pair in (config as string ?? "").Split(';').Select(segment => segment.Split('=')).Where(pair => pair.Length == 2 && pair[0] != ""))
+            {
+                settings[pair[0]] = pair[1];
+            }
+            return settings;
         }
 
         static readonly string[] ServerOwnedDeviceColumns = { "device_unique_id", "client_id", "location_id", "zone_id", "is_active", "config_settings", "admin_password", "ws_api", "ws_subscription_key" };
@@ -101,6 +135,7 @@ namespace Syrovex.Server
                 {
                     using var db = Open();
                     Execute(db, "VACUUM INTO $f", ("$f", copy));
+                    sentSettings[syncUser] = Scalar(db, "SELECT config_settings FROM tblDevices WHERE device_unique_id = $u", ("$u", syncUser)) as string;
                 }
                 using (var snapshot = new SqliteConnection("Data Source=" + copy))
                 {
@@ -112,10 +147,14 @@ namespace Syrovex.Server
                     Execute(snapshot, "DELETE FROM tblDevices WHERE device_unique_id IS NOT $u", ("$u", syncUser));
                     // The device's own project's time logs, failed events and evacuations, as the app's queries take
                     // every such row as theirs, and the rows hanging on them; the client's tables (its projects, which
-                    // a multi-project sign-in lists, types, suppliers, operatives and their tokens) go whole.
+                    // a multi-project sign-in lists, types, suppliers, operatives and their tokens) go whole. A kiosk
+                    // with MultiProjectSignIn=1 keeps the time logs of every project it lists too.
+                    var multiProject = Settings(Scalar(snapshot, "SELECT IFNULL(dc.global_config_settings, '') || ';' || IFNULL(d.config_settings, '') FROM tblDevices AS d " +
+                        "LEFT JOIN tblDeviceConfig AS dc ON dc.client_id = d.client_id AND dc.device_model_id = d.device_model_id")).GetValueOrDefault("MultiProjectSignIn") == "1";
                     foreach (var table in new[] { "tblTimeLogs", "tblTimeLogFailEvents", "tblEvacuation" })
                     {
-                        Execute(snapshot, $"DELETE FROM \"{table}\" WHERE location_id IS NOT (SELECT location_id FROM tblDevices)");
+                        var listed = multiProject && table == "tblTimeLogs" ? "SELECT location_id FROM tblLocations WHERE is_active = 1 AND client_id = (SELECT client_id FROM tblDevices) UNION " : "";
+                        Execute(snapshot, $"DELETE FROM \"{table}\" WHERE (location_id IN ({listed}SELECT location_id FROM tblDevices)) IS NOT 1");
                     }
                     foreach (var (table, key, parents) in ProjectChildren)
                     {

@@ -3,7 +3,8 @@
 // in X-Lanvadex-Auth-Scheme, and as body an SQLite file of the rows the device changed since its last sync.
 // The rows are merged into the server's data and the answer is the server's database, less its own srv_
 // tables, other devices' rows and the time logs, failed events and evacuations of projects other than the
-// device's, which the device then applies.
+// device's (a kiosk with MultiProjectSignIn=1 keeps the time logs of the projects it lists), which the device then
+// applies with the key counters (sqlite_sequence).
 using System.Text;
 using System.Text.Json;
 using Microsoft.Data.Sqlite;

@@ -1,6 +1,8 @@
 -- Stand-in server's tables: the tables and columns the app's SQL and row classes read (the sync hands them to the
 -- device as they are made here), plus the server's own srv_* tables, which never go to a device.
 -- Tables the device makes for itself (tblDeviceSyncLogs, tblBinaryImage_Uploads, tblFPSensor_Users) are not here.
+-- The project's rows that the device makes (time logs, failed events, evacuations, the rows hanging on them) count their
+-- keys (AUTOINCREMENT): the sync hands the device the counters, so its new rows never take the key of a row left out.
 
 CREATE TABLE srv_sync_credentials (device_id INTEGER PRIMARY KEY, sync_un TEXT NOT NULL, sync_pw TEXT NOT NULL);
 CREATE TABLE srv_preregistration_codes (code TEXT PRIMARY KEY, device_id INTEGER NOT NULL);
@@ -38,15 +40,15 @@ CREATE TABLE tblDocuments (document_id INTEGER PRIMARY KEY, document_file_name T
 CREATE TABLE tblUserQualificationDocs (qualification_doc_id INTEGER PRIMARY KEY, user_qualification_id INTEGER, document_id INTEGER);
 
 CREATE TABLE tblEvacuationTypes (evac_type_id INTEGER PRIMARY KEY, client_id INTEGER, evac_type_name TEXT, is_active INTEGER, is_use_signin_users INTEGER, is_toolbox INTEGER);
-CREATE TABLE tblEvacuation (evac_id INTEGER PRIMARY KEY, evac_type_id INTEGER, device_id INTEGER, location_id INTEGER, evac_date TEXT, evac_signature BLOB, user_id INTEGER);
-CREATE TABLE tblEvacuationUsers (evac_user_id INTEGER PRIMARY KEY, evac_id INTEGER, user_id INTEGER);
+CREATE TABLE tblEvacuation (evac_id INTEGER PRIMARY KEY AUTOINCREMENT, evac_type_id INTEGER, device_id INTEGER, location_id INTEGER, evac_date TEXT, evac_signature BLOB, user_id INTEGER);
+CREATE TABLE tblEvacuationUsers (evac_user_id INTEGER PRIMARY KEY AUTOINCREMENT, evac_id INTEGER, user_id INTEGER);
 CREATE TABLE tblFuelTypes (id INTEGER PRIMARY KEY, name TEXT, sort INTEGER);
 CREATE TABLE tblJourneyType (id INTEGER PRIMARY KEY, name TEXT, passenger INTEGER, sort INTEGER, use_fuel_type INTEGER);
 CREATE TABLE tblBREEAMTemplate (template_id INTEGER PRIMARY KEY, user_id INTEGER, location_id INTEGER, journey_type_id INTEGER, fuel_type_id INTEGER, mileage INTEGER, postcode TEXT, car_reg TEXT, travel_time INTEGER);
-CREATE TABLE tblBREEAM (breeam_id INTEGER PRIMARY KEY, time_id_in INTEGER, time_id_out INTEGER, journey_type_id INTEGER, fuel_type_id INTEGER, mileage_in INTEGER, mileage_out INTEGER, postcode_in TEXT, postcode_out TEXT, car_reg TEXT, travel_time_in INTEGER, travel_time_out INTEGER);
+CREATE TABLE tblBREEAM (breeam_id INTEGER PRIMARY KEY AUTOINCREMENT, time_id_in INTEGER, time_id_out INTEGER, journey_type_id INTEGER, fuel_type_id INTEGER, mileage_in INTEGER, mileage_out INTEGER, postcode_in TEXT, postcode_out TEXT, car_reg TEXT, travel_time_in INTEGER, travel_time_out INTEGER);
 
-CREATE TABLE tblTimeLogs (time_id INTEGER PRIMARY KEY, user_id INTEGER, supplier_id INTEGER, user_type_id INTEGER, trade_id INTEGER, visit_type_id INTEGER, location_id INTEGER, location_wbs_id INTEGER, login_date TEXT, logoff_date TEXT, login_device_id INTEGER, logoff_device_id INTEGER, is_login_manual_entry INTEGER, is_logoff_manual_entry INTEGER, is_failed_identification INTEGER);
+CREATE TABLE tblTimeLogs (time_id INTEGER PRIMARY KEY AUTOINCREMENT, user_id INTEGER, supplier_id INTEGER, user_type_id INTEGER, trade_id INTEGER, visit_type_id INTEGER, location_id INTEGER, location_wbs_id INTEGER, login_date TEXT, logoff_date TEXT, login_device_id INTEGER, logoff_device_id INTEGER, is_login_manual_entry INTEGER, is_logoff_manual_entry INTEGER, is_failed_identification INTEGER);
 CREATE TABLE tblTimeLogsGeoLocation (time_id INTEGER PRIMARY KEY, login_gps_longitude REAL, logoff_gps_longitude REAL, login_gps_latitude REAL, logoff_gps_latitude REAL, login_zone_id INTEGER, logoff_zone_id INTEGER, wbs_type_id INTEGER);
 CREATE TABLE tblTimeLogsImages (time_id INTEGER PRIMARY KEY, login_image BLOB, logoff_image BLOB, login_blob_id TEXT, logoff_blob_id TEXT, login_blob_is_processed INTEGER, logoff_blob_is_processed INTEGER);
 CREATE TABLE tblTimeLogsFacialRecognition (time_id INTEGER PRIMARY KEY, login_match INTEGER, login_is_threshold_bypassed INTEGER, login_is_gps_bypassed INTEGER, login_is_offline INTEGER, logoff_match INTEGER, logoff_is_threshold_bypassed INTEGER, logoff_is_gps_bypassed INTEGER, logoff_is_offline INTEGER);
-CREATE TABLE tblTimeLogFailEvents (failed_ident_id INTEGER PRIMARY KEY, user_id INTEGER, supplier_id INTEGER, user_type_id INTEGER, trade_id INTEGER, visit_type_id INTEGER, location_id INTEGER, log_date TEXT, device_id INTEGER, is_manual_entry INTEGER, gps_longitude INTEGER, gps_latitude INTEGER, zone_id INTEGER, location_wbs_id INTEGER, is_login INTEGER, failed_ident_retry_count INTEGER, logged_by_user_id INTEGER, failed_token_type_id INTEGER, image BLOB, image_data TEXT, note TEXT, face_recognition_match_percent INTEGER, face_recognition_fail_reason TEXT, blob_id TEXT);
+CREATE TABLE tblTimeLogFailEvents (failed_ident_id INTEGER PRIMARY KEY AUTOINCREMENT, user_id INTEGER, supplier_id INTEGER, user_type_id INTEGER, trade_id INTEGER, visit_type_id INTEGER, location_id INTEGER, log_date TEXT, device_id INTEGER, is_manual_entry INTEGER, gps_longitude INTEGER, gps_latitude INTEGER, zone_id INTEGER, location_wbs_id INTEGER, is_login INTEGER, failed_ident_retry_count INTEGER, logged_by_user_id INTEGER, failed_token_type_id INTEGER, image BLOB, image_data TEXT, note TEXT, face_recognition_match_percent INTEGER, face_recognition_fail_reason TEXT, blob_id TEXT);

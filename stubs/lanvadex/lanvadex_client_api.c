@@ -5,8 +5,10 @@
  *   1 Preparing: the rows changed since the last sync (lanvadex_changes) go into a changes file;
  *   2 Uploading: POST {serverUrl}/{dbfile}, basic auth user:password, the auth scheme in X-Lanvadex-Auth-Scheme;
  *   3 WaitingForResponse, 4 Downloading: the server merges the changes and answers with its database as the
- *     device sees it (its own device row; of the time logs, failed events and evacuations, its project's);
- *   5 Applying: each server table replaces the local one, keeping the rows changed locally meanwhile.
+ *     device sees it (its own device row; of the time logs, failed events and evacuations, its project's, or
+ *     with MultiProjectSignIn=1 the time logs of the projects it lists);
+ *   5 Applying: each server table replaces the local one, keeping the rows changed locally meanwhile, and the
+ *     server's key counters (sqlite_sequence) replace the local ones.
  * Results are 0 or the LanvadexResult codes of 017. The cipher key is not used (no SQLCipher here).
  */
 #include <curl/curl.h>
@@ -198,9 +200,12 @@ static int apply_server(sqlite3 *db, const char *file, sqlite3_int64 mark, char 
 		free(names[i]);
 		free(sqls[i]);
 	}
+	/* The key counters come too: a row made here never takes the key of a server row the snapshot left out. */
 	if (rc == SQLITE_OK)
 	{
-		sql = sqlite3_mprintf("UPDATE lanvadex_state SET applying = 0; DELETE FROM lanvadex_changes WHERE seq <= %lld; COMMIT;", mark);
+		sql = sqlite3_mprintf("DELETE FROM main.sqlite_sequence WHERE name IN (SELECT name FROM srv.sqlite_sequence);"
+			"INSERT INTO main.sqlite_sequence SELECT name, seq FROM srv.sqlite_sequence;"
+			"UPDATE lanvadex_state SET applying = 0; DELETE FROM lanvadex_changes WHERE seq <= %lld; COMMIT;", mark);
 		rc = lvx_exec(db, sql, err);
 		sqlite3_free(sql);
 	}
