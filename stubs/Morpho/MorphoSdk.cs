@@ -18,6 +18,7 @@ namespace Com.Morpho.Morphosmart.Sdk {
 		internal static readonly object Gate = new object ();
 		static byte [] finger;
 		static int fingerQuality;
+		static int command;
 
 		public static void PlaceFinger (byte [] template, int quality = 100)
 		{
@@ -28,13 +29,23 @@ namespace Com.Morpho.Morphosmart.Sdk {
 			}
 		}
 
-		// Waits for a finger until the timeout or until the acquisition is cancelled.
-		internal static int TakeFinger (int timeoutSeconds, CancellationToken cancel, out byte [] template, out int quality)
+		// The sensor runs one command at a time: an acquisition that starts aborts the one still
+		// running, which returns MorphoerrCmdeAborted.
+		internal static int BeginCommand ()
+		{
+			lock (Gate) {
+				Monitor.PulseAll (Gate);
+				return ++command;
+			}
+		}
+
+		// Waits for a finger until the timeout or until the acquisition is cancelled or aborted.
+		internal static int TakeFinger (int ownCommand, int timeoutSeconds, CancellationToken cancel, out byte [] template, out int quality)
 		{
 			var deadline = DateTime.UtcNow.AddSeconds (timeoutSeconds > 0 ? timeoutSeconds : 30);
 			lock (Gate) {
-				while (finger == null) {
-					if (cancel.IsCancellationRequested) {
+				while (finger == null || ownCommand != command) {
+					if (cancel.IsCancellationRequested || ownCommand != command) {
 						template = null;
 						quality = 0;
 						return ErrorCodes.MorphoerrCmdeAborted;
@@ -352,13 +363,14 @@ namespace Com.Morpho.Morphosmart.Sdk {
 		{
 			if (!open)
 				return ErrorCodes.MorphoerrInternal;
+			int command = SensorHost.BeginCommand ();
 			for (int finger = 0; finger < fingerNumber; finger++) {
 				byte [] data = null;
 				int quality = 0;
 				var live = MorphoImage.LiveFrame ();
 				for (int i = 0; i < enrollType.Acquisitions; i++) {
 					Notify (callback, callbackCmd, CallbackMask.MorphoCallbackCommandCmd, 1, (int) MorphoSmartSDKFingerInfo.MorphoFingerPlace);
-					int ret = SensorHost.TakeFinger (timeout, Acquisition, out var sample, out quality);
+					int ret = SensorHost.TakeFinger (command, timeout, Acquisition, out var sample, out quality);
 					if (ret != ErrorCodes.MorphoOk)
 						return ret;
 					if (data != null && !data.AsSpan ().SequenceEqual (sample))
@@ -472,8 +484,9 @@ namespace Com.Morpho.Morphosmart.Sdk {
 				if (Memory.Users.Count == 0)
 					return ErrorCodes.MorphoerrDbEmpty;
 			}
+			int command = SensorHost.BeginCommand ();
 			device.Notify (callback, callbackCmd, CallbackMask.MorphoCallbackCommandCmd, 1, (int) MorphoSmartSDKFingerInfo.MorphoFingerPlace);
-			int ret = SensorHost.TakeFinger (timeout, device.Acquisition, out var finger, out _);
+			int ret = SensorHost.TakeFinger (command, timeout, device.Acquisition, out var finger, out _);
 			if (ret != ErrorCodes.MorphoOk)
 				return ret;
 			device.Notify (callback, callbackCmd, CallbackMask.MorphoCallbackImageCmd, 2, MorphoImage.LiveFrame ());
