@@ -90,9 +90,14 @@ namespace Syrovex.Database
             _connection = null;
         }
 
-        public Task<DeviceModel> GetDeviceModel()
+        /// <summary>
+        /// Yields first: the query can be done before it is awaited, and the caller's code after
+        /// this call must still run before its awaiting code goes on (ChangeProjectPageViewModel.OnSuccess).
+        /// </summary>
+        public async Task<DeviceModel> GetDeviceModel()
         {
-            return new DeviceQueries().GetDeviceModel();
+            await Task.Yield();
+            return await new DeviceQueries().GetDeviceModel();
         }
 
         public Task<AmazonCredentials> GetAmazonCredentials()
