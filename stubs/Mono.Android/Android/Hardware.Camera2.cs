@@ -62,7 +62,13 @@ namespace Android.Hardware.Camera2 {
 		public void OpenCamera (string cameraId, CameraDevice.StateCallback callback, Handler handler)
 		{
 			var device = new CameraDevice (cameraId, handler);
-			(handler ?? new Handler (Looper.MainLooper)).Post (() => callback.OnOpened (device));
+			var target = handler ?? new Handler (Looper.MainLooper);
+			var opened = new ManualResetEventSlim ();
+			target.Post (() => { callback.OnOpened (device); opened.Set (); });
+			// On the tablet the camera opens before the view's first frame: the caller (unless it runs
+			// the handler's thread) waits for OnOpened, so a TextureView's surface comes after it.
+			if (!target.Looper.IsCurrentThread)
+				opened.Wait ();
 		}
 
 		sealed class IllegalArgumentException : Java.Lang.IllegalArgumentException {
