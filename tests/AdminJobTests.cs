@@ -14,7 +14,7 @@ namespace Syrovex.Tests
     public class AdminJobTests
     {
         // The host shows a page again when it changes; a change of its content alone shows after an empty line.
-        static void WaitForShown(AppSession app, string text, int seconds = 60)
+        internal static void WaitForShown(AppSession app, string text, int seconds = 60)
         {
             var deadline = DateTime.UtcNow.AddSeconds(seconds);
             while (true)

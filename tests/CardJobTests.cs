@@ -15,14 +15,6 @@ namespace Syrovex.Tests
         // hex) in the host's working folder, where a QR code's card number is looked up.
         const string AlanCard = "regno=00412345\nfullname=Alan Carter\nphoto=FFD8FFE0\nexpired=0\ncolour=Blue\nbottom=Scaffolder\n";
 
-        // The site without the carbon capture page, so that the sign-in chain goes from identification straight
-        // to the photo.
-        static void WithoutCarbonCapture(AppSession app)
-        {
-            using var db = app.Data.Open();
-            ServerData.Execute(db, "UPDATE tblLocations SET use_BREEAM = 0 WHERE location_id = 1");
-        }
-
         // How many open time logs (signed in, not yet out) the app's own database holds for the operative.
         static long OpenTimeLogs(AppSession app, int userId)
         {
@@ -41,7 +33,7 @@ namespace Syrovex.Tests
             var alan = Path.Combine(app.Home, "00412345.txt");
             File.WriteAllText(alan, AlanCard.Replace("expired=0", "expired=1"));
             File.WriteAllText(Path.Combine(app.Home, "00456789.txt"), "regno=00456789\nfullname=Beth Morgan\n");
-            WithoutCarbonCapture(app);
+            FingerprintJobTests.WithoutCarbonCapture(app);
             using (var db = app.Data.Open())
             {
                 ServerData.Execute(db, "UPDATE tblUserTokens SET valid_to = datetime('now', '-1 days') WHERE token_number = '00456789'");
@@ -104,7 +96,7 @@ namespace Syrovex.Tests
                 ServerData.Execute(db, "INSERT INTO tblUserTokens (user_id, is_active, revision_no, token_type_id, token_number, token_data, valid_from, enrolled_device_id) " +
                     "VALUES (1001, 1, 1, 54, '1001', $d, datetime('now', '-1 days'), 0)", ("$d", photo));
             }
-            WithoutCarbonCapture(app);
+            FingerprintJobTests.WithoutCarbonCapture(app);
             app.Register();
             foreach (var face in new[] { "beth", "alan" })
             {

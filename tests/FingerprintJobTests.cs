@@ -14,7 +14,7 @@ namespace Syrovex.Tests
     {
         // The site without the carbon capture page, so that the sign-in chain goes from identification straight
         // to the photo.
-        static void WithoutCarbonCapture(AppSession app)
+        internal static void WithoutCarbonCapture(AppSession app)
         {
             using var db = app.Data.Open();
             ServerData.Execute(db, "UPDATE tblLocations SET use_BREEAM = 0 WHERE location_id = 1");

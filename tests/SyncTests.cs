@@ -114,14 +114,12 @@ namespace Syrovex.Tests
             pin.Select(digit => app.Item("(" + digit + ")")).Append(app.Item("(Next)")).ToList().ForEach(key => app.Do("tap " + key));
         }
 
-        // Sync Now on the Sync tab; the host shows the page's new state after an empty line.
+        // Sync Now on the Sync tab.
         static void SyncNow(AppSession app)
         {
             app.Tap("tab Sync");
             app.Tap("(Sync Now)");
-            for (var deadline = DateTime.UtcNow.AddSeconds(60); !app.Screen.Contains("Sync completed at") && DateTime.UtcNow < deadline; Thread.Sleep(1000))
-                app.Do("");
-            app.WaitFor("Sync completed at", 0);
+            AdminJobTests.WaitForShown(app, "Sync completed at");
         }
 
         // Issue 16 item 1: Dana's time log at Canal Street Depot, which the Riverside Tower device's snapshot leaves
@@ -131,9 +129,9 @@ namespace Syrovex.Tests
         public void ATimeLogMadeOnTheDeviceTakesNoKeyOfARowItsSnapshotLeftOut()
         {
             using var app = new AppSession();
+            FingerprintJobTests.WithoutCarbonCapture(app);
             using (var db = app.Data.Open())
             {
-                ServerData.Execute(db, "UPDATE tblLocations SET use_BREEAM = 0 WHERE location_id = 1");
                 ServerData.Execute(db, "INSERT INTO tblTimeLogs (time_id, user_id, location_id, login_date) SELECT 2, 1004, 2, login_date FROM tblTimeLogs WHERE time_id = 1");
             }
             app.Register();
