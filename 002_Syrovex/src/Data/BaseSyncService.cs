@@ -41,6 +41,7 @@ namespace Syrovex.Data
         private const int SyncErrorSqlite = 1;
 
         private bool _isSyncRunning = false;
+        private static readonly object syncStartLock = new object();
         private System.Timers.Timer syncTimeoutTimer = new System.Timers.Timer();
         /// <summary>
         /// These helpers are static, so every BaseSyncService instance shares one HttpClient. The
@@ -94,7 +95,14 @@ namespace Syrovex.Data
 
             var t = Task.Run(() =>
             {
-                if (!_isSyncRunning && !AppSettingsRepository.GetInstance().IsRebuildRunning)
+                bool canStart;
+                lock (syncStartLock)
+                {
+                    canStart = !LocalPropertiesStorage.GetIsSyncRunning() && !AppSettingsRepository.GetInstance().IsRebuildRunning;
+                    if (canStart)
+                        SetSyncRunning(true);
+                }
+                if (canStart)
                 {
                     _deviceSyncLogTable.sync_start_by = startFrom;
                     _deviceSyncLogTable.sync_start_time = AppDateTime.GetCurrentDateTimeString();
