@@ -699,6 +699,7 @@ namespace Syrovex.Database.Queries
 
         async Task<bool> IsUserSignedInToday(int userID)
         {
+            ConfigureService();
             // The sign-in cutoff is derived from the maximum working hours, which defaults to 14.
             var logOffTimeOut = AppDateTime.GetLessDateTimeFromCurrent(await GetMaxWorkingHours());
 
