@@ -74,9 +74,9 @@ namespace Syrovex.Database.Queries
 
                 if (count != null && count.Count > 0)
                 {
-                    // True when the table holds at least one location; false when it is empty or
-                    // the query fails.
-                    return count[0].Count > 0;
+                    // True when the table holds more than one location; false when it holds one or
+                    // none, or the query fails.
+                    return count[0].Count > 1;
                 }
                 return false;
             }
