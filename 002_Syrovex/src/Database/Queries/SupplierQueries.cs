@@ -77,7 +77,7 @@ namespace Syrovex.Database.Queries
             string queryDIR = "SELECT " +
                               "'-1' AS supplier_id, C.client_id, C.is_active, C.client_name || ' (DIR)' AS supplier_name " +
                               "FROM tblClients AS C " +
-                              " JOIN tblDevices AS D ON D.client_id != C.client_id " +
+                              " JOIN tblDevices AS D ON D.client_id = C.client_id " +
                               "WHERE C.is_active = 1 " +
                               "ORDER BY C.client_name";
 
