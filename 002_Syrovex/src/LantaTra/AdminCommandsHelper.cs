@@ -45,7 +45,11 @@ namespace LantaTra
                     _appSettingsService.IsRebuildRunning = true;
                     DependencyService.Get<Syrovex.Services.Fingerprint.IFingerprintSyncService>().DoFPCompleteSync(syncStatusCallback);
                 }
-            }).ContinueWith(antecedent => { _appSettingsService.IsRebuildRunning = false; });
+            }).ContinueWith(antecedent =>
+            {
+                _appSettingsService.IsRebuildRunning = false;
+                fpDelegate?.Invoke(!antecedent.IsFaulted, antecedent.Exception?.GetBaseException().Message ?? "");
+            });
         }
 
         /// <summary>

@@ -452,8 +452,13 @@ namespace Syrovex.ViewModels
             // also change Status and clear IsOneProcessRunning.
             _adminCommandsHelper.RebuildFingerprintSensor(this, (isSuccess, message) =>
             {
-                ImageName = isSuccess ? "check_green_icon.png" : "cross_red_icon.png";
-                Status = message;
+                // A rebuild that ends without a fault has already shown its result through the sync
+                // callbacks below, so only a fault replaces it.
+                if (!isSuccess)
+                {
+                    ImageName = "cross_red_icon.png";
+                    Status = message;
+                }
                 IsOneProcessRunning = false;
             });
         }
