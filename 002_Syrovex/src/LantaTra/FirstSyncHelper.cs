@@ -170,6 +170,11 @@ namespace LantaTra
                     };
                     await StartDBSync(syncParams);
                 }
+                else
+                {
+                    var url = "ErrorMessagePage?tag=NoInternet";
+                    await _syncProcessCallback.MoveToNextPage("ErrorMessagePage", url);
+                }
             }
             else
             {
