@@ -21,7 +21,8 @@ namespace Syrovex.Models
             Zone = zone;
             _expanded = expanded;
 
-            // Zone.WBSList must not be null here or the loop throws.
+            // A null Zone.WBSList gives a group with no children.
+            if (zone.WBSList != null)
             foreach (var wbs in zone.WBSList)
             {
                 childs.Add(new WBSChildModel(wbs));
