@@ -62,7 +62,16 @@ namespace Syrovex.Services.BlobItem
                                 EncodedFile = base64string
                             };
 
-                            var result = await _blobItemService.UploadBlobItem(request);
+                            bool result;
+                            try
+                            {
+                                result = await _blobItemService.UploadBlobItem(request);
+                            }
+                            catch (Exception uploadException)
+                            {
+                                Logging.LogException(uploadException);
+                                result = false;
+                            }
 
                             // A failed upload leaves the row in place, so the same image is
                             // retried on the next sync.
