@@ -24,7 +24,7 @@ namespace Syrovex.Services
         {
             if (timer == null)
             {
-                return new Timer(timeSpan,callback);
+                return timer = new Timer(timeSpan,callback);
             }
             else
             {
