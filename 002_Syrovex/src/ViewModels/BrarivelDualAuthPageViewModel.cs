@@ -57,6 +57,8 @@ namespace Syrovex.ViewModels
                     {
 
                         case BrarivelNfcMessageStatus.GET_IMAGE:
+                            LoadingMessage = string.Empty;
+                            IsBusy = false;
 
                             // An expired card is rejected before its number is compared. The page
                             // stays open, so another card can be presented.
