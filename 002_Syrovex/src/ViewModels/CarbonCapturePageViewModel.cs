@@ -132,7 +132,7 @@ namespace Syrovex.ViewModels
             {
                 // A -1 arriving after a journey is already chosen is dropped, so the picker
                 // clearing its index does not lose the worker's choice.
-                if (value != -1 || !(_journeyTypePickerSelectedIndex > -1))
+                if (value > -1)
                 {
                     if (JourneyTypeList[value].use_fuel_type)
                     {
@@ -252,11 +252,11 @@ namespace Syrovex.ViewModels
                 .Throttle(TimeSpan.FromMilliseconds(10))
                 .Select(_ => Observable.FromAsync(async arg => Postcode.Length))
                 .Switch()
-                .Subscribe(strLength =>
+                .Subscribe(strLength => Xamarin.Forms.Device.BeginInvokeOnMainThread(() =>
                 {
                     Postcode = Postcode.ToUpper();
                     IsMileageEnabled = strLength > 0 ? false : true;
-                });
+                }));
         }
 
         void RxMileageEntryEvent()
