@@ -274,8 +274,8 @@ namespace Syrovex.ViewModels
                 if (shouldStart)
                 {
                     SyncStartState syncStartState = await _databaseSyncHelper.StartSync("Manual sync request");
-                    // Raised for every start state, including AlreadyRunning, so a sync that is
-                    // already running still ends in the continue prompt.
+                    // Raised for every start state that leaves a sync running, including AlreadyRunning,
+                    // so a sync that is already running still ends in the continue prompt.
                     _isShowSyncStatus = true;
 
                     switch (syncStartState)
@@ -284,9 +284,13 @@ namespace Syrovex.ViewModels
                             await PageDialogService.DisplayAlertAsync("Alert", "Please wait. Sync is already running.", "OK");
                             break;
                         case SyncStartState.NoInternet:
+                            _isShowSyncStatus = false;
+                            IsLoading = false;
                             await PageDialogService.DisplayAlertAsync("Alert", "No Internet", "OK");
                             break;
                         case SyncStartState.InvalidCredential:
+                            _isShowSyncStatus = false;
+                            IsLoading = false;
                             await PageDialogService.DisplayAlertAsync("Alert", Constants.SYNC_SERVICE_BUSY, "OK");
                             break;
                         default:
