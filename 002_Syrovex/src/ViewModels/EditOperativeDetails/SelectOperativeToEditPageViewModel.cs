@@ -117,7 +117,7 @@ namespace Syrovex.ViewModels.EditOperativeDetails
                     return myList;
                 }))
                 .Switch()
-                .Subscribe(mydata => UpdateList(mydata));
+                .Subscribe(mydata => Device.BeginInvokeOnMainThread(() => UpdateList(mydata)));
         }
 
         async Task<ObservableCollection<OperativeDetailModel>> GetOperativeDetailModels(string searchStr)
