@@ -381,7 +381,7 @@ namespace Syrovex.ViewModels.Evacuation
                     .Throttle(TimeSpan.FromMilliseconds(700))
                     .Select(_ => Observable.FromAsync(async arg =>
                     {
-                        var myList = await GetOperativeDetailModels(SearchText).ConfigureAwait(false);
+                        var myList = await Device.InvokeOnMainThreadAsync(() => GetOperativeDetailModels(SearchText)).ConfigureAwait(false);
                         // A query superseded by Switch returns an empty list, and that list is
                         // never passed on to UpdateList.
                         if (arg.IsCancellationRequested)
@@ -392,7 +392,7 @@ namespace Syrovex.ViewModels.Evacuation
                         return myList;
                     }))
                     .Switch()
-                    .Subscribe(mydata => UpdateList(mydata));
+                    .Subscribe(mydata => Device.BeginInvokeOnMainThread(() => UpdateList(mydata)));
         }
 
         async Task<ObservableCollection<OperativeDetailModel>> GetOperativeDetailModels(string searchStr)
@@ -619,6 +619,9 @@ namespace Syrovex.ViewModels.Evacuation
                         break;
                     case -11: //Database Empty
                         await DisplayAlert("Alert", "Fingerprint sensor appears empty, please sync device and try again", "OK");
+                        if (!isDeInitCalled)
+                            DeinitialiseSensor(true);
+                        _messagingCenterService.Unsubscribe<FingerPrintCaptureMessage>(this, "FINGERPRINT_MESSAGE");
                         await NavigateBackToRoot(null, false);
                         break;
                     // Both results are treated as no match, and scanning restarts.
