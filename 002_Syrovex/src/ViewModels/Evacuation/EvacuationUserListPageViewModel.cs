@@ -160,6 +160,7 @@ namespace Syrovex.ViewModels.Evacuation
             // The lists start empty so that counts and UpdateAccountedUsers have something to read
             // before the signed-in users load.
             originalEvacuationUserList = new List<OperativeDetailModel>();
+            unaccountableUsersList = new List<OperativeDetailModel>();
             EvacuationUserList = new ObservableCollection<OperativeDetailModel>();
         }
 
@@ -436,7 +437,7 @@ namespace Syrovex.ViewModels.Evacuation
                         case AppLifeCycleState.FORGROUND:
                             // The sensor is not restarted while an alert is open. The alert path
                             // restarts it itself after dismissal.
-                            if (IsAlertVisible == false) InitialiseSensor();
+                            if (IsAlertVisible == false && IsFingerprintSensorOn && unaccountableUsersList.Count > 0) InitialiseSensor();
                             break;
                         case AppLifeCycleState.BACKGROUND:
                             DeinitialiseSensor();
@@ -482,6 +483,9 @@ namespace Syrovex.ViewModels.Evacuation
                         if (result == -11)
                         {
                             await DisplayAlert("Alert", "Fingerprint sensor appears empty, please sync device and try again", "OK");
+                            DeinitialiseSensor();
+                            _messagingCenterService.Unsubscribe<FingerPrintCaptureMessage>(
+                                                    this, "FINGERPRINT_MESSAGE");
                             await NavigateBackToRoot(null, false);
                         }
                         else
