@@ -23,6 +23,7 @@ namespace Syrovex.ViewModels.Evacuation
         private string _supplierName;
         private string _companyText;
         private bool _isFinish;
+        private bool _isSaving;
         private bool _IsSignHereTextVisible = true;
         /// <summary>
         /// This is only overwritten when the pad yields an image.
@@ -105,6 +106,7 @@ namespace Syrovex.ViewModels.Evacuation
         }
         private async void FinishClicked(ContentView contentView)
         {
+            if (_isSaving) return;
             // This blocks finishing until at least one stroke has been drawn since the last clear.
             if (!IsFinish)
             {
@@ -112,6 +114,7 @@ namespace Syrovex.ViewModels.Evacuation
                 return;
             }
 
+            _isSaving = true;
             _signatureImage = null;
             if (contentView != null)
             {
@@ -162,6 +165,7 @@ namespace Syrovex.ViewModels.Evacuation
             else
             {
                 // On failure the page stays open, so Finish can be pressed again.
+                _isSaving = false;
                 await PageDialogService.DisplayAlertAsync("Alert", "Something went wrong. Please try again.", "OK");
             }
             
