@@ -101,6 +101,8 @@ namespace Syrovex.ViewModels
             // ReInitialiseSensor after a "No" answer still delivers new scan results here.
             DeInit(FingerPrintStatus.onDeINITSensorOnly);
 
+            try
+            {
             switch (fPVerifyFor)
             {
                 case FPVerifyFor.EvacuationVerify:
@@ -126,9 +128,10 @@ namespace Syrovex.ViewModels
                         }
                         else
                         {
-                            // After a failed save the sensor stays stopped. Only a "No" answer
-                            // re-arms it from this branch.
+                            // After a failed save the sensor is re-armed so the operative can
+                            // scan again.
                             await PageDialogService.DisplayAlertAsync("Error", "Something went wrong. Please try again", "OK");
+                            ReInitialiseSensor();
                         }
                     }
                     else
@@ -138,6 +141,13 @@ namespace Syrovex.ViewModels
                     break;
                 default:
                     break;
+            }
+            }
+            catch (Exception e)
+            {
+                AppCenterLogging.LogCrash(e);
+                _localStorageService.WriteInLocalLog($"FPUserVerifyPage -> GoToNext() -> Exception thrown:{e.Message}{e.StackTrace}");
+                ReInitialiseSensor();
             }
         }
 
@@ -207,6 +217,7 @@ namespace Syrovex.ViewModels
                 await PageDialogService.DisplayAlertAsync("Alert", "An error occurred when retrieving the users details, please try again.", "OK");
                 AppCenterLogging.LogCrash(e);
                 _localStorageService.WriteInLocalLog($"FPUserVerifyPage -> IdentifyUserId() -> Exception thrown:{e.Message}{e.StackTrace}");
+                ReInitialiseSensor();
             }
         }
 
