@@ -383,6 +383,12 @@ namespace Syrovex.ViewModels
                 return;
             }
 
+            if (operativeDetail == null)
+            {
+                await ShowMessageAndReturnToHomepage("Operative details could not be found, please try again");
+                return;
+            }
+
             if (photoFromCamera == null)
             {
                 await ShowMessageAndReturnToHomepage(string.Format("Camera failed, please try again", operativeDetail.first_name, operativeDetail.last_name));
