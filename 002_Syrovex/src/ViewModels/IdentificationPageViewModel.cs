@@ -133,7 +133,7 @@ namespace Syrovex.ViewModels
         protected override async Task NextButtonClicked()
         {
             // Both buttons stay disabled after a successful move and are only re-enabled in
-            // OnNavigatedFrom. The alert path returns without re-enabling them.
+            // OnNavigatedFrom. The alert path re-enables them before returning.
             IsNextButtonEnabled = false;
             IsCancelButtonEnabled = false;
 
@@ -141,6 +141,8 @@ namespace Syrovex.ViewModels
             {
                 await PageDialogService.DisplayAlertAsync("Alert",
                     "Please select one of the options from the list before proceeding with the sign in.", "OK");
+                IsNextButtonEnabled = true;
+                IsCancelButtonEnabled = true;
                 return;
             }
 
