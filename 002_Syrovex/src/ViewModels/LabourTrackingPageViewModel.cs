@@ -132,6 +132,12 @@ namespace Syrovex.ViewModels
                     _oldSelectedZoneModel.Expanded = false;
                 }
 
+                if (_oldSelectedWBS != null)
+                {
+                    _oldSelectedWBS.IsSelected = false;
+                    _oldSelectedWBS = null;
+                }
+
                 item.Expanded = true;
             }
 
@@ -178,7 +184,7 @@ namespace Syrovex.ViewModels
 
         /// <summary>
         /// async void, fired from OnNavigatedTo without awaiting, so any exception from the query
-        /// is not caught here.
+        /// is caught here.
         /// </summary>
         private async void GetZonesList()
         {
@@ -186,7 +192,15 @@ namespace Syrovex.ViewModels
             // configured project.
             int locationId = _signInOutService.LocationOverride ?? AppSettingsService.LocationDetails.location_id;
 
-            ZonesList = await _locationQueries.GetZonesWithWBS(locationId);
+            try
+            {
+                ZonesList = await _locationQueries.GetZonesWithWBS(locationId);
+            }
+            catch (Exception)
+            {
+                ErrorMessage("Unable to load zones");
+                return;
+            }
 
             if (ZonesList == null || ZonesList.Count <= 0)
             {
