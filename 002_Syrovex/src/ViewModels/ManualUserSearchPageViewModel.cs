@@ -250,15 +250,23 @@ namespace Syrovex.ViewModels
               {
                   return Observable.FromAsync(async ct =>
                   {
-                      var myList = await GetOperativeDetailModels(SearchedText).ConfigureAwait(false);
-                      if (ct.IsCancellationRequested)
-                          return new ObservableCollection<OperativeDetailModel>(); //return empty observed list to prevent further actions
-                      return myList;
+                      try
+                      {
+                          var myList = await GetOperativeDetailModels(SearchedText).ConfigureAwait(false);
+                          if (ct.IsCancellationRequested)
+                              return new ObservableCollection<OperativeDetailModel>(); //return empty observed list to prevent further actions
+                          return myList;
+                      }
+                      catch (Exception ex)
+                      {
+                          Utils.Logging.LogException(ex);
+                          return new ObservableCollection<OperativeDetailModel>();
+                      }
                   });
               })
               .Switch()
               .Subscribe(
-                  (mydata) => UpdateList(mydata));
+                  (mydata) => Device.BeginInvokeOnMainThread(() => UpdateList(mydata)));
         }
 
         private async Task<ObservableCollection<OperativeDetailModel>> GetOperativeDetailModels(string searchStr)
