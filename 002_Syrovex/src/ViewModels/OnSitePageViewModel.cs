@@ -320,7 +320,7 @@ namespace Syrovex.ViewModels
               })
               .Switch()
               .Subscribe(
-                  (mydata) => UpdateList(mydata));
+                  (mydata) => Device.BeginInvokeOnMainThread(() => UpdateList(mydata)));
         }
 
         private void OnToggledViewCommand()
