@@ -224,6 +224,7 @@ namespace Syrovex.ViewModels
             catch (Exception e)
             {
                 _localStorageService.WriteInLocalLog("Exception thrown -> ProjectSignInOutPage: GetLocations() -> " + e.Message + " - " + e.StackTrace);
+                ErrorMessage("Unable to load locations");
             }
             finally
             {
