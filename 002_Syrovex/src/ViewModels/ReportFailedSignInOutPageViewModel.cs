@@ -83,17 +83,17 @@ namespace Syrovex.ViewModels
         private void RxEditEvent()
         {
             // Next is re-evaluated 700 ms after the last Note change, so typing does not flip the
-            // button on every keystroke. The callback can run off the UI thread, and the
+            // button on every keystroke. The callback runs on the UI thread, and the
             // subscription is never disposed.
             Observable.FromEventPattern<PropertyChangedEventArgs>(this, "PropertyChanged")
                 .Where(x => x.EventArgs.PropertyName == nameof(Note)).Throttle(TimeSpan.FromMilliseconds(700))
-                .Subscribe(x =>
+                .Subscribe(x => Xamarin.Forms.Device.BeginInvokeOnMainThread(() =>
                 {
                     if (!string.IsNullOrEmpty(Note) && Note.Length > 0)
                         IsNextButtonEnabled = true;
                     else
                         IsNextButtonEnabled = false;
-                });
+                }));
         }
 
         public override void OnNavigatedTo(INavigationParameters parameters)
