@@ -222,7 +222,7 @@ namespace Syrovex.ViewModels
         protected override async Task NextButtonClicked()
         {
             // All buttons are disabled up front so a second tap or the timer cannot start another
-            // save. Only the sync-running branch turns them back on.
+            // save. Only the sync-running branch and the Preview 3 no-photo branch turn them back on.
             IsNextButtonEnabled = false;
             IsBackButtonEnabled = false;
             IsCancelButtonEnabled = false;
@@ -256,6 +256,9 @@ namespace Syrovex.ViewModels
                         case 3:
                             if (_signInOutService.SignInOutPhoto == null)
                             {
+                                IsBackButtonEnabled = true;
+                                IsCancelButtonEnabled = true;
+                                IsCaptureButtonEnable = !_isFaceDetection;
                                 // Preview 3 never captures on Next. With face detection on, the
                                 // camera must take the photo by itself; otherwise the user has to
                                 // press Capture first.
@@ -368,6 +371,14 @@ namespace Syrovex.ViewModels
                 IsCaptureButton = true;
                 // A failed report always uses the face-detection flow, whatever the settings say.
                 _isFaceDetection = true;
+                // The countdown starts the capture in this flow, so it is started here when
+                // OnNavigatedTo did not start it.
+                if (!(AppSettingsService.PhotoCapture == 1 &&
+                    (AppSettingsService.Preview == 1 ||
+                    AppSettingsService.Preview == 3)))
+                {
+                    ShowCountdownTimer(_isFaceDetection);
+                }
             }
             else
             {
@@ -711,7 +722,7 @@ namespace Syrovex.ViewModels
                     await CancelButtonClicked();
                     break;
                 // FAIL_TO_ADD shows no alert and stays on the page with Next enabled. The service
-                // is still reset below.
+                // keeps its data so Next can retry the save.
                 case SignInOutError.FAIL_TO_ADD:
                     break;
                 default:
@@ -719,7 +730,10 @@ namespace Syrovex.ViewModels
                     await CancelButtonClicked();
                     break;
             }
-            _signInOutService.Reset();
+            if (errorEnum != SignInOutError.FAIL_TO_ADD)
+            {
+                _signInOutService.Reset();
+            }
         }
 
         #endregion
