@@ -120,8 +120,17 @@ namespace Syrovex.ViewModels
 			.Select(_ => Observable.FromAsync(
 					async (CancellationToken arg) =>
 					{
-						var myList = await GetOperativeDetailModels(SearchText)
-							  .ConfigureAwait(false);
+						ObservableCollection<OperativeDetailModel> myList;
+						try
+						{
+							myList = await GetOperativeDetailModels(SearchText)
+								  .ConfigureAwait(false);
+						}
+						catch (Exception ex)
+						{
+							AppCenterLogging.LogCrash(ex);
+							myList = new ObservableCollection<OperativeDetailModel>();
+						}
 
 						// A superseded search yields an empty list rather than stale results.
 						if (arg.IsCancellationRequested)
@@ -131,7 +140,7 @@ namespace Syrovex.ViewModels
 						return myList;
 					}))
 			.Switch() // switch to new observable and cancel previous
-			.Subscribe(UpdateList);
+			.Subscribe(list => Device.BeginInvokeOnMainThread(() => UpdateList(list)));
 		}
 
 		private async Task<ObservableCollection<OperativeDetailModel>> GetOperativeDetailModels(String searchStr)
