@@ -60,6 +60,7 @@ namespace Syrovex.ViewModels
             }
             else
             {
+                SyncButtonText = SYNC_BUTTON_NAME;
                 SyncProgressMessage = "Last Sync at " + _localStorageService.GetSavedLastSyncDateTime();
             }
 
