@@ -145,7 +145,7 @@ namespace Syrovex.ViewModels.UserEnrollment
             if (_oldSelectedItem != null)
             {
                 _oldSelectedItem.IsSelected = false;
-                IsNextButtonEnabled = false;
+                IsNextButtonEnabled = true;
                 _oldSelectedItem = null;
             }
             StartLoading(false);
@@ -334,7 +334,7 @@ namespace Syrovex.ViewModels.UserEnrollment
                     return myList;
                 }))
                 .Switch()
-                .Subscribe(mydata => UpdateList(mydata));
+                .Subscribe(mydata => Xamarin.Forms.Device.BeginInvokeOnMainThread(() => UpdateList(mydata)));
         }
 
         private void UpdateList(ObservableCollection<SupplierModel> supplierModels)
@@ -369,6 +369,11 @@ namespace Syrovex.ViewModels.UserEnrollment
         private async Task<ObservableCollection<SupplierModel>> GetSupplierModels(String searchStr)
         {
             var suppliers = new ObservableCollection<SupplierModel>();
+
+            if (_savedContractorSearchList == null)
+            {
+                return suppliers;
+            }
 
             searchStr = searchStr.Trim().ToLower();
             if (!string.IsNullOrEmpty(searchStr))
