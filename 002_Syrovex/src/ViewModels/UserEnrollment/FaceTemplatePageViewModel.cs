@@ -62,6 +62,7 @@ namespace Syrovex.ViewModels.UserEnrollment
         /// </summary>
         private bool cameraClosed = false;
         private bool _isSingleStepUpdate;
+        private int _timerGeneration;
 
         public FaceTemplatePageViewModel(INavigationService navigationService, IPageDialogService pageDialogService,
             ICustomCamera customCamera, IFaceDetectionService faceDetectionService,
@@ -108,11 +109,16 @@ namespace Syrovex.ViewModels.UserEnrollment
             Logging.LogEvent($"FaceTemplatePageView -> StartTimer");
             int currentTime = 0;
             var delay = AppSettingsService.FaceRecognitionDelay;
+            int generation = ++_timerGeneration;
 
             // Ticks once a second. With a delay of 10, the tenth tick switches to manual capture.
             // A delay of zero or less never matches, so the timer runs until a face is detected.
             Device.StartTimer(TimeSpan.FromSeconds(1), () =>
             {
+                if (generation != _timerGeneration)
+                {
+                    return false;
+                }
                 currentTime++;
                 if (currentTime == delay)
                 {
@@ -251,7 +257,7 @@ namespace Syrovex.ViewModels.UserEnrollment
                 else
                 {
                     Logging.LogEvent("FaceTemplatePageView -> OnPhotoTaken -> Face detection errors");
-                    _faceDetected = true;
+                    _faceDetected = false;
                     await PageDialogService.DisplayAlertAsync("Alert", CreateFacesError(faces), "OK");
                     ResetPhotoAndUI();
                 }
