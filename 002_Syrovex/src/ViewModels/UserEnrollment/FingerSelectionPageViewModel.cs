@@ -410,6 +410,11 @@ namespace Syrovex.ViewModels.UserEnrollment
                         _userEnrolmentService.CurrentStep = 1;
                         await NavigateToPage("FingerprintCaptureGuidePage");
                     }
+                    else
+                    {
+                        IsNextButtonEnabled = true;
+                        IsCancelButtonEnabled = true;
+                    }
                 }
                 else if (_userEnrolmentService.IsEditModeActive && IsCompleteTickVisible)
                 {
