@@ -44,10 +44,11 @@ namespace Syrovex.ViewModels.UserEnrollment
         {
             Logging.LogEvent("FingerprintCaptureGuidePage -> NextClicked");
             // Disabling Next before awaiting navigation keeps a second tap from pushing
-            // FingerSelectionPage twice. This page never sets it back to true, so Next stays off
-            // if navigation returns here.
+            // FingerSelectionPage twice. It is set back to true once navigation returns, so Next
+            // works again if the user comes back here or navigation fails.
             IsNextButtonEnabled = false;
             await NavigateToPage("FingerSelectionPage");
+            IsNextButtonEnabled = true;
         }
     }
 }
