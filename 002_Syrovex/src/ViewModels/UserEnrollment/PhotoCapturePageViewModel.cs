@@ -957,6 +957,12 @@ namespace Syrovex.ViewModels.UserEnrollment
                 {
                     await UpdateNewEnrolUser();
                 }
+                else
+                {
+                    IsNextButtonEnabled = true;
+                    IsCancelButtonEnabled = true;
+                    IsClearSignatureButtonEnable = true;
+                }
             }
         }
 
