@@ -327,6 +327,7 @@ namespace Syrovex.ViewModels.UserEnrollment
                     DeRegisterMifareMessagingCenter();
                 }
 
+                DeRegisterBRARIVELMessagingCenter();
                 RegisterMessagingCenterForCSCSNFC();
             }
             else if (tabIndex == 3)
@@ -387,6 +388,7 @@ namespace Syrovex.ViewModels.UserEnrollment
                     DeRegisterBRARIVELMessagingCenter();
                 }
 
+                DeRegisterMifareMessagingCenter();
                 RegisterMessagingCenterForMifareNFC();
             }
         }
