@@ -121,11 +121,11 @@ namespace Syrovex.ViewModels.UserEnrollment {
                 _ = fingerprintSyncService.GetSensorDetails ();
             }
 
-            // Both stay 0 when either setting is null, so 0 >= 0 treats the sensor as full and
-            // shows the capacity warning.
+            // Both stay 0 when either setting is null or empty, so 0 >= 0 treats the sensor as
+            // full and shows the capacity warning.
             var maxUsers = 0;
             var CurrentUsers = 0;
-            if (AppSettingsService.FPMaxUsers != null && AppSettingsService.FPCurrentUsers != null) {
+            if (!string.IsNullOrEmpty (AppSettingsService.FPMaxUsers) && !string.IsNullOrEmpty (AppSettingsService.FPCurrentUsers)) {
                 maxUsers = int.Parse (AppSettingsService.FPMaxUsers);
                 CurrentUsers = int.Parse (AppSettingsService.FPCurrentUsers);
             }
