@@ -173,14 +173,14 @@ namespace Syrovex.ViewModels
                     });
                     OrderWBSList();
                 }
-                // This call is skipped when an exception is thrown, and only IsBusy is reset in
-                // finally.
+                // This call is skipped when an exception is thrown, so the catch block turns
+                // loading off instead.
                 StartLoading(false);
             }
             catch (Exception ex)
             {
                 Logging.LogException(ex);
-
+                StartLoading(false);
             }
             finally
             {
