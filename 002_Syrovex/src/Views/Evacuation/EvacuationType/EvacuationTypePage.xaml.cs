@@ -10,8 +10,8 @@ namespace Syrovex.Views.Evacuation.EvacuationType
         {
             InitializeComponent();
 
-            // Only tablets swap to portrait here; other idioms keep the XAML content.
-            if (Device.Idiom == TargetIdiom.Tablet)
+            // Only phones swap to portrait here; other idioms keep the XAML content.
+            if (Device.Idiom == TargetIdiom.Phone)
                 Content = new EvacuationTypePortraitView();
         }
 
