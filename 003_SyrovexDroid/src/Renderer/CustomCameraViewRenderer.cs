@@ -62,8 +62,8 @@ namespace Syrovex.Droid.Renderer
                 }
             }
 
-            // If none of the branches apply, view and _camera stay null, and OnLayout will then
-            // fail on view.
+            // If none of the branches apply, view and _camera stay null, and OnLayout then lays
+            // nothing out.
             if (AppSettingsRepository.GetInstance().PhotoCapture == 1)
             {
                 var isFaceDetectionOn = (AppSettingsRepository.GetInstance().NumberOfFaceDetection > 0) && ((AppSettingsRepository.GetInstance().Preview == 1) || (AppSettingsRepository.GetInstance().Preview == 3));
@@ -105,6 +105,9 @@ namespace Syrovex.Droid.Renderer
 
         private void OnLayoutForReport(int l, int t, int r, int b)
         {
+            if (view == null)
+                return;
+
             int height = b - t;
             int width = r - l;
 
