@@ -270,6 +270,7 @@ namespace Syrovex.Droid.Renderer
                     {
                         _fpImage.SetImageBitmap(null);
                     }
+                    DeRegisterMessagingCenter();
                     RegisterMessagingCenterForFP();
                 });
             });
