@@ -177,6 +177,7 @@ namespace Syrovex.Droid.Renderer
             catch (System.Exception e)
             {
                 Logging.LogException(e);
+                IdentifyUserId(-1, "0", 0);
             }
         }
 
@@ -206,10 +207,12 @@ namespace Syrovex.Droid.Renderer
                 catch (SensorNotOpenException exception)
                 {
                     Logging.LogException(exception);
+                    IdentifyUserId(-1, "0", 0);
                 }
                 catch (System.Exception exception)
                 {
                     Logging.LogException(exception);
+                    IdentifyUserId(-1, "0", 0);
                 }
             }
             else
