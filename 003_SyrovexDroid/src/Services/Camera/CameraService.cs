@@ -113,6 +113,7 @@ namespace Syrovex.Droid.Services.Camera
             }
 
             OpeningCamera = true;
+            bool lockAcquired = false;
 
             _manager = (CameraManager)_context.GetSystemService(Context.CameraService);
 
@@ -124,6 +125,7 @@ namespace Syrovex.Droid.Services.Camera
                 {
                     throw new RuntimeException("Time out waiting to lock camera opening");
                 }
+                lockAcquired = true;
 
                 // One background thread is shared by the device, session, reader and capture
                 // callbacks; CloseCamera quits it and sets it to null so the next open creates a
@@ -139,7 +141,7 @@ namespace Syrovex.Droid.Services.Camera
                 var cameraId = _manager.GetCameraIdList();
 
                 // Always takes the second id in the list; a device with a single camera throws
-                // IndexOutOfRange, which the Java-only catch below does not handle.
+                // IndexOutOfRange, which the catch below handles by abandoning the open.
                 string _cameraId = cameraId[1];
 
                 // Choose front-facing / rear-facing camera
@@ -204,6 +206,21 @@ namespace Syrovex.Droid.Services.Camera
             {
                 Logging.LogException(ex);
                 UpdateCameraInUse(false);
+                OpeningCamera = false;
+                if (lockAcquired)
+                {
+                    mCameraOpenCloseLock.Release();
+                }
+            }
+            catch (IndexOutOfRangeException)
+            {
+                Logging.LogEvent("Camera Service -> OpenCamera() -> camera id not available");
+                UpdateCameraInUse(false);
+                OpeningCamera = false;
+                if (lockAcquired)
+                {
+                    mCameraOpenCloseLock.Release();
+                }
             }
 
         }
