@@ -15,6 +15,9 @@ namespace Syrovex.Droid.Services.Camera
     {
         public CameraService Camera;
 
+        // Set when the lock was already released before calling Close, so OnClosed does not release it again.
+        private bool mLockReleasedBeforeClose;
+
         public override void OnDisconnected(CameraDevice camera)
         {
             try
@@ -23,6 +26,7 @@ namespace Syrovex.Droid.Services.Camera
                 // later step throws.
                 Camera.mCameraOpenCloseLock.Release();
                 Logging.LogEvent("CameraStateListener->Camera disconnected.");
+                mLockReleasedBeforeClose = true;
                 camera.Close();
                 Constants.IS_CAMERA_IN_USE = false;
                 Camera.OpeningCamera = false;
@@ -39,7 +43,10 @@ namespace Syrovex.Droid.Services.Camera
             {
                 //Set Values
                 Logging.LogEvent("CameraStateListener -> Camera Closed");
-                Camera.mCameraOpenCloseLock.Release();
+                if (mLockReleasedBeforeClose)
+                    mLockReleasedBeforeClose = false;
+                else
+                    Camera.mCameraOpenCloseLock.Release();
                 Constants.IS_CAMERA_IN_USE = false;
                 Camera.OpeningCamera = false;
             }
@@ -56,6 +63,8 @@ namespace Syrovex.Droid.Services.Camera
                 Camera.mCameraOpenCloseLock.Release();
 
                 Logging.LogEvent($"CameraStateListener -> OnError() -> camera Id {camera.Id} {error.ToString()}");
+                mLockReleasedBeforeClose = true;
+                camera.Close();
 
 
                 Camera.OpeningCamera = false;
