@@ -306,6 +306,8 @@ namespace Syrovex.Droid.Services
                 using (MemoryStream ms = new MemoryStream())
                 {
                     updatedBitmap.Compress(Android.Graphics.Bitmap.CompressFormat.Jpeg, 100, ms);
+                    updatedBitmap.Recycle();
+                    bitmap.Recycle();
                     return ms.ToArray();
                 }
             }
