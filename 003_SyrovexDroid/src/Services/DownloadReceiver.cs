@@ -43,7 +43,7 @@ namespace Syrovex.Droid.Services
                     {
                         PackageManager packageManager = context.PackageManager;
                         pInfo = packageManager.GetPackageInfo(context.PackageName, 0);
-                        fInfo = packageManager.GetPackageArchiveInfo(result.Uri, 0);
+                        fInfo = packageManager.GetPackageArchiveInfo(Android.Net.Uri.Parse(result.Uri).Path, 0);
 
                     }
                     catch (PackageManager.NameNotFoundException e)

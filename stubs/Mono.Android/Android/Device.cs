@@ -198,6 +198,8 @@ namespace Android.Net {
 
 		public static Uri FromFile (Java.IO.File file) => new StringUri ("file://" + file.AbsolutePath);
 
+		public virtual string Path => System.Uri.TryCreate (ToString (), System.UriKind.Absolute, out var uri) ? System.Uri.UnescapeDataString (uri.AbsolutePath) : null;
+
 		sealed class StringUri : Uri {
 			readonly string value;
 
