@@ -471,8 +471,8 @@ namespace Syrovex.Droid.Services {
           // Insert or Update Fingerprint
           retryComplete = false;
           retry = 0;
-          // With retry < 1 there is only one attempt. A failed insert throws straight away and
-          // ends the whole loop, which reports the rebuild as failed.
+          // With retry < 1 there is only one attempt. A failed insert skips this user and the
+          // loop moves on to the next one.
           while (!retryComplete && retry < 1) {
             if (!LocalPropertiesStorage.GetIsSyncRunning() && !rebuild) {
               CancelFingerprintSync(logPrefix, users, updateCounter);
@@ -489,9 +489,9 @@ namespace Syrovex.Droid.Services {
                 syncStatusCallback.SyncProgressCallback(syncMessage, progress, true);
               }
 
-              // This throw aborts all remaining users on the first failed insert. The catch below
-              // turns it into the "reboot and try again" message.
-              throw new Exception("Sensor restart already been called, failing to add user templates");
+              // A failed insert is logged and this user is skipped; the remaining users still sync.
+              Logging.LogEvent("updateAndInsertFingerprints: Failed to add user templates for user " + user.user_id);
+              break;
             }
             counter++;
           }
