@@ -111,10 +111,12 @@ namespace Syrovex.Droid.Services
                     {
                         this.SignalRClient.Start().ContinueWith(task =>
 						{
+							JobFinished(args, false);
 							LocalPropertiesStorage.WriteInLocalLog("An error occurred when trying to connect to SignalR: "
 								 + task.Exception.InnerExceptions[0].Message);
 							return;
 						});
+                        return true;
                     }
                     else
 					{
@@ -126,7 +128,7 @@ namespace Syrovex.Droid.Services
             {
                 LocalPropertiesStorage.WriteInLocalLog("Timer_Elapsed_CheckConnection Exception: " + e);
             }
-            return true;
+            return false;
         }
 
         public override bool OnStopJob(JobParameters args)
