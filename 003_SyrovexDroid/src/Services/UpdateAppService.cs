@@ -157,6 +157,8 @@ namespace Syrovex.Droid.Services
                 {
                     Task.Run(() =>
                     {
+                        try
+                        {
                         Logging.LogEvent("Download Started " + version);
                         LocalPropertiesStorage.SetDownloadPath("");
                         LocalPropertiesStorage.SaveIsUpgradeInProgress(true);
@@ -177,6 +179,12 @@ namespace Syrovex.Droid.Services
 
                             LocalPropertiesStorage.SetLatestVersionDownloaded(version);
                             LocalPropertiesStorage.SetDownloadPath(filePath);
+                            LocalPropertiesStorage.SaveIsUpgradeInProgress(false);
+                        }
+                        }
+                        catch (Exception ex)
+                        {
+                            Logging.LogEvent("Download Failed" + ex.Message);
                             LocalPropertiesStorage.SaveIsUpgradeInProgress(false);
                         }
                     });
@@ -203,7 +211,7 @@ namespace Syrovex.Droid.Services
                 {
                     var arkFile = new Java.IO.File(filePath);
 
-                    if ((int)Build.VERSION.SdkInt >= 29)
+                    if ((int)Build.VERSION.SdkInt >= 26)
                     {
                         var context = Application.Context;
                         if (!context.PackageManager.CanRequestPackageInstalls())
@@ -236,12 +244,15 @@ namespace Syrovex.Droid.Services
 
                         }
                     }
-                    else if ((int)Build.VERSION.SdkInt <= 23)
+                    else
                     {
-                        var fileUri = Android.Net.Uri.FromFile(arkFile);
+                        var fileUri = (int)Build.VERSION.SdkInt >= 24
+                            ? FileProvider.GetUriForFile(Application.Context, Application.Context.PackageName + ".fileProvider", arkFile)
+                            : Android.Net.Uri.FromFile(arkFile);
                         Intent intent = new Intent(Intent.ActionView);
                         intent.SetDataAndType(fileUri, "application/vnd.android.package-archive");
                         intent.AddFlags(ActivityFlags.NewTask);
+                        intent.AddFlags(ActivityFlags.GrantReadUriPermission);
                         MainActivity.Instance.StartActivity(intent);
                     }
                     DeviceModel deviceModel = await DatabaseManager.GetInstance().GetDeviceModel();
