@@ -31,7 +31,7 @@ namespace Syrovex.Droid.Services
 
 			var device = await DatabaseManager.GetInstance().GetDeviceModel();
 
-			if (!String.IsNullOrEmpty(device.software_version_url))
+			if (!String.IsNullOrEmpty(device?.software_version_url))
 			{
 				string sw_url = device.software_version_url.Trim();
 				if (sw_url.EndsWith(".apk", StringComparison.OrdinalIgnoreCase))
