@@ -49,7 +49,7 @@ namespace Syrovex.Droid.Services
             {
                 if ((ContextCompat.CheckSelfPermission(MainActivity.Instance, locationPermission) == (int)Permission.Granted)
                && (ContextCompat.CheckSelfPermission(MainActivity.Instance, cameraPermission) == (int)Permission.Granted)
-               && (ContextCompat.CheckSelfPermission(MainActivity.Instance, storagePermission) == (int)Permission.Granted))
+               && ((int)Build.VERSION.SdkInt >= 33 || ContextCompat.CheckSelfPermission(MainActivity.Instance, storagePermission) == (int)Permission.Granted))
                 {
                     MainActivity.Instance.LoadApplication();
                     return;
@@ -107,7 +107,7 @@ namespace Syrovex.Droid.Services
                         }
                         break;
                     case 1:
-                        if (grantResults[0] == Permission.Granted)
+                        if ((int)Build.VERSION.SdkInt >= 33 || grantResults[0] == Permission.Granted)
                         {
                             ActivityCompat.RequestPermissions(MainActivity.Instance, PermissionsGroupCamera, 2);
                         }
