@@ -366,6 +366,7 @@ namespace Syrovex.Droid.Utils
                 // Stored in the field so OnQRCodeTaskCompleted can add images to it; if anything
                 // throws, a partly filled model is still returned.
                 skillGuardModel = new SkillGuardModel();
+                cardModel = null;
 
                 skillGuardData.TryGetValue("jobrole", out var jobRole);
                 skillGuardData.TryGetValue("cancelled", out var strCancelled);
@@ -423,6 +424,12 @@ namespace Syrovex.Droid.Utils
                 // returns a partly filled model, not the previous one.
                 cardModel = new BRARIVELCardModel();
                 cardModel.CardRegNo = cardRegNo;
+                // The "bottom" value fills both CardType and Bottom.
+                cardModel.CardType = bottom;
+                cardModel.CardExpired = StringToBool(strExpired);
+                cardModel.CardColor = colour;
+                cardModel.Bottom = bottom;
+                cardModel.ExpiryDate = expDate;
                 var firstSecondName = firstNameSurName?.Split(' ');
                 // With a first-name/surname pair, Initial is the first word and Surname the last
                 // word.
@@ -450,12 +457,6 @@ namespace Syrovex.Droid.Utils
                     cardModel.Surname = fullName.LastOrDefault();
                 }
                 cardModel.HolderPicture = StringToByteArray(holderPictureString);
-                // The "bottom" value fills both CardType and Bottom.
-                cardModel.CardType = bottom;
-                cardModel.CardExpired = StringToBool(strExpired);
-                cardModel.CardColor = colour;
-                cardModel.Bottom = bottom;
-                cardModel.ExpiryDate = expDate;
             }
             catch (Exception e)
             {
