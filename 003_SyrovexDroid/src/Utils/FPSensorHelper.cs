@@ -508,8 +508,8 @@ namespace Syrovex.Droid.Utils
 
         /// <summary>
         /// Opens the reader if needed, then resolves a reader ID through the mapping table before
-        /// touching the reader. It returns true as soon as the mapping succeeded: the error codes
-        /// from addUser are not checked. The finally block cancels live acquisition on every path,
+        /// touching the reader. It returns true only when the mapping succeeded and addUser reported
+        /// no error. The finally block cancels live acquisition on every path,
         /// including early returns and exceptions.
         /// </summary>
         public bool SaveFpInSensor(FPUser fpUser)
@@ -537,18 +537,25 @@ namespace Syrovex.Droid.Utils
                 }
                 else
                 {
+                    int addError;
                     //this way we are able to know when we are in edit mode
                     if (UserEnrolmentRepository.GetInstance().IsEditModeActive)
                     {
                         deleteUser(sensorId);
-                        addUser(fpUser, true);
+                        addError = addUser(fpUser, true);
                     }
                     else
                     {
                         // A new user gets the freshly inserted mapping ID before addUser reads it
                         // via getSensorID.
                         fpUser.setSensorID(sensorId);
-                        addUser(fpUser, false);
+                        addError = addUser(fpUser, false);
+                    }
+
+                    if (addError != global::Com.Morpho.Morphosmart.Sdk.ErrorCodes.MorphoOk)
+                    {
+                        Logging.LogEvent("saveFingerprintTemplateInSensor: Failed to save fp template in sensor for user ID: " + fpUser.getUserID() + ", error code: " + addError);
+                        return false;
                     }
 
                     return true;
