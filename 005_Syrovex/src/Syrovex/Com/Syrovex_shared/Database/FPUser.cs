@@ -379,10 +379,10 @@ GC.KeepAlive (value);
 			int __ret = __this.CompareTo (o);
 			return __ret;
 		}
-		[global::Android.Runtime.Register ("CompareTo", "(Ljava/lang/Object;)I", "GetCompareTo_Ljava_lang_Object_Handler")]
+		[global::Android.Runtime.Register ("compareTo", "(Ljava/lang/Object;)I", "GetCompareTo_Ljava_lang_Object_Handler")]
 		public virtual unsafe int CompareTo (global::Java.Lang.Object o)
 		{
-			const string __id = "CompareTo.(Ljava/lang/Object;)I";
+			const string __id = "compareTo.(Ljava/lang/Object;)I";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null argument is passed to Java as a null reference. GC.KeepAlive below keeps
