@@ -154,10 +154,10 @@ namespace Obmetro.Android.Smartcard.Communication.Commandhandler
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='obmetro.android.smartcard.communication.commandhandler']/class[@name='SmartCardCommandFactory']/method[@name='getLastUpdatedDate' and count(parameter)=0]"
 		public static unsafe global::UK.CO.Renravel.Android.Smartcard.Sdk.Nfc.ApduCommandData LastUpdatedDate {
-			[global::Android.Runtime.Register ("GetLastUpdatedDate", "()Lrpl/android/smartcard/communication/api/ApduCommandData;", "GetGetLastUpdatedDateHandler")] get {
+			[global::Android.Runtime.Register ("getLastUpdatedDate", "()Lrpl/android/smartcard/communication/api/ApduCommandData;", "GetGetLastUpdatedDateHandler")] get {
 				// Every static call is looked up by the "name.signature" string. The signature
 				// must match the Java method exactly, or the lookup fails at run time.
-				global::Java.Interop.JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod ("GetLastUpdatedDate.()Lrpl/android/smartcard/communication/api/ApduCommandData;", null);
+				global::Java.Interop.JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod ("getLastUpdatedDate.()Lrpl/android/smartcard/communication/api/ApduCommandData;", null);
 				// GetObject takes over the returned local reference. A null Java result comes back
 				// as null rather than an empty wrapper.
 				return global::Java.Lang.Object.GetObject<global::UK.CO.Renravel.Android.Smartcard.Sdk.Nfc.ApduCommandData>(__result.Handle, JniHandleOwnership.TransferLocalRef);
