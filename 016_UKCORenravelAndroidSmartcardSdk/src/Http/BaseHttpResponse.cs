@@ -51,18 +51,18 @@ namespace UK.CO.Renravel.Android.Smartcard.Sdk.Http {
 			{
 			}
 
-			[Register ("valueOf", "(Ljava/lang/String;)Ljava/lang/Enum;", "")]
+			[Register ("valueOf", "(Ljava/lang/String;)Luk/co/renravel/android/smartcard/sdk/http/BaseHttpResponse$enumHTTPVerb;", "")]
 			public static unsafe global::Java.Lang.Enum ValueOf (string name)
 			{
 				IntPtr native_name = global::Android.Runtime.JNIEnv.NewString (name);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_name);
-					// valueOf is declared here as returning java.lang.Enum, so the result is
-					// wrapped as a general Enum. Callers must cast it themselves to reach
+					// valueOf returns an enumHTTPVerb constant, but the result is wrapped as a
+					// general Enum. Callers must cast it themselves to reach
 					// EnumHTTPVerb members. A name that matches no constant makes the Java side
 					// throw.
-					JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Ljava/lang/Enum;", __args);
+					JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Luk/co/renravel/android/smartcard/sdk/http/BaseHttpResponse$enumHTTPVerb;", __args);
 					return global::Java.Lang.Object.GetObject<global::Java.Lang.Enum> (__result.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_name);
