@@ -172,6 +172,20 @@ namespace Syrovex.Tests
         }
 
         [Fact]
+        public async Task PPEPageShowsWithDailyConfirmationBeforeTheFirstSignInOfTheDay()
+        {
+            Assert.True(await new DeviceQueries().IsPPEPageVisible(true, UserId, 5, null));
+        }
+
+        [Fact]
+        public async Task SupplierListEndsWithTheDevicesClientAsItsDirectEntry()
+        {
+            var suppliers = await new SupplierQueries().GetSupplierList();
+
+            Assert.Equal(new[] { "Scaffold Co", "Builder Ltd (DIR)" }, suppliers.Select(s => s.supplier_name));
+        }
+
+        [Fact]
         public async Task SyncHistoryKeepsTheNewestRows()
         {
             var syncQueries = new SyncQueries();
