@@ -182,5 +182,36 @@ namespace Syrovex.Tests
             using var db = LocalDatabase(app);
             Assert.Equal("dana.okafor@northbank.example", ServerData.Scalar(db, "SELECT email FROM tblUsers WHERE user_id = 1004"));
         }
+
+        // Job 12: the admin searches for a company that is not listed, picks a listed one, then adds the new company
+        // after all; the page's Add button confirms it, and Dana moves to the new company.
+        [Fact]
+        public void AnAdminAddsANewCompanyAfterPickingAListedOne()
+        {
+            using var app = new AppSession();
+            app.Register();
+            OpenAdminOptions(app);
+            app.Tap("Edit operative details");
+            Type(app, "search Search:", "Dana");
+            app.Tap("Dana Okafor");
+            app.WaitFor("==== OptionsToEditPage");
+            app.Tap("row: Contractor");
+            app.WaitFor("==== ContractorSearchPage");
+            Type(app, "search :", "Zenith");
+            app.WaitFor("Would you like to add this company?");
+            Type(app, "search :", "Apex");
+            app.Tap("row: Apex Scaffolding");
+            app.WaitFor("(Save)\n");
+            app.Tap("(Add new company)");
+            app.WaitFor("New company name");
+            Type(app, "entry :", "Zenith Roofing");
+            app.Do("tap " + app.Item("(Add)"));
+            app.WaitFor("Are you sure you wish to add new contractor Zenith Roofing");
+            app.Tap("Yes");
+            app.WaitFor("Contractor has been updated successfully.");
+
+            using var db = LocalDatabase(app);
+            Assert.Equal("Zenith Roofing", ServerData.Scalar(db, "SELECT s.supplier_name FROM tblUsers AS u JOIN tblSuppliers AS s ON s.supplier_id = u.supplier_id WHERE u.user_id = 1004"));
+        }
     }
 }
