@@ -114,6 +114,35 @@ namespace Syrovex.Tests
             Assert.NotNull(TimeLog(app, 1001));
         }
 
+        // Job 6 with labour tracking: Alan picks a work package in zone A, then opens zone B and goes on; he is signed
+        // in to zone B without zone A's work package.
+        [Fact]
+        public void LabourTrackingKeepsNoWorkPackageOfAnotherZone()
+        {
+            using var app = new AppSession();
+            using (var db = app.Data.Open())
+                ServerData.Execute(db, "UPDATE tblDevices SET config_settings = config_settings || 'CaptureWBS=1;' WHERE device_id = 1");
+            FingerprintJobTests.WithoutCarbonCapture(app);
+            app.Register();
+            app.Tap("Sign in or out using your pin");
+            EnterPin(app, "1001");
+            app.WaitFor("Sign In - Identification");
+            Next(app);
+            app.Tap("Zone A - Core (down_arrow.png)");
+            app.Tap("row: Core walls");
+            app.WaitFor("(Next)\n");
+            app.Tap("Zone B - Podium (down_arrow.png)");
+            app.WaitFor("row: Podium slab");
+            Next(app);
+            app.WaitFor("==== SignInOutCameraPage");
+            app.Do("photo");
+            app.WaitFor("Photo has been successfully taken");
+            app.Tap("(Sign In)");
+            app.WaitFor("==== HomePage");
+            Assert.Equal(2L, Local(app, "SELECT g.login_zone_id FROM tblTimeLogs AS t JOIN tblTimeLogsGeoLocation AS g ON g.time_id = t.time_id WHERE t.user_id = $id", 1001));
+            Assert.Equal(0L, Local(app, "SELECT IFNULL(location_wbs_id, 0) FROM tblTimeLogs WHERE user_id = $id", 1001));
+        }
+
         // Job 3: with qualifications checked, Chris's expired one is shown and an admin PIN lets him on; having
         // accepted nothing yet, he goes through data protection (having a copy sent to him), health and safety and
         // PPE (confirmed only once the mandatory items are ticked), which are stored with his sign-in.
