@@ -191,6 +191,29 @@ namespace Syrovex.Tests
             Assert.Equal(1L, Local(app, "SELECT COUNT(*) FROM tblUserLocations WHERE user_id = $id AND location_id = 1 AND is_ds_accepted = 1 AND is_inducted = 1", 1003));
         }
 
+        // Job 6: with no visit purpose marked for Alan, Next asks him to pick one; he picks Work and goes on.
+        [Fact]
+        public void NextWithoutAVisitPurposeAsksForOneAndTheSignInGoesOn()
+        {
+            using var app = new AppSession();
+            using (var db = app.Data.Open())
+            {
+                ServerData.Execute(db, "UPDATE tblVisitTypes SET is_default = 0");
+                ServerData.Execute(db, "UPDATE tblUsers SET visit_type_id = -1 WHERE user_id = 1001");
+            }
+            app.Register();
+            app.Tap("Sign in or out using your pin");
+            EnterPin(app, "1001");
+            app.WaitFor("Sign In - Identification");
+            Next(app);
+            app.WaitFor("Please select one of the options from the list before proceeding with the sign in.");
+            app.Tap("OK");
+            app.Tap("Work");
+            Next(app);
+            FinishFromTravel(app, "Sign In");
+            Assert.Equal("open", TimeLog(app, 1001));
+        }
+
         // Job 7: Dana is found in the manual sign-in list, confirms with her PIN and is signed in.
         [Fact]
         public void ManualListSignInWritesATimeLog()
