@@ -155,6 +155,27 @@ namespace Syrovex.Tests
             app.WaitFor("This card already exists");
         }
 
+        // Job 12: the admin opens Dana Okafor's fingerprints and answers No to resetting them; the page stays usable,
+        // and Reset asks again.
+        [Fact]
+        public void AnAdminWhoKeepsAnOperativesFingerprintsCanResetThemLater()
+        {
+            using var app = new AppSession();
+            app.Register();
+            OpenAdminOptions(app);
+            app.Tap("Edit operative details");
+            Type(app, "search Search:", "Dana");
+            app.Tap("Dana Okafor");
+            app.WaitFor("==== OptionsToEditPage");
+            app.Tap("Fingerprint");
+            app.WaitFor("==== FingerSelectionPage");
+            TapEnabled(app, "(Reset)");
+            app.WaitFor("Are you sure you want to reset your fingerprints?");
+            app.Tap("No");
+            TapEnabled(app, "(Reset)");
+            app.WaitFor("Are you sure you want to reset your fingerprints?");
+        }
+
         // Job 12: the admin finds Dana Okafor, opens her mobile number and e-mail, changes the e-mail and saves it;
         // her BRARIVEL cards show their numbers.
         [Fact]
