@@ -61,6 +61,20 @@ namespace Syrovex.Tests
             Assert.Equal(1L, OpenTimeLogs(app, 1001));
         }
 
+        // Job 5 with a card that carries the holder's initial and surname but no full name: its own expired flag still
+        // refuses it.
+        [Fact]
+        public void AnExpiredCardWithoutTheFullNameIsRefused()
+        {
+            using var app = new AppSession();
+            File.WriteAllText(Path.Combine(app.Home, "00412345.txt"), "regno=00412345\ninitialsurname=A Carter\nexpired=1\n");
+            app.Register();
+            app.Tap("BRARIVEL Card");
+            app.WaitFor("(QR scanner: qr TEXT)");
+            app.Do("qr 00412345");
+            app.WaitFor("Card Error: Your card is expired.");
+        }
+
         // Job 9: the Verify page reads a site card held to the NFC reader and shows its details; Cancel goes home.
         [Fact]
         public void VerifyShowsTheDetailsOfACardHeldToTheReader()
