@@ -124,6 +124,23 @@ namespace Syrovex.Tests
             Assert.Equal(1, Local(app, "SELECT COUNT(*) FROM tblTimeLogs WHERE user_id = 1001 AND logoff_date IS NULL"));
         }
 
+        // Job 4 after a first sync that meets an operative with a single fingerprint: he is left off the sensor, and
+        // the operatives after him are still put on it, so Dana's finger identifies her.
+        [Fact]
+        public void AnOperativeWithOneFingerprintKeepsNoOneElseOffTheSensor()
+        {
+            using var app = new AppSession();
+            using (var db = app.Data.Open())
+                ServerData.Execute(db, "INSERT INTO tblUserTokens (user_id, is_active, revision_no, token_type_id, token_number, token_data, valid_from, valid_to, enrolled_device_id) " +
+                                       "VALUES (1003, 1, 1, 20, '22', CAST('chris-right-index' AS BLOB), datetime('now', '-1 days'), NULL, 0)");
+            app.Register();
+            app.TapWhenShown("Sign in or out using your fingerprint");
+            app.WaitFor("Place your finger on the sensor");
+            app.Do("finger dana-right-index");
+            app.WaitFor("Sign In - Identification");
+            app.WaitFor("Dana Okafor");
+        }
+
         // Waits until the newest screen shows all the texts and not the hidden one.
         static void WaitForNewest(AppSession app, string hidden, params string[] shown)
         {
