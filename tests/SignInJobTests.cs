@@ -114,6 +114,35 @@ namespace Syrovex.Tests
             Assert.NotNull(TimeLog(app, 1001));
         }
 
+        // Job 6 with labour tracking: Alan picks a work package in zone A, then opens zone B and goes on; he is signed
+        // in to zone B without zone A's work package.
+        [Fact]
+        public void LabourTrackingKeepsNoWorkPackageOfAnotherZone()
+        {
+            using var app = new AppSession();
+            using (var db = app.Data.Open())
+                ServerData.Execute(db, "UPDATE tblDevices SET config_settings = config_settings || 'CaptureWBS=1;' WHERE device_id = 1");
+            FingerprintJobTests.WithoutCarbonCapture(app);
+            app.Register();
+            app.Tap("Sign in or out using your pin");
+            EnterPin(app, "1001");
+            app.WaitFor("Sign In - Identification");
+            Next(app);
+            app.Tap("Zone A - Core (down_arrow.png)");
+            app.Tap("row: Core walls");
+            app.WaitFor("(Next)\n");
+            app.Tap("Zone B - Podium (down_arrow.png)");
+            app.WaitFor("row: Podium slab");
+            Next(app);
+            app.WaitFor("==== SignInOutCameraPage");
+            app.Do("photo");
+            app.WaitFor("Photo has been successfully taken");
+            app.Tap("(Sign In)");
+            app.WaitFor("==== HomePage");
+            Assert.Equal(2L, Local(app, "SELECT g.login_zone_id FROM tblTimeLogs AS t JOIN tblTimeLogsGeoLocation AS g ON g.time_id = t.time_id WHERE t.user_id = $id", 1001));
+            Assert.Equal(0L, Local(app, "SELECT IFNULL(location_wbs_id, 0) FROM tblTimeLogs WHERE user_id = $id", 1001));
+        }
+
         // Job 3: with qualifications checked, Chris's expired one is shown and an admin PIN lets him on; having
         // accepted nothing yet, he goes through data protection (having a copy sent to him), health and safety and
         // PPE (confirmed only once the mandatory items are ticked), which are stored with his sign-in.
@@ -160,6 +189,29 @@ namespace Syrovex.Tests
             Assert.Equal("open", TimeLog(app, 1003));
             Assert.Equal(3L, Local(app, "SELECT COUNT(*) FROM tblUserPPE WHERE user_id = $id", 1003));
             Assert.Equal(1L, Local(app, "SELECT COUNT(*) FROM tblUserLocations WHERE user_id = $id AND location_id = 1 AND is_ds_accepted = 1 AND is_inducted = 1", 1003));
+        }
+
+        // Job 6: with no visit purpose marked for Alan, Next asks him to pick one; he picks Work and goes on.
+        [Fact]
+        public void NextWithoutAVisitPurposeAsksForOneAndTheSignInGoesOn()
+        {
+            using var app = new AppSession();
+            using (var db = app.Data.Open())
+            {
+                ServerData.Execute(db, "UPDATE tblVisitTypes SET is_default = 0");
+                ServerData.Execute(db, "UPDATE tblUsers SET visit_type_id = -1 WHERE user_id = 1001");
+            }
+            app.Register();
+            app.Tap("Sign in or out using your pin");
+            EnterPin(app, "1001");
+            app.WaitFor("Sign In - Identification");
+            Next(app);
+            app.WaitFor("Please select one of the options from the list before proceeding with the sign in.");
+            app.Tap("OK");
+            app.Tap("Work");
+            Next(app);
+            FinishFromTravel(app, "Sign In");
+            Assert.Equal("open", TimeLog(app, 1001));
         }
 
         // Job 7: Dana is found in the manual sign-in list, confirms with her PIN and is signed in.
