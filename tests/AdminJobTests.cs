@@ -72,7 +72,7 @@ namespace Syrovex.Tests
             app.WaitFor("Upload device database");
         }
 
-        // Job 15: Sync Now runs a sync that adds a row to the history under the first sync's; a row opens its log.
+        // Sync Now runs a sync that adds a row to the history under the first sync's; a row opens its log.
         [Fact]
         public void SyncNowAddsAHistoryRowThatOpensItsLog()
         {
@@ -91,7 +91,7 @@ namespace Syrovex.Tests
             app.WaitFor("Sync completed successfully");
         }
 
-        // Job 16: Device Info opens the log files the app writes: today's log first, and the one kept before the
+        // Device Info opens the log files the app writes: today's log first, and the one kept before the
         // device had an id.
         [Fact]
         public void DeviceInfoShowsTheAppsLogFiles()
@@ -109,7 +109,7 @@ namespace Syrovex.Tests
             app.WaitFor("App started v");
         }
 
-        // Job 17: the admin finds another of the client's projects by its name and moves the device to it; after the
+        // The admin finds another of the client's projects by its name and moves the device to it; after the
         // sync the home shows it.
         [Fact]
         public void TheAdminChangesTheProjectAndTheHomeShowsIt()
@@ -136,7 +136,7 @@ namespace Syrovex.Tests
             Assert.Equal(2L, ServerData.Scalar(db, "SELECT location_id FROM tblDevices WHERE device_id = 1"));
         }
 
-        // Job 18: the admin switches the device to another server: the database is reset, the app starts again on
+        // The admin switches the device to another server: the database is reset, the app starts again on
         // its first sync and comes home with the new server.
         [Fact]
         public void TheAdminChangesTheServerAndTheAppStartsAgainOnIt()
@@ -158,7 +158,7 @@ namespace Syrovex.Tests
             app.WaitFor("row: Server Staging");
         }
 
-        // Job 19: the admin uploads the device's log files to the file share the settings name.
+        // The admin uploads the device's log files to the file share the settings name.
         [Fact]
         public void TheAdminUploadsTheLogFiles()
         {
@@ -172,7 +172,7 @@ namespace Syrovex.Tests
             Assert.True(System.IO.File.Exists(zip));
         }
 
-        // Job 21: a device the server has made inactive is sent to the error page by its next sync.
+        // A device the server has made inactive is sent to the error page by its next sync.
         [Fact]
         public void ASyncThatBringsAnInactiveDeviceRowShowsTheInactiveDevicePage()
         {
@@ -189,7 +189,7 @@ namespace Syrovex.Tests
             app.WaitFor("Device is inactive.");
         }
 
-        // Job 20: a sync asks the release service for the device's update group; a release above the app's version is
+        // A sync asks the release service for the device's update group; a release above the app's version is
         // downloaded, Home shows the banner and tapping it hands the package to Android's installer. A release that is
         // not above the app's version shows no banner.
         [Fact]

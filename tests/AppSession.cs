@@ -113,7 +113,7 @@ namespace Syrovex.Tests
             Do("tap " + Item(text));
         }
 
-        // Job 2: registers the device with the seed's pre-registration code; the first sync brings the home page,
+        // Registers the device with the seed's pre-registration code; the first sync brings the home page,
         // whose welcome alert is closed.
         public void Register()
         {

@@ -23,7 +23,7 @@ namespace Syrovex.Tests
             return Convert.ToInt64(ServerData.Scalar(db, "SELECT COUNT(*) FROM tblTimeLogs WHERE user_id = $u AND logoff_date IS NULL", ("$u", userId)));
         }
 
-        // Job 5: Alan shows his card's QR code on the BRARIVEL Card page; the card reader looks the number up, the
+        // Alan shows his card's QR code on the BRARIVEL Card page; the card reader looks the number up, the
         // card's holder goes through identification to the photo, and the time log signs him in. An expired card (its
         // own flag, or Beth's token past its end) is refused and the scanner starts again.
         [Fact]
@@ -61,7 +61,7 @@ namespace Syrovex.Tests
             Assert.Equal(1L, OpenTimeLogs(app, 1001));
         }
 
-        // Job 9: the Verify page reads a site card held to the NFC reader and shows its details; Cancel goes home.
+        // The Verify page reads a site card held to the NFC reader and shows its details; Cancel goes home.
         [Fact]
         public void VerifyShowsTheDetailsOfACardHeldToTheReader()
         {
@@ -79,7 +79,7 @@ namespace Syrovex.Tests
             app.WaitFor("1 operative on site");
         }
 
-        // Job 8: with facial recognition on, Alan's sign-in by PIN ends at the face page, which matches the camera's
+        // With facial recognition on, Alan's sign-in by PIN ends at the face page, which matches the camera's
         // photo against his face template (token type 54), a photo of his face: Beth's face is refused, his own signs
         // him in, once.
         [Fact]

@@ -68,7 +68,7 @@ namespace Syrovex.Tests
             return db;
         }
 
-        // Job 11: the admin enrols Erin Walsh: name and contact details, data protection, employer, operative type,
+        // The admin enrols Erin Walsh: name and contact details, data protection, employer, operative type,
         // trade, two fingers on the sensor, photo and signature. She is saved with her two fingerprint templates.
         [Fact]
         public void AnAdminEnrolsANewOperativeWithTwoFingerprints()
@@ -124,7 +124,7 @@ namespace Syrovex.Tests
             Assert.Equal(new[] { "22", "27" }, fingers.ToArray());
         }
 
-        // Job 11, finding the operative: a tapped row goes on with the operative (Alan's fingers are on the sensor
+        // Finding the operative: a tapped row goes on with the operative (Alan's fingers are on the sensor
         // already); on its tab, a QR code and a MIFARE card find the operative who holds the card.
         [Fact]
         public void TheEnrolmentSearchFindsTheOperativeByNameQRCodeAndMifareCard()
@@ -155,7 +155,7 @@ namespace Syrovex.Tests
             app.WaitFor("This card already exists");
         }
 
-        // Job 12: the admin finds Dana Okafor, opens her mobile number and e-mail, changes the e-mail and saves it;
+        // The admin finds Dana Okafor, opens her mobile number and e-mail, changes the e-mail and saves it;
         // her BRARIVEL cards show their numbers.
         [Fact]
         public void AnAdminEditsAnOperativesEmail()

@@ -28,7 +28,7 @@ namespace Syrovex.Tests
             return Convert.ToInt64(ServerData.Scalar(db, sql, args));
         }
 
-        // Job 4: Alan puts his finger on the sensor on the Fingerprint page; the sensor identifies him, he goes
+        // Alan puts his finger on the sensor on the Fingerprint page; the sensor identifies him, he goes
         // through identification to the photo, and the time log signs him in.
         [Fact]
         public void OperativeSignsInByFingerprint()
@@ -56,7 +56,7 @@ namespace Syrovex.Tests
             app.WaitFor("on site");
         }
 
-        // Job 4 with the card check: where the settings ask for it (BRARIVEL setting 5) and the operative holds a
+        // With the card check: where the settings ask for it (BRARIVEL setting 5) and the operative holds a
         // dual-authentication card, the fingerprint leads to the card check, and his own card to identification.
         [Fact]
         public void FingerprintAsksForTheCardWhenTheSettingsRequireIt()
@@ -79,7 +79,7 @@ namespace Syrovex.Tests
             app.WaitFor("Alan Carter");
         }
 
-        // Job 10: an unknown finger leads to the unidentified page; Report, the operative picked by name, a photo
+        // An unknown finger leads to the unidentified page; Report, the operative picked by name, a photo
         // and a note, then the reporter's fingerprint save the failed event for the operative, logged by Dana.
         [Fact]
         public void UnidentifiedFingerprintIsReportedAsAFailedEvent()
@@ -140,7 +140,7 @@ namespace Syrovex.Tests
             }
         }
 
-        // Job 14: a fire drill from On Site with Beth and Alan signed in; a name typed in the search filters the
+        // A fire drill from On Site with Beth and Alan signed in; a name typed in the search filters the
         // list, Beth is accounted for by her fingerprint and the switch then shows only Alan, Dana confirms by
         // hers, the signature page names her, she signs, and the evacuation is saved with Beth on it.
         [Fact]
@@ -178,7 +178,7 @@ namespace Syrovex.Tests
                                        "WHERE e.evac_type_id = 1 AND e.user_id = 1004 AND eu.user_id = 1002 AND e.evac_signature IS NOT NULL"));
         }
 
-        // Job 14, a toolbox talk: Alan, found by name, is added, and the Selected Operatives tab lists him.
+        // A toolbox talk: Alan, found by name, is added, and the Selected Operatives tab lists him.
         [Fact]
         public void ToolboxTalkListsTheOperativeAddedByName()
         {
@@ -195,7 +195,7 @@ namespace Syrovex.Tests
             WaitForNewest(app, "Fingerprint Confirmation", "Alan Carter", "(Next)");
         }
 
-        // Job 4, job 18, job 4: Alan signs in, then after a reset the first sync rebuilds the sensor from the new
+        // Alan signs in, then after a reset the first sync rebuilds the sensor from the new
         // database (the server's, where his sign-in was not synced), and his finger identifies him again.
         [Fact]
         public void AfterAResetTheFingerprintSignsInAgain()

@@ -94,7 +94,7 @@ namespace Syrovex.Tests
             return Local(app, "SELECT IFNULL(logoff_date, 'open') FROM tblTimeLogs WHERE user_id = $id ORDER BY time_id DESC LIMIT 1", userId) as string;
         }
 
-        // Job 6: Alan signs in by his PIN and a time log is opened; signing out by PIN closes it.
+        // Alan signs in by his PIN and a time log is opened; signing out by PIN closes it.
         [Fact]
         public void PinSignInWritesATimeLogAndSignOutCompletesIt()
         {
@@ -114,7 +114,7 @@ namespace Syrovex.Tests
             Assert.NotNull(TimeLog(app, 1001));
         }
 
-        // Job 3: with qualifications checked, Chris's expired one is shown and an admin PIN lets him on; having
+        // With qualifications checked, Chris's expired one is shown and an admin PIN lets him on; having
         // accepted nothing yet, he goes through data protection (having a copy sent to him), health and safety and
         // PPE (confirmed only once the mandatory items are ticked), which are stored with his sign-in.
         [Fact]
@@ -162,7 +162,7 @@ namespace Syrovex.Tests
             Assert.Equal(1L, Local(app, "SELECT COUNT(*) FROM tblUserLocations WHERE user_id = $id AND location_id = 1 AND is_ds_accepted = 1 AND is_inducted = 1", 1003));
         }
 
-        // Job 7: Dana is found in the manual sign-in list, confirms with her PIN and is signed in.
+        // Dana is found in the manual sign-in list, confirms with her PIN and is signed in.
         [Fact]
         public void ManualListSignInWritesATimeLog()
         {
@@ -179,7 +179,7 @@ namespace Syrovex.Tests
             Assert.Equal("open", TimeLog(app, 1004));
         }
 
-        // Job 13: the On Site tab lists the operative the home page counts, with one details button; her row opens her
+        // The On Site tab lists the operative the home page counts, with one details button; her row opens her
         // sign-in details with the admin PIN, and Cancel leaves them.
         [Fact]
         public void OnSiteListsTheSignedInOperatives()
@@ -201,7 +201,7 @@ namespace Syrovex.Tests
             app.WaitFor("==== OnSitePage");
         }
 
-        // Job 3: with project sign-in on, Alan picks the project he signs in to, and the list marks his choice.
+        // With project sign-in on, Alan picks the project he signs in to, and the list marks his choice.
         [Fact]
         public void ProjectSignInMarksTheChosenProject()
         {

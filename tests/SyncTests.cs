@@ -122,7 +122,7 @@ namespace Syrovex.Tests
             AdminJobTests.WaitForShown(app, "Sync completed at");
         }
 
-        // Issue 16 item 1: Dana's time log at Canal Street Depot, which the Riverside Tower device's snapshot leaves
+        // Dana's time log at Canal Street Depot, which the Riverside Tower device's snapshot leaves
         // out, holds the key after Beth's; Alan's sign-in on the device takes another, so after a sync the server
         // holds all three.
         [Fact]
@@ -149,7 +149,7 @@ namespace Syrovex.Tests
             Assert.Equal("1001,1002,1004", ServerData.Scalar(server, "SELECT group_concat(user_id) FROM (SELECT user_id FROM tblTimeLogs ORDER BY user_id)"));
         }
 
-        // Issue 16 item 3: three wrong admin PINs lock it; a sync carries the lock to the server and keeps it on the
+        // Three wrong admin PINs lock it; a sync carries the lock to the server and keeps it on the
         // device, so 2468 is still refused, and the server's unlock comes down at the next sync.
         [Fact]
         public void ASyncKeepsTheAdminPinLockAndBringsTheServersUnlock()
