@@ -1,5 +1,5 @@
 // Stands in for members of the Android runtime (Mono.Android) that part 001's bindings call and the
-// runtime stand-in in Runtime/ does not declare yet. Added by p001 as partial additions.
+// runtime stand-in in Runtime/ does not declare: partial additions to its types.
 
 namespace Java.Lang.Annotation {
 
