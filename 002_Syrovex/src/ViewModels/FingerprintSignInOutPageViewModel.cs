@@ -147,7 +147,7 @@ namespace Syrovex.ViewModels
                                     return;
                                 }
 
-                                if (AppSettingsRepository.GetInstance().IsFacialRecognition && !await _database.IsUserHasToken(user.user_id, 54))
+                                if (AppSettingsRepository.GetInstance().IsFacialRecognition && !await _database.IsUserHasToken(user.user_id, (int)TokenType.FacialRecognitionToken))
                                 {
                                     await DisplayAlert("Alert", "Facial Recognition is turned on, please enrol a Face Template and try again. Contact your system admin", "OK");
                                     // This goes back one page, unlike the other failures, which

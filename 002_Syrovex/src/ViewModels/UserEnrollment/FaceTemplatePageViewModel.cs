@@ -326,7 +326,7 @@ namespace Syrovex.ViewModels.UserEnrollment
             // holds token type 54.
             bool isPromptNecessary = _userEnrolmentService.IsEditModeActive;
             if (isPromptNecessary)
-                isPromptNecessary = await _tokenQueries.DoesUserHaveToken(_userEnrolmentService.UserID, 54);
+                isPromptNecessary = await _tokenQueries.DoesUserHaveToken(_userEnrolmentService.UserID, (int)TokenType.FacialRecognitionTemplate);
             if (isPromptNecessary)
                 isPromptNecessary = !await PageDialogService.DisplayAlertAsync("Alert", "Operative already has a face template associated to them. Adding a new template will make the previous one inactive. Are you sure you want to continue?", "Yes", "No");
             if (isPromptNecessary)

@@ -178,7 +178,7 @@ namespace Syrovex.ViewModels.UserEnrollment
 
             Logging.LogEvent("MifareScanPageViewModel -> HandleCard");
 
-            var cardHolderId = await _tokenQueries.GetTokenHolderIdByTokenTypeIdAndNumber(53, card.Pin);
+            var cardHolderId = await _tokenQueries.GetTokenHolderIdByTokenTypeIdAndNumber((int)TokenType.MifareToken, card.Pin);
             // This check must come before the null check. A card already owned by this operative
             // is non-null too, and would otherwise get the more severe "already exists" message.
             if (cardHolderId == _userEnrolmentService.UserID)
@@ -206,7 +206,7 @@ namespace Syrovex.ViewModels.UserEnrollment
             }
 
             // Prompt alert when operative already has a Mifare card
-            bool isOperativeMifareTokenExists = await _tokenQueries.DoesUserHaveToken(_userEnrolmentService.UserID, 53);
+            bool isOperativeMifareTokenExists = await _tokenQueries.DoesUserHaveToken(_userEnrolmentService.UserID, (int)TokenType.MifareToken);
             // The confirm dialog is only shown when the operative already has a type 53 card.
             // Answering "No" leaves MifareCard and the Next button untouched, so a previous scan
             // on this page still stands.
@@ -267,7 +267,7 @@ namespace Syrovex.ViewModels.UserEnrollment
             // Next saves the card at once instead of moving on to face capture. It is fixed once
             // per visit, before the listener starts, so NextButtonClicked always sees the value
             // set here.
-            _isSingleStepUpdate = await _tokenQueries.DoesUserHaveToken(_userEnrolmentService.UserID, 54);
+            _isSingleStepUpdate = await _tokenQueries.DoesUserHaveToken(_userEnrolmentService.UserID, (int)TokenType.FacialRecognitionToken);
 
             NextButtonText = _isSingleStepUpdate ? "Save" : "Next";
         }

@@ -522,7 +522,7 @@ namespace Syrovex.ViewModels.UserEnrollment
                 {
                     // The token type recorded here is written to the completion log in
                     // UpdateNewEnrolUser.
-                    _userEnrolmentService.TokenTypeId = 20;
+                    _userEnrolmentService.TokenTypeId = (int)TokenType.FingerprintTemplate;
                     FingerprintEnrolStatus fingerPrintStatus = await _fingerprintCaptureService.SaveFingerprintInDB(userId);
                     // Any status other than the two named errors and SuccessfullySaved fails with
                     // the generic sensor message. Placing default before the success case does not

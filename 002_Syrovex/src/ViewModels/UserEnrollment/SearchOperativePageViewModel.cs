@@ -853,7 +853,7 @@ namespace Syrovex.ViewModels.UserEnrollment
         public async Task HandleMifareCard(MifareClassicCardModel card)
         {
             var cardHolderId = await _tokenQueries
-                .GetTokenHolderIdByTokenTypeIdAndNumber(53, card.Pin);
+                .GetTokenHolderIdByTokenTypeIdAndNumber((int)TokenType.MifareToken, card.Pin);
 
             if (cardHolderId != null)
             {

@@ -189,7 +189,7 @@ namespace Syrovex.ViewModels.UserEnrollment {
             // The reporting service carries the retry count and the reporting flag to the later
             // pages.
             _reportFailedSignInOutService.FailedIdentifyRetryCount = Attempts;
-            _reportFailedSignInOutService.FailedTokenTypeId = 20;
+            _reportFailedSignInOutService.FailedTokenTypeId = (int)TokenType.FingerprintTemplate;
 
             // "Page" = "FailedReport" tells the next page that it is handling a failed sign-in
             // report, not an enrolment.
