@@ -55,14 +55,14 @@ namespace Syrovex.Droid.Services
                         if (ActivityCompat.CheckSelfPermission(Application.Context, Android.Manifest.Permission.ReadPhoneState) != Android.Content.PM.Permission.Granted)
                         {
                             string[] permissions = new string[] { Android.Manifest.Permission.ReadPhoneState };
-                            ActivityCompat.RequestPermissions((Activity)MainActivity.Instance, permissions, 3);
+                            ActivityCompat.RequestPermissions(MainActivity.Instance, permissions, 3);
                         }
                     }
                     // Any network type not listed, including UMTS, HSPA and NR, falls into the
                     // "3G" default; HSDPA is reported as "4G".
                     if (ContextCompat.CheckSelfPermission(Application.Context, Android.Manifest.Permission.ReadPhoneState) == Android.Content.PM.Permission.Granted)
                     {
-                        TelephonyManager telephonyManager = ((Context)MainActivity.Instance).GetSystemService(Context.TelephonyService) as TelephonyManager;
+                        TelephonyManager telephonyManager = MainActivity.Instance.GetSystemService(Context.TelephonyService) as TelephonyManager;
                         switch (telephonyManager.DataNetworkType)
                         {
                             case NetworkType.Gprs:
@@ -120,7 +120,7 @@ namespace Syrovex.Droid.Services
                     // returned there rather than null.
                     if ((int)Build.VERSION.SdkInt < 29)
                     {
-                        TelephonyManager mTelephony = (TelephonyManager)((Context)MainActivity.Instance).GetSystemService(Context.TelephonyService);
+                        TelephonyManager mTelephony = (TelephonyManager)MainActivity.Instance.GetSystemService(Context.TelephonyService);
                         if ((int)Build.VERSION.SdkInt >= 26)
                         {
                             // Slot index 1 is the second SIM slot; on single-slot devices this may
@@ -170,30 +170,30 @@ namespace Syrovex.Droid.Services
                     switch (surfaceOrientation)
                     {
                         case Android.Views.SurfaceOrientation.Rotation90:
-                            ((Activity)MainActivity.Instance).RequestedOrientation = Android.Content.PM.ScreenOrientation.Landscape;
+                            MainActivity.Instance.RequestedOrientation = Android.Content.PM.ScreenOrientation.Landscape;
                             break;
                         case Android.Views.SurfaceOrientation.Rotation180:
-                            ((Activity)MainActivity.Instance).RequestedOrientation = Android.Content.PM.ScreenOrientation.ReversePortrait;
+                            MainActivity.Instance.RequestedOrientation = Android.Content.PM.ScreenOrientation.ReversePortrait;
                             break;
                         case Android.Views.SurfaceOrientation.Rotation270:
-                            ((Activity)MainActivity.Instance).RequestedOrientation = Android.Content.PM.ScreenOrientation.ReverseLandscape;
+                            MainActivity.Instance.RequestedOrientation = Android.Content.PM.ScreenOrientation.ReverseLandscape;
                             break;
                         default:
-                            ((Activity)MainActivity.Instance).RequestedOrientation = Android.Content.PM.ScreenOrientation.Portrait;
+                            MainActivity.Instance.RequestedOrientation = Android.Content.PM.ScreenOrientation.Portrait;
                             break;
                     }
                 }
             }
             else
             {
-                ((Activity)MainActivity.Instance).RequestedOrientation = Android.Content.PM.ScreenOrientation.Unspecified;
+                MainActivity.Instance.RequestedOrientation = Android.Content.PM.ScreenOrientation.Unspecified;
             }                
         }
         private int GetWifiSignalLevel()
         {
             try
             {
-                var wifi = (Android.Net.Wifi.WifiManager)((Context)MainActivity.Instance).GetSystemService(Context.WifiService);
+                var wifi = (Android.Net.Wifi.WifiManager)MainActivity.Instance.GetSystemService(Context.WifiService);
                 if (wifi != null)
                 {
                     // Level is 0 to 4 inclusive; 0 is also returned on error, so it cannot be told
@@ -323,19 +323,19 @@ namespace Syrovex.Droid.Services
             switch (rotation)
             {
                 case 1:
-                    ((Activity)MainActivity.Instance).RequestedOrientation = Android.Content.PM.ScreenOrientation.Portrait;
+                    MainActivity.Instance.RequestedOrientation = Android.Content.PM.ScreenOrientation.Portrait;
                     break;
                 case 2:
-                    ((Activity)MainActivity.Instance).RequestedOrientation = Android.Content.PM.ScreenOrientation.Landscape;
+                    MainActivity.Instance.RequestedOrientation = Android.Content.PM.ScreenOrientation.Landscape;
                     break;
                 case 3:
-                    ((Activity)MainActivity.Instance).RequestedOrientation = Android.Content.PM.ScreenOrientation.ReversePortrait;
+                    MainActivity.Instance.RequestedOrientation = Android.Content.PM.ScreenOrientation.ReversePortrait;
                     break;
                 case 4:
-                    ((Activity)MainActivity.Instance).RequestedOrientation = Android.Content.PM.ScreenOrientation.ReverseLandscape;
+                    MainActivity.Instance.RequestedOrientation = Android.Content.PM.ScreenOrientation.ReverseLandscape;
                     break;
                 default:
-                    ((Activity)MainActivity.Instance).RequestedOrientation = Android.Content.PM.ScreenOrientation.Unspecified;
+                    MainActivity.Instance.RequestedOrientation = Android.Content.PM.ScreenOrientation.Unspecified;
                     break;
             }
         }

@@ -912,7 +912,7 @@ namespace Syrovex.ViewModels.UserEnrollment
                 _userEnrolmentService.SetDataEmpty();
             }
 
-            string searchString = SearchText as string;
+            string searchString = SearchText;
             if (!string.IsNullOrEmpty(searchString))
             {
                 searchString = searchString.Trim();
