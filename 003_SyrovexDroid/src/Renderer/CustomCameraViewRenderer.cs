@@ -4,7 +4,7 @@ using Android.Graphics;
 using Android.Views;
 using Syrovex.Droid.Renderer;
 using Syrovex.Droid.Services.Camera;
-using Syrovex.Droid.Ulits;
+using Syrovex.Droid.Utils;
 using Syrovex.Utils;
 using System;
 using Xamarin.Forms;

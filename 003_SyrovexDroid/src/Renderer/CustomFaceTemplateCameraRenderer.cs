@@ -3,7 +3,7 @@ using Android.Graphics;
 using Android.Views;
 using Syrovex.Droid.Renderer;
 using Syrovex.Droid.Services.Camera;
-using Syrovex.Droid.Ulits;
+using Syrovex.Droid.Utils;
 using Syrovex.Utils;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;

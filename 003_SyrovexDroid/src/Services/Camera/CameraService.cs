@@ -20,7 +20,7 @@ using Xamarin.Forms;
 using Java.Lang;
 using Java.Util.Concurrent;
 using Semaphore = Java.Util.Concurrent.Semaphore;
-using Syrovex.Droid.Ulits;
+using Syrovex.Droid.Utils;
 using Size = Android.Util.Size;
 using Image = Android.Media.Image;
 

@@ -1,4 +1,4 @@
-namespace Syrovex.Droid.Ulits
+namespace Syrovex.Droid.Utils
 {
     /// <summary>
     /// Values serve as request codes distinguishing permission requests, so keep them unique.

@@ -2,7 +2,7 @@ using System.IO;
 using Android.Graphics;
 using Xamarin.Forms;
 
-namespace Syrovex.Droid.Ulits
+namespace Syrovex.Droid.Utils
 {
     public static class CameraUtil
     {
