@@ -855,7 +855,7 @@ namespace Syrovex.ViewModels.UserEnrollment
         public async Task HandleMifareCard(MifareClassicCardModel card)
         {
             var cardHolderId = await _tokenQueries
-                .GetTokenHolderIdByTokenTypeIdAndNumber(53, card.Pin);
+                .GetTokenHolderIdByTokenTypeIdAndNumber((int)TokenType.MifareToken, card.Pin);
 
             if (cardHolderId != null)
             {
@@ -914,7 +914,7 @@ namespace Syrovex.ViewModels.UserEnrollment
                 _userEnrolmentService.SetDataEmpty();
             }
 
-            string searchString = SearchText as string;
+            string searchString = SearchText;
             if (!string.IsNullOrEmpty(searchString))
             {
                 searchString = searchString.Trim();
