@@ -15,7 +15,7 @@ using Xunit;
 
 namespace Syrovex.Tests
 {
-    // The sync job as BaseSyncService runs it: 017's LanvadexClient over the native sync library stand-in,
+    // The sync job as BaseSyncService runs it: Lanvadex's LanvadexClient over the native sync library stand-in,
     // against the server stand-in, with the credentials the server hands a pre-registered device.
     public class SyncTests : IDisposable
     {

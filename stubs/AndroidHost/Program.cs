@@ -1,5 +1,5 @@
 // Stands in for Android itself, doing its part for the app and no more: it creates the application and the
-// activity the manifest launches (003's MainActivity), drives their lifecycle, runs the main-thread loop, shows the
+// activity the manifest launches (Syrovex.Droid's MainActivity), drives their lifecycle, runs the main-thread loop, shows the
 // page on the screen as text and turns typed lines into what the tablet would deliver: taps, typing, the back key,
 // a card held to the NFC reader, a finger on the fingerprint sensor, a QR code before the scanner and a face before
 // the camera. The tablet's GPS reports the position SYROVEX_LOCATION gives. Type "help" for the commands.

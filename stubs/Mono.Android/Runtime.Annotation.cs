@@ -1,4 +1,4 @@
-// Stands in for members of the Android runtime (Mono.Android) that part 001's bindings call and the
+// Stands in for members of the Android runtime (Mono.Android) that IO.Realm's bindings call and the
 // runtime stand-in in Runtime/ does not declare: partial additions to its types.
 
 namespace Java.Lang.Annotation {

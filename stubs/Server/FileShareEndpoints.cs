@@ -1,4 +1,4 @@
-// Stand-in for the cloud file share (the file service of the storage account) that 002's AzureUploadFiles uploads the
+// Stand-in for the cloud file share (the file service of the storage account) that Syrovex's AzureUploadFiles uploads the
 // device's logs and database to, at the FileEndpoint its connection string names (/files here): the shares exist, a
 // directory or file is made on PUT, a range of a file is written on PUT ?comp=range. Files are kept in a folder.
 namespace Syrovex.Server

@@ -1,4 +1,4 @@
-// Stand-in for the payload (image blob) service that 002's BlobItemService calls: multipart forms with the blob's
+// Stand-in for the payload (image blob) service that Syrovex's BlobItemService calls: multipart forms with the blob's
 // tags as JSON in "Tags". Uploads ("File") are kept in a folder under their blob id; a download answers
 // {Value: {SuccessfulRetrieval, FileName, ContentType, ExceptionMessage, BlobItem}} with the bytes in base64.
 using System.Text.Json;

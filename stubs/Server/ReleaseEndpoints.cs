@@ -1,4 +1,4 @@
-// Stand-in for the release service that 003's UpdateAppService asks, at the base address the app's setting
+// Stand-in for the release service that Syrovex.Droid's UpdateAppService asks, at the base address the app's setting
 // SYROVEX_UPDATE_URL names, for the latest release of the device's distribution group (its software_update_group):
 // the newest row of srv_app_releases for the group, with the fields the app reads, and the release's package at its
 // download_url: a placeholder package, a zip holding only an AndroidManifest.xml that names the release's package and

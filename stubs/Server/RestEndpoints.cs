@@ -1,4 +1,4 @@
-// Stand-in for the server's REST service that 002's RestService calls (every call a POST of JSON naming the device
+// Stand-in for the server's REST service that Syrovex's RestService calls (every call a POST of JSON naming the device
 // by its unique id; unknown devices get 404 or success = false) and for the verification service that the device
 // row names (ws_api, with the device's ws_subscription_key in Ocp-Apim-Subscription-Key).
 using System.Text.Json;

@@ -68,7 +68,7 @@ namespace Xamarin.Essentials
         static readonly XNamespace AndroidNs = "http://schemas.android.com/apk/res/android";
 
         /// <summary>
-        /// The app's manifest, 003's AndroidManifest.xml, which the Android app assembly (Syrovex.Droid) carries:
+        /// The app's manifest, Syrovex.Droid's AndroidManifest.xml, which the Android app assembly (Syrovex.Droid) carries:
         /// Android reports the version name and code the manifest gives.
         /// </summary>
         static XElement Manifest

@@ -1,5 +1,5 @@
 /*
- * Stand-in for the native sync library liblanvadex_client_api that 017_Lanvadex calls through P/Invoke.
+ * Stand-in for the native sync library liblanvadex_client_api that Lanvadex calls through P/Invoke.
  * A sync is a real two-way merge of the local SQLite file with the server's copy, through the server
  * stand-in (stubs/Server):
  *   1 Preparing: the rows changed since the last sync (lanvadex_changes) go into a changes file;
@@ -9,7 +9,7 @@
  *     with MultiProjectSignIn=1 the time logs of the projects it lists);
  *   5 Applying: each server table replaces the local one, keeping the rows changed locally meanwhile, and the
  *     server's key counters (sqlite_sequence) replace the local ones.
- * Results are 0 or the LanvadexResult codes of 017. The cipher key is not used (no SQLCipher here).
+ * Results are 0 or the LanvadexResult codes of Lanvadex. The cipher key is not used (no SQLCipher here).
  */
 #include <curl/curl.h>
 #include <sqlite3.h>

@@ -1,5 +1,5 @@
 /*
- * Stand-in for the native sync library's SQLite part (liblanvadex_sqlite_functions), which 017_Lanvadex
+ * Stand-in for the native sync library's SQLite part (liblanvadex_sqlite_functions), which Lanvadex
  * loads before liblanvadex_client_api. It keeps, in plain SQL, the log of the rows the app changed since the
  * last sync: one insert and one update trigger per table write the row's id to lanvadex_changes, unless a
  * sync is applying the server's data (lanvadex_state.applying = 1). Built by lanvadex.csproj with gcc.

@@ -1,5 +1,5 @@
 // Stands in for the Android host runtime (Mono.Android): the java.* members that the Android head
-// (003) and its bindings (005) call beyond the core runtime: the conversions Java.Lang.Object offers,
+// (Syrovex.Droid) and its bindings (Syrovex.Com.Syrovex_shared) call beyond the core runtime: the conversions Java.Lang.Object offers,
 // java.util.Observable, java.util.concurrent.Semaphore, java.nio.ByteBuffer and java.lang.reflect.
 // They do the work of the Java classes they stand for on managed data.
 using System;
