@@ -202,19 +202,9 @@ namespace Syrovex.Droid.Services.Camera
                 _manager.OpenCamera(_cameraId, _mStateListener, mCaptureBackgroundHandler);
                 UpdateCameraInUse(true);
             }
-            catch (Java.Lang.Exception ex)
+            catch (System.Exception ex) when (ex is Java.Lang.Exception || ex is IndexOutOfRangeException)
             {
                 Logging.LogException(ex);
-                UpdateCameraInUse(false);
-                OpeningCamera = false;
-                if (lockAcquired)
-                {
-                    mCameraOpenCloseLock.Release();
-                }
-            }
-            catch (IndexOutOfRangeException)
-            {
-                Logging.LogEvent("Camera Service -> OpenCamera() -> camera id not available");
                 UpdateCameraInUse(false);
                 OpeningCamera = false;
                 if (lockAcquired)
