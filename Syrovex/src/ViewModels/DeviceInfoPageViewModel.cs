@@ -12,6 +12,7 @@ using Prism.Navigation;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Forms;
@@ -35,6 +36,8 @@ namespace Syrovex.ViewModels
         public ICommand LoadLogsCommand { get; set; }
 
         List<DeviceInfoModel> _localInfoList { get; set; }
+        // One load at a time fills and publishes the private list.
+        private readonly SemaphoreSlim _loadLock = new SemaphoreSlim(1, 1);
 
         private ObservableCollection<DeviceInfoModel> _infoList;
         public ObservableCollection<DeviceInfoModel> InfoList { get { return _infoList; } set => SetProperty(ref _infoList, value); }
@@ -131,6 +134,7 @@ namespace Syrovex.ViewModels
 
             // Rows are gathered into the private list and then published as a new collection, so
             // the bound list is replaced rather than edited row by row.
+            await _loadLock.WaitAsync();
             _localInfoList.Clear();
 
             AddMobileInfoToList();
@@ -145,6 +149,7 @@ namespace Syrovex.ViewModels
             // the other platform.
             InfoList = new ObservableCollection<DeviceInfoModel>(_localInfoList);
             StartLoading(false);
+            _loadLock.Release();
         }
 
         private void LoadListForAndroid()
@@ -153,10 +158,11 @@ namespace Syrovex.ViewModels
                 StartLoading();
 
             // Rows are gathered on a background task. The continuation runs whether the task
-            // succeeded or faulted, so a failure still publishes whatever rows were added before
-            // it.
+            // succeeded or faulted, so a failure still publishes, on the main thread, whatever
+            // rows were added before it.
             Task.Run(async () =>
             {
+                await _loadLock.WaitAsync();
                 _localInfoList.Clear(); //for pull to refresh
 
                 AddMobileInfoToList();
@@ -164,7 +170,7 @@ namespace Syrovex.ViewModels
                 await AddBlobItemsAwaitingProcessingToList();
 
                 await AddConfigSettingToListAsync();
-            }).ContinueWith((antecedent) =>
+            }).ContinueWith((antecedent) => Device.BeginInvokeOnMainThread(() =>
             {
                 InfoList.Clear();
 
@@ -172,7 +178,8 @@ namespace Syrovex.ViewModels
                 DivideIntoTwoLists();
 
                 StartLoading(false);
-            });
+                _loadLock.Release();
+            }));
         }
 
         private void AddMobileInfoToList()
