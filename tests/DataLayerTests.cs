@@ -239,6 +239,24 @@ namespace Syrovex.Tests
             }
         }
 
+        [Fact]
+        public async Task AFailedImageDownloadLeavesTheOthersToDownload()
+        {
+            var db = DatabaseManager.GetInstance().GetSQLiteConnection;
+            db.Execute("INSERT INTO tblTimeLogs (time_id, user_id, location_id, login_device_id) VALUES (1, 7, 5, 1), (2, 7, 5, 1)");
+            db.Execute("INSERT INTO tblTimeLogsImages (time_id, login_blob_id, login_blob_is_processed) VALUES (1, 'blob-a', 1), (2, 'blob-b', 1)");
+            var files = new Downloads();
+            using (new LocalServer((500, ""), (200, "{\"Value\":{\"SuccessfulRetrieval\":true,\"BlobItem\":\"/9j/4A==\"}}")))
+            {
+                var options = new BlobItemServiceOptions { BaseURL = Environment.GetEnvironmentVariable("SYROVEX_SERVER_URL"), SubscriptionKey = "key" };
+                var helper = new BlobItemHelper(new BlobItemService(new HttpClientWrapper(), options),
+                    new BlobItemQueries(new AppSettingsService(AppSettingsRepository.GetInstance())), files);
+
+                Assert.True(await helper.RequestImagesToDownload());
+            }
+            Assert.Equal(new[] { "blob-b" }, files.Saved);
+        }
+
         private static async Task<Callback> SignIn()
         {
             var repository = SignInSignOutRepository.GetInstance();
@@ -270,7 +288,24 @@ namespace Syrovex.Tests
         }
 
         /// <summary>
-        /// Answers one request on 127.0.0.1 with the given status and body, and keeps what it got.
+        /// Keeps the names of the images saved; the device holds none yet.
+        /// </summary>
+        private class Downloads : IFileManager
+        {
+            public List<string> Saved { get; } = new List<string>();
+
+            public void SaveBytesAsImage(string folderPath, string imageName, byte[] image) => Saved.Add(imageName);
+            public void MoveItemIntoDownloads(string imageLocation, string targetLocation, string imageName) { }
+            public void DeleteItem(string imageLocation) { }
+            public byte[] GetImageAsBytes(string blobId) => null;
+            public System.Collections.ObjectModel.ObservableCollection<OperativeDetailModel> GetImagesForOperativeList(System.Collections.ObjectModel.ObservableCollection<OperativeDetailModel> operatives) => operatives;
+            public string GetImageAsBase64String(string imageLocation) => null;
+            public List<string> GetFilesOnLocalDevice() => new List<string>();
+            public List<string> GetLocalDownloadedFiles() => new List<string>();
+        }
+
+        /// <summary>
+        /// Answers requests on 127.0.0.1, one for each status and body given in turn, and keeps what the last one got.
         /// </summary>
         private class LocalServer : IDisposable
         {
@@ -280,7 +315,11 @@ namespace Syrovex.Tests
             public string Path { get; private set; }
             public string Body { get; private set; }
 
-            public LocalServer(int status, string answer)
+            public LocalServer(int status, string answer) : this((status, answer))
+            {
+            }
+
+            public LocalServer(params (int status, string answer)[] answers)
             {
                 var port = new TcpListener(IPAddress.Loopback, 0);
                 port.Start();
@@ -291,16 +330,19 @@ namespace Syrovex.Tests
                 Environment.SetEnvironmentVariable("SYROVEX_SERVER_URL", url);
                 _serving = Task.Run(async () =>
                 {
-                    var context = await _listener.GetContextAsync();
-                    Path = context.Request.Url.AbsolutePath;
-                    using (var reader = new StreamReader(context.Request.InputStream))
+                    foreach (var (status, answer) in answers)
                     {
-                        Body = await reader.ReadToEndAsync();
+                        var context = await _listener.GetContextAsync();
+                        Path = context.Request.Url.AbsolutePath;
+                        using (var reader = new StreamReader(context.Request.InputStream))
+                        {
+                            Body = await reader.ReadToEndAsync();
+                        }
+                        context.Response.StatusCode = status;
+                        var bytes = Encoding.UTF8.GetBytes(answer);
+                        await context.Response.OutputStream.WriteAsync(bytes, 0, bytes.Length);
+                        context.Response.Close();
                     }
-                    context.Response.StatusCode = status;
-                    var bytes = Encoding.UTF8.GetBytes(answer);
-                    await context.Response.OutputStream.WriteAsync(bytes, 0, bytes.Length);
-                    context.Response.Close();
                 });
             }
 

@@ -42,7 +42,7 @@ namespace LantaTra
             // whatever upload state it reports.
             if (LocalPropertiesStorage.GetIsDBHasChanges())
             {
-                _uploadDataHelper.UploadTimeLogs(async (UploadState uploadState, String message) =>
+                await _uploadDataHelper.UploadTimeLogs(async (UploadState uploadState, String message) =>
                 {
                     ClearAllAppData();
                     WebServerSettings.SaveServerType(serverType);

@@ -160,7 +160,15 @@ namespace Syrovex.Services.BlobItem
                     blob.supplier_id.ToString())
                     };
 
-                    var blobResult = await _blobItemService.ObtainBlobItem(blobImageRequest);
+                    BlobDownload blobResult;
+                    try
+                    {
+                        blobResult = await _blobItemService.ObtainBlobItem(blobImageRequest);
+                    }
+                    catch (Exception downloadException)
+                    {
+                        blobResult = new BlobDownload { ExceptionMessage = downloadException.Message };
+                    }
 
                     if (blobResult.SuccessfulRetrieval) _fileManager.SaveBytesAsImage(PayloadService.DOWNLOADS_FOLDER_PATH, blob.login_blob_id, blobResult.BlobItem);
                     else Logging.LogEvent($"{nameof(BlobItemHelper)} -> Failed to download image: {blob} - {blobResult.ExceptionMessage}, will attempt to download on the next sync");
