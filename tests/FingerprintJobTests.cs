@@ -195,6 +195,35 @@ namespace Syrovex.Tests
                                        "WHERE e.evac_type_id = 1 AND e.user_id = 1004 AND eu.user_id = 1002 AND e.evac_signature IS NOT NULL"));
         }
 
+        // Beth is accounted for by her fingerprint, the contact details switch asks for the admin PIN, and back on
+        // the list, with the details shown, she is still accounted for: the Unaccounted Only switch shows only Alan.
+        [Fact]
+        public void EvacuationKeepsThoseAccountedForAfterTheAdminPin()
+        {
+            using var app = new AppSession();
+            using (var db = app.Data.Open())
+                ServerData.Execute(db, "INSERT INTO tblTimeLogs (time_id, user_id, supplier_id, user_type_id, trade_id, visit_type_id, location_id, location_wbs_id, login_date, " +
+                                       "login_device_id, is_login_manual_entry, is_logoff_manual_entry, is_failed_identification) " +
+                                       "SELECT 2, 1001, 1, 1, 1, 1, 1, 0, login_date, 1, 1, 0, 0 FROM tblTimeLogs WHERE time_id = 1");
+            app.Register();
+            app.TapWhenShown("tab On Site");
+            app.WaitFor("Currently 2 operatives on site");
+            app.TapWhenShown("(Log Evac/Toolbox)");
+            app.TapWhenShown("row: Fire drill");
+            app.WaitFor("(0 of 2)");
+            app.Do("finger beth-right-index");
+            WaitForNewest(app, "(0 of 2)", "(1 of 2)", "(Next)");
+            // The contact details switch is the one after the fingerprint switch.
+            app.Do("tap " + (int.Parse(app.Item("switch on")) + 1));
+            app.WaitFor("==== PinNumberInputPage");
+            app.WaitFor("(Next)");
+            var taps = "2468".Select(digit => "tap " + app.Item("(" + digit + ")")).Append("tap " + app.Item("(Next)")).ToList();
+            taps.ForEach(app.Do);
+            WaitForNewest(app, "(0 of 2)", "(1 of 2)", "07700900102", "(Next)");
+            app.Do("tap " + app.Item("switch off"));
+            WaitForNewest(app, "Beth Morgan", "Alan Carter", "(Next)");
+        }
+
         // A toolbox talk: Alan, found by name, is added, and the Selected Operatives tab lists him.
         [Fact]
         public void ToolboxTalkListsTheOperativeAddedByName()

@@ -169,8 +169,9 @@ namespace Syrovex.ViewModels.Evacuation
             NavTitle = _evacuationService.EvacuationTypeName;
             SubTitle = "Confirmation";
 
-            // This starts each visit to the page with no one accounted for.
-            _evacuationService.EvacuationUserIdsToInsert = new List<int>();
+            // This starts each visit to the page with no one accounted for, except a return from
+            // the admin PIN page.
+            if (!IsReturnFromPin(parameters)) _evacuationService.EvacuationUserIdsToInsert = new List<int>();
             // The switch starts on whenever a sensor is present. It only starts the sensor if
             // isDeInitCalled is already true. Otherwise the sensor is started after the user list
             // loads.
@@ -254,6 +255,13 @@ namespace Syrovex.ViewModels.Evacuation
                     // the reference list for counts and filtering.
                     originalEvacuationUserList = _fileManager.GetImagesForOperativeList(EvacuationUserList).ToList();
                     unaccountableUsersList = new List<OperativeDetailModel>(originalEvacuationUserList);
+                    // Those already accounted for are marked again.
+                    foreach (OperativeDetailModel item in originalEvacuationUserList.Where(u => _evacuationService.EvacuationUserIdsToInsert.Contains(u.user_id)))
+                    {
+                        item.IsSelected = true;
+                        unaccountableUsersList.Remove(item);
+                    }
+                    IsEnabled = _evacuationService.EvacuationUserIdsToInsert.Count > 0;
                     StartLoading(false);
                     // The sensor is only started after there are people to match against.
                     if (_localStorageService.GetIsSensorPresent() && isDeInitCalled)
@@ -592,12 +600,19 @@ namespace Syrovex.ViewModels.Evacuation
             }
             originalEvacuationUserList = new List<OperativeDetailModel>();
             EvacuationUserList = new ObservableCollection<OperativeDetailModel>();
-            _evacuationService.EvacuationUserIdsToInsert = new List<int>();
+            if (!IsReturnFromPin(parameters)) _evacuationService.EvacuationUserIdsToInsert = new List<int>();
             // If admin access is already held, this shows the details without asking for the PIN
             // again.
             ShowTelephoneDetails = AppSettingsService.IsAdminAccessForViewMoreDetailSigninList;
             TelephoneDetailsVisible = ShowTelephoneDetails;
         }
+
+        /// <summary>
+        /// The admin PIN page, opened by the telephone-details switch, comes back here (as a new
+        /// page after a right PIN) with the evacuation in progress kept.
+        /// </summary>
+        private static bool IsReturnFromPin(INavigationParameters parameters) =>
+            parameters.TryGetValue("NavigatedFromPage", out string page) && page == "PinNumberInputPage";
 
         public override void OnNavigatedFrom(INavigationParameters parameters)
         {
