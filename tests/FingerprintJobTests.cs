@@ -233,5 +233,22 @@ namespace Syrovex.Tests
             app.WaitFor("Alan Carter");
             Assert.Equal("Syrovex1.db3", Path.GetFileName(Directory.GetFiles(Path.Combine(app.Home, "Documents"), "*.db3").Single()));
         }
+
+        // A sensor of 20 records, all of them the spare ones: the admin's rebuild keeps no operative on it,
+        // and still finishes and says so.
+        [Fact]
+        public void ARebuildThatKeepsNoOperativeStillFinishes()
+        {
+            using var app = new AppSession();
+            using (var db = app.Data.Open())
+                ServerData.Execute(db, "UPDATE tblDevices SET config_settings = config_settings || 'fsr=20;rebuildfingerprintsensor=1;'");
+            app.Register();
+            app.Tap("tab Settings");
+            app.WaitFor("(Next)");
+            foreach (var key in new[] { "(2)", "(4)", "(6)", "(8)", "(Next)" }.Select(app.Item).ToList())
+                app.Do("tap " + key);
+            app.TapWhenShown("row: Rebuild fingerprint sensor templates");
+            AdminJobTests.WaitForShown(app, "Fingerprint Sync Successful");
+        }
     }
 }

@@ -116,10 +116,10 @@ namespace Syrovex.Droid.Services
             {
                 sensorId = sensorId,
                 result = result,
-                fingerPrintStatus = FingerPrintStatus.Failure
+                fingerPrintStatus = FingerPrintStatus.IdentifyUserId
             };
             // Subscribers must listen on "FINGERPRINT_MESSAGE" and read result to tell a match (0)
-            // from a failure, since the status field is always Failure.
+            // from a failure, since the status field is IdentifyUserId for both.
             MessagingCenter.Send(message, "FINGERPRINT_MESSAGE");
         }
 

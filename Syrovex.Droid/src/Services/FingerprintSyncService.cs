@@ -404,10 +404,9 @@ namespace Syrovex.Droid.Services {
 
           Logging.LogEvent($"updateAndInsertFingerprints: User count - {initialUsers.Count}. {initialUsers.Count - users.Count} were not downloaded ");
 
-          // This assumes the trimmed list is not empty. First() throws when no user remained after
-          // the join or Take.
-          var firstLogin = stats.UserStats.First(a => a.user_id == users.First().user_id).last_login_date;
-          var lastLogin = stats.UserStats.Last(a => a.user_id == users.Last().user_id).last_login_date;
+          // When no user remained after the join or Take, both dates are null.
+          var firstLogin = stats.UserStats.FirstOrDefault(a => a.user_id == users.FirstOrDefault()?.user_id)?.last_login_date;
+          var lastLogin = stats.UserStats.LastOrDefault(a => a.user_id == users.LastOrDefault()?.user_id)?.last_login_date;
           if (firstLogin != null && lastLogin != null) {
             logPrefix = "Limiting templates to last sign in between " + lastLogin + " and " + firstLogin + ". ";
           }

@@ -135,17 +135,19 @@ namespace Syrovex.ViewModels
                                 // this user's data is stored.
                                 bool isFromBRARIVEL = AppSettingsRepository.GetInstance().CurrentFlowProcess == TypeOfFlow.BRARIVELSignInOut;
                                 int cardUserId = _signInSignOutRepository.UserID;
-                                _signInSignOutRepository.SetData(user);
-                                _signInSignOutRepository.FPMatchQuality = matchingScore;
                                 var cardUser = await _database.GetCardNumberFromUserId(user.user_id);
 
                                 // In the card flow the matched finger must belong to the card's
-                                // user. Returning here leaves the sensor subscribed.
+                                // user. Returning here leaves the sensor subscribed, and the card
+                                // user's data in place for the next scan.
                                 if (isFromBRARIVEL && cardUserId != user.user_id)
                                 {
                                     await DisplayAlert("Alert", "The given fingerprints do not match those stored for the BRARIVEL card presented.", "OK");
                                     return;
                                 }
+
+                                _signInSignOutRepository.SetData(user);
+                                _signInSignOutRepository.FPMatchQuality = matchingScore;
 
                                 if (AppSettingsRepository.GetInstance().IsFacialRecognition && !await _database.IsUserHasToken(user.user_id, (int)TokenType.FacialRecognitionToken))
                                 {
