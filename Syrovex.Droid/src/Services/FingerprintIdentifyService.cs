@@ -119,8 +119,9 @@ namespace Syrovex.Droid.Services
                 fingerPrintStatus = FingerPrintStatus.Failure
             };
             // Subscribers must listen on "FINGERPRINT_MESSAGE" and read result to tell a match (0)
-            // from a failure, since the status field is always Failure.
-            MessagingCenter.Send(message, "FINGERPRINT_MESSAGE");
+            // from a failure, since the status field is always Failure. The send goes through the
+            // main thread, where the pages subscribe and unsubscribe.
+            Device.BeginInvokeOnMainThread(() => MessagingCenter.Send(message, "FINGERPRINT_MESSAGE"));
         }
 
         /// <summary>
