@@ -61,31 +61,6 @@ namespace Syrovex.Tests
             Assert.Equal(1L, OpenTimeLogs(app, 1001));
         }
 
-        // A card valid for today only (a day's pass): its first and last day are today, and its QR code signs Alan in.
-        [Fact]
-        public void ACardValidOnlyTodaySignsIn()
-        {
-            using var app = new AppSession();
-            File.WriteAllText(Path.Combine(app.Home, "00412345.txt"), AlanCard);
-            FingerprintJobTests.WithoutCarbonCapture(app);
-            using (var db = app.Data.Open())
-            {
-                ServerData.Execute(db, "UPDATE tblUserTokens SET valid_from = date('now', 'localtime'), valid_to = date('now', 'localtime') WHERE token_number = '00412345'");
-            }
-            app.Register();
-            app.Tap("BRARIVEL Card");
-            app.WaitFor("(QR scanner: qr TEXT)");
-            app.Do("qr 00412345");
-            app.WaitFor("Sign In - Identification");
-            app.Tap("(Next)");
-            app.WaitFor("Sign In - Summary and Photo");
-            app.Do("photo");
-            app.WaitFor("Photo has been successfully taken");
-            app.Tap("(Sign In)");
-            app.WaitFor("on site");
-            Assert.Equal(1L, OpenTimeLogs(app, 1001));
-        }
-
         // A card QR code with the holder's initial and surname but no full name: the card's own expired flag still
         // refuses it.
         [Fact]

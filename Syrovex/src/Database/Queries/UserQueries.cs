@@ -583,7 +583,7 @@ namespace Syrovex.Database.Queries
                     string strDateFrom = AppDateTime.GetFormatedDateTimeString(user.valid_from, "yyyy-MM-dd 00:00:00.0000000");
                     string strDateTo = AppDateTime.GetFormatedDateTimeString(user.valid_to, "yyyy-MM-dd 00:00:00.0000000");
 
-                    if (DateTime.Parse(currentTime) >= DateTime.Parse(strDateFrom) && DateTime.Parse(currentTime) <= DateTime.Parse(strDateTo))
+                    if (DateTime.Parse(currentTime) > DateTime.Parse(strDateFrom) && DateTime.Parse(currentTime) < DateTime.Parse(strDateTo))
                     {
                         isBRARIVELTokenValid = true;
 
