@@ -61,7 +61,7 @@ namespace Syrovex.Tests
         }
 
         // Settings: the admin PIN opens the admin options.
-        static void OpenAdminOptions(AppSession app)
+        internal static void OpenAdminOptions(AppSession app)
         {
             app.Tap("tab Settings");
             app.WaitFor("(Next)");

@@ -157,13 +157,9 @@ namespace Syrovex.Tests
             }
         }
 
-        // A fire drill from On Site with Beth and Alan signed in; a name typed in the search filters the
-        // list, Beth is accounted for by her fingerprint and the switch then shows only Alan, Dana confirms by
-        // hers, the signature page names her, she signs, and the evacuation is saved with Beth on it.
-        [Fact]
-        public void EvacuationRollCallBySensorIsSavedWithTheSignature()
+        // Alan is signed in beside Beth, and a fire drill is opened from On Site with neither accounted for.
+        static void OpenFireDrillWithBethAndAlanOnSite(AppSession app)
         {
-            using var app = new AppSession();
             using (var db = app.Data.Open())
                 ServerData.Execute(db, "INSERT INTO tblTimeLogs (time_id, user_id, supplier_id, user_type_id, trade_id, visit_type_id, location_id, location_wbs_id, login_date, " +
                                        "login_device_id, is_login_manual_entry, is_logoff_manual_entry, is_failed_identification) " +
@@ -174,6 +170,16 @@ namespace Syrovex.Tests
             app.TapWhenShown("(Log Evac/Toolbox)");
             app.TapWhenShown("row: Fire drill");
             app.WaitFor("(0 of 2)");
+        }
+
+        // A fire drill from On Site with Beth and Alan signed in; a name typed in the search filters the
+        // list, Beth is accounted for by her fingerprint and the switch then shows only Alan, Dana confirms by
+        // hers, the signature page names her, she signs, and the evacuation is saved with Beth on it.
+        [Fact]
+        public void EvacuationRollCallBySensorIsSavedWithTheSignature()
+        {
+            using var app = new AppSession();
+            OpenFireDrillWithBethAndAlanOnSite(app);
             app.Do("type " + app.Item("search :") + " Alan");
             WaitForNewest(app, "Beth Morgan", "Alan Carter", "(Next)");
             app.Do("finger beth-right-index");
@@ -201,24 +207,12 @@ namespace Syrovex.Tests
         public void EvacuationKeepsThoseAccountedForAfterTheAdminPin()
         {
             using var app = new AppSession();
-            using (var db = app.Data.Open())
-                ServerData.Execute(db, "INSERT INTO tblTimeLogs (time_id, user_id, supplier_id, user_type_id, trade_id, visit_type_id, location_id, location_wbs_id, login_date, " +
-                                       "login_device_id, is_login_manual_entry, is_logoff_manual_entry, is_failed_identification) " +
-                                       "SELECT 2, 1001, 1, 1, 1, 1, 1, 0, login_date, 1, 1, 0, 0 FROM tblTimeLogs WHERE time_id = 1");
-            app.Register();
-            app.TapWhenShown("tab On Site");
-            app.WaitFor("Currently 2 operatives on site");
-            app.TapWhenShown("(Log Evac/Toolbox)");
-            app.TapWhenShown("row: Fire drill");
-            app.WaitFor("(0 of 2)");
+            OpenFireDrillWithBethAndAlanOnSite(app);
             app.Do("finger beth-right-index");
             WaitForNewest(app, "(0 of 2)", "(1 of 2)", "(Next)");
             // The contact details switch is the one after the fingerprint switch.
             app.Do("tap " + (int.Parse(app.Item("switch on")) + 1));
-            app.WaitFor("==== PinNumberInputPage");
-            app.WaitFor("(Next)");
-            var taps = "2468".Select(digit => "tap " + app.Item("(" + digit + ")")).Append("tap " + app.Item("(Next)")).ToList();
-            taps.ForEach(app.Do);
+            SignInJobTests.EnterPin(app, "2468");
             WaitForNewest(app, "(0 of 2)", "(1 of 2)", "07700900102", "(Next)");
             app.Do("tap " + app.Item("switch off"));
             WaitForNewest(app, "Beth Morgan", "Alan Carter", "(Next)");
@@ -272,10 +266,7 @@ namespace Syrovex.Tests
             using (var db = app.Data.Open())
                 ServerData.Execute(db, "UPDATE tblDevices SET config_settings = config_settings || 'fsr=20;rebuildfingerprintsensor=1;'");
             app.Register();
-            app.Tap("tab Settings");
-            app.WaitFor("(Next)");
-            foreach (var key in new[] { "(2)", "(4)", "(6)", "(8)", "(Next)" }.Select(app.Item).ToList())
-                app.Do("tap " + key);
+            AdminJobTests.OpenAdminOptions(app);
             app.TapWhenShown("row: Rebuild fingerprint sensor templates");
             AdminJobTests.WaitForShown(app, "Fingerprint Sync Successful");
         }

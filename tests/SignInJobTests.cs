@@ -14,7 +14,7 @@ namespace Syrovex.Tests
     public class SignInJobTests
     {
         // Keys the PIN on the pad and presses Next.
-        static void EnterPin(AppSession app, string pin)
+        internal static void EnterPin(AppSession app, string pin)
         {
             app.WaitFor("==== PinNumberInputPage");
             app.WaitFor("(Next)");
